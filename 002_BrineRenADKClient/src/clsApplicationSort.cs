@@ -1,0 +1,93 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 利用機能ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsApplicationSort : clsSort
+    {
+        /// <summary>
+        /// 利用機能ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsApplicationSort()
+        {
+            // A new instance passes CheckInputItemForCreate but fails CheckInputItemForSet until
+            // SortField is given a value.
+            this._SortField = enumApplicationField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 利用機能ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsApplicationSort(enumApplicationField sortField, enumOrder order)
+        {
+            // The base constructor's NOTSELECTED Order is overwritten here. Neither argument is
+            // validated at construction.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumApplicationField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumApplicationField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // Only the range check of the base runs, and it always passes, so Order is not
+            // enforced. A call through a clsSort reference runs the base method, which enforces
+            // Order only.
+            base.CheckValueRange();
+            if (this.SortField == enumApplicationField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+
+}

@@ -1,0 +1,92 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// センタソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsCenterSort : clsSort
+    {
+        /// <summary>
+        /// センタソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsCenterSort()
+        {
+            // The base constructor has set Order to NOTSELECTED, so a new instance needs SortField
+            // chosen before CheckInputItemForSet passes.
+            this._SortField = enumCenterField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// センタソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsCenterSort(enumCenterField sortField, enumOrder order)
+        {
+            // No validation is done here. A NOTSELECTED field is only caught by
+            // CheckInputItemForSet.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumCenterField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumCenterField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // Only SortField is tested here, because the base range check returns true. A call
+            // typed as clsSort runs the base method, which tests Order and not SortField.
+            base.CheckValueRange();
+            if (this.SortField == enumCenterField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+
+}

@@ -1,0 +1,116 @@
+using System;
+
+using BrineRen.ADK.Common;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// ソートパラメータクラス
+    /// </summary>
+    [System.SerializableAttribute()]
+    public class clsCommReportSort : clsSort
+    {
+        #region 内部変数
+
+        /// <summary>
+        /// Starts as NOTSELECTED from the parameterless constructor. The Set check rejects that
+        /// value; the Create check does not.
+        /// </summary>
+        enumCommReportField _SortField;     // ソートフィールド
+
+        #endregion
+
+        #region constructor
+
+        /// <summary>
+        /// clsCommReportSortクラス コンストラクタ
+        /// </summary>
+        public clsCommReportSort()
+        {
+            _SortField = enumCommReportField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// clsCommReportSortクラス コンストラクタ
+        /// </summary>
+        /// <param name="sortField"></param>
+        /// <param name="order"></param>
+        public clsCommReportSort(enumCommReportField sortField, enumOrder order)
+        {
+            // Neither value is checked here. Validation runs only when a CheckInputItem method is
+            // called.
+            _SortField = sortField;
+            _Order = order;
+        }
+
+        #endregion
+
+        #region プロパティ
+
+        /// <summary>
+        /// ソートフィールドを取得、設定します。
+        /// </summary>
+        public enumCommReportField SortField
+        {
+            get
+            {
+                return _SortField;
+            }
+            set
+            {
+                _SortField = value;
+            }
+        }
+
+        #endregion
+
+        #region メソッド
+
+        /// <summary>
+        /// プロパティ情報を検証します。（Create用）
+        /// </summary>
+        /// <returns></returns>
+        public bool CheckInputItemForCreate()
+        {
+            
+            // Create accepts an unselected sort field. The only check is the local range check,
+            // which always returns true, so this never throws.
+            CheckValueRange();
+            return true;
+        }
+        
+        /// <summary>
+        /// プロパティ情報を検証します。（Set用）
+        /// </summary>
+        /// <returns></returns>
+        public bool CheckInputItemForSet()
+        {
+            // The CheckValueRange below hides the clsSort method of the same name, so the base
+            // range check has to be called explicitly.
+            base.CheckValueRange();
+
+            // Set needs a chosen field. The message appends the concrete type name, so the caller
+            // can tell which sort parameter failed.
+            if (SortField == enumCommReportField.NOTSELECTED)
+            {
+                // ソートフィールド未入力
+                throw new BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            }
+
+            CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// プロパティ情報の有効範囲をチェックします。
+        /// </summary>
+        /// <returns></returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 顧客ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsCustomerSort : clsSort
+    {
+        /// <summary>
+        /// 顧客ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsCustomerSort()
+        {
+            // Order is NOTSELECTED from the clsSort constructor. Together with this line, a new
+            // instance fails CheckInputItemForSet until SortField is set.
+            this._SortField = enumCustomerField.NOTSELECTED;
+        }
+
+        /// <summary>
+        ///  顧客ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsCustomerSort(enumCustomerField sortField, enumOrder order)
+        {
+            // Nothing is checked on construction. NOTSELECTED for either argument is stored and
+            // only SortField is rejected later.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumCustomerField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumCustomerField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // This is the range check, not base.CheckInputItemForSet, so Order is left untested.
+            // Both methods are non-virtual, so a clsSort-typed call tests Order only.
+            base.CheckValueRange();
+            if (this.SortField == enumCustomerField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+
+}

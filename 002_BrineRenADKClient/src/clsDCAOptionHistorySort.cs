@@ -1,0 +1,92 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 機器契約オプション履歴ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsDCAOptionHistorySort : clsSort
+    {
+        /// <summary>
+        /// 機器契約オプション履歴クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsDCAOptionHistorySort()
+        {
+            // A fresh instance passes CheckInputItemForCreate but fails CheckInputItemForSet until
+            // SortField is set.
+            this._SortField = enumDCAOptionHistoryField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 機器契約オプション履歴クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsDCAOptionHistorySort(enumDCAOptionHistoryField sortField, enumOrder order)
+        {
+            // The base constructor's NOTSELECTED Order is replaced here, and neither value is
+            // validated.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumDCAOptionHistoryField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumDCAOptionHistoryField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // This is the base range check, not base.CheckInputItemForSet, so Order is not
+            // enforced. The methods are non-virtual, so a clsSort-typed call enforces Order alone.
+            base.CheckValueRange();
+            if (this.SortField == enumDCAOptionHistoryField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+
+}

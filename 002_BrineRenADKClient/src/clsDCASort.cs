@@ -1,0 +1,92 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 契約ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsDCASort : clsSort
+    {
+        /// <summary>
+        /// 契約ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsDCASort()
+        {
+            // With Order already NOTSELECTED, a default instance fails CheckInputItemForSet until
+            // SortField is set.
+            this._SortField = enumDCAField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 契約ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsDCASort(enumDCAField sortField, enumOrder order)
+        {
+            // The stored values are not validated. A NOTSELECTED SortField is rejected later, and
+            // Order is not checked on that path.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumDCAField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumDCAField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // This always returns true, so Order goes untested. Non-virtual methods mean a
+            // clsSort-typed call runs the base check of Order and not this SortField check.
+            base.CheckValueRange();
+            if (this.SortField == enumDCAField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+
+}

@@ -1,0 +1,92 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 部門ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsDepartmentSort : clsSort
+    {
+        /// <summary>
+        /// 部門ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsDepartmentSort()
+        {
+            // A default instance passes CheckInputItemForCreate but fails CheckInputItemForSet,
+            // because SortField starts unset.
+            this._SortField = enumDepartmentField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 部門ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsDepartmentSort(enumDepartmentField sortField, enumOrder order)
+        {
+            // The base constructor runs first, and this overwrites its NOTSELECTED Order. Neither
+            // value is validated here.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumDepartmentField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumDepartmentField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // This always returns true, so only SortField is enforced below. A call through a
+            // clsSort reference runs the base method, which enforces Order instead.
+            base.CheckValueRange();
+            if (this.SortField == enumDepartmentField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+
+}

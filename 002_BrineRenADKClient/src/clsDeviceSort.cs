@@ -1,0 +1,92 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 機器情報ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsDeviceSort : clsSort
+    {
+        /// <summary>
+        /// 機器情報ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsDeviceSort()
+        {
+            // SortField starts unset, and Order is NOTSELECTED from the base constructor, so
+            // CheckInputItemForSet fails on a default instance.
+            this._SortField = enumDeviceField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 機器情報ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsDeviceSort(enumDeviceField sortField, enumOrder order)
+        {
+            // No check is made here. NOTSELECTED values are stored and SortField is rejected later
+            // in CheckInputItemForSet.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumDeviceField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumDeviceField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // The base range check never throws, so only SortField is tested here. This method
+            // hides the base one, so a clsSort-typed call tests Order instead.
+            base.CheckValueRange();
+            if (this.SortField == enumDeviceField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+
+}

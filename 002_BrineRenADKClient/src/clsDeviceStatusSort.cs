@@ -1,0 +1,91 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 機器ステータス情報ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsDeviceStatusSort : clsSort
+    {
+        /// <summary>
+        /// 機器ステータス情報クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsDeviceStatusSort()
+        {
+            // SortField and the base Order both start as NOTSELECTED. A fresh instance passes
+            // creation checks but fails CheckInputItemForSet.
+            this._SortField = enumDeviceStatusField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 機器ステータス情報クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsDeviceStatusSort(enumDeviceStatusField sortField, enumOrder order)
+        {
+            // Arguments are stored unvalidated. A NOTSELECTED SortField only fails later, in
+            // CheckInputItemForSet.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumDeviceStatusField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumDeviceStatusField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // This always passes, so Order is not tested here. The methods are not virtual, so a
+            // call through a clsSort reference tests Order and skips the SortField check.
+            base.CheckValueRange();
+            if (this.SortField == enumDeviceStatusField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+}

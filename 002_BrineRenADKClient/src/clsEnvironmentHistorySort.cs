@@ -1,0 +1,91 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 環境履歴ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsEnvironmentHistorySort : clsSort
+    {
+        /// <summary>
+        /// 環境履歴クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsEnvironmentHistorySort()
+        {
+            // SortField begins unset. Creation checks ignore it, while CheckInputItemForSet throws
+            // until it is chosen.
+            this._SortField = enumEnvironmentLogField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 環境履歴クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsEnvironmentHistorySort(enumEnvironmentLogField sortField, enumOrder order)
+        {
+            // No validation is done here. NOTSELECTED values are stored and SortField is checked
+            // later.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumEnvironmentLogField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumEnvironmentLogField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // The base range check always returns true, so Order is unchecked on this path. A call
+            // through a clsSort reference runs the base method and checks Order only.
+            base.CheckValueRange();
+            if (this.SortField == enumEnvironmentLogField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+}

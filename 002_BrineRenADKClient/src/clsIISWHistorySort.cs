@@ -1,0 +1,91 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// i-SW履歴ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsIISWHistorySort : clsSort
+    {
+        /// <summary>
+        /// i-SW履歴クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsIISWHistorySort()
+        {
+            // A new instance has SortField and Order at NOTSELECTED. It passes creation checks and
+            // fails CheckInputItemForSet.
+            this._SortField = enumIISWHistoryField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// i-SW履歴クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsIISWHistorySort(enumIISWHistoryField sortField, enumOrder order)
+        {
+            // This stores exactly what is passed. A NOTSELECTED SortField is rejected only by
+            // CheckInputItemForSet.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumIISWHistoryField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumIISWHistoryField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // This returns true unconditionally, so Order is not examined. The methods are
+            // non-virtual, so through a clsSort reference only Order is examined.
+            base.CheckValueRange();
+            if (this.SortField == enumIISWHistoryField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+}

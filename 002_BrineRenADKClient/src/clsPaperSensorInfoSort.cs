@@ -1,0 +1,92 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 給紙センサ情報ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsPaperSensorInfoSort : clsSort
+    {
+        /// <summary>
+        /// 給紙センサ情報クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsPaperSensorInfoSort()
+        {
+            // With Order already NOTSELECTED from the base, a default instance fails
+            // CheckInputItemForSet until SortField is chosen.
+            this._SortField = enumPaperSensorLogField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 給紙センサ情報クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsPaperSensorInfoSort(enumPaperSensorLogField sortField, enumOrder order)
+        {
+            // Arguments are accepted unchecked. NOTSELECTED is caught only when
+            // CheckInputItemForSet runs.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumPaperSensorLogField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumPaperSensorLogField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // Only SortField is tested here, because the base range check never fails. This hides
+            // the base method, so a clsSort-typed call tests Order instead.
+            base.CheckValueRange();
+            if (this.SortField == enumPaperSensorLogField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+
+}

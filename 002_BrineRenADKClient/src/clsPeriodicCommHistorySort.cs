@@ -1,0 +1,91 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 定時通信履歴ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsPeriodicCommHistorySort : clsSort
+    {
+        /// <summary>
+        /// 定時通信履歴クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsPeriodicCommHistorySort()
+        {
+            // A default instance has no SortField, so CheckInputItemForSet throws until one is
+            // chosen. CheckInputItemForCreate still passes.
+            this._SortField = enumPeriodicCommHistoryField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 定時通信履歴クラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsPeriodicCommHistorySort(enumPeriodicCommHistoryField sortField, enumOrder order)
+        {
+            // This overwrites the base NOTSELECTED Order. NOTSELECTED arguments are accepted and
+            // caught only by CheckInputItemForSet.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumPeriodicCommHistoryField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumPeriodicCommHistoryField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // Only SortField is enforced, since the base range check never fails. The methods are
+            // non-virtual, so through a clsSort reference only Order is enforced.
+            base.CheckValueRange();
+            if (this.SortField == enumPeriodicCommHistoryField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// ロールソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsRoleSort : clsSort
+    {
+        /// <summary>
+        /// ロールソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsRoleSort()
+        {
+            // A default instance fails CheckInputItemForSet, since SortField starts unset and
+            // creation checks do not look at it.
+            this._SortField = enumRoleField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// ロールソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsRoleSort(enumRoleField sortField, enumOrder order)
+        {
+            // NOTSELECTED is accepted here without complaint and is rejected only by
+            // CheckInputItemForSet.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumRoleField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumRoleField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // The base range check returns true, so Order is not examined. This method hides the
+            // base one, so a clsSort-typed call tests Order and not SortField.
+            base.CheckValueRange();
+            if (this.SortField == enumRoleField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using BrineRen.ADK.Client.Properties;
+
+namespace BrineRen.ADK.Client
+{
+    /// <summary>
+    /// 利用者ソートクラス(Client ADK用)
+    /// </summary>
+    [Serializable()]
+    public class clsUserSort : clsSort
+    {
+        /// <summary>
+        /// 利用者ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <remarks>
+        /// 内部プロパティを初期化します
+        /// </remarks>
+        public clsUserSort()
+        {
+            // Order is already NOTSELECTED from the base constructor, so a fresh instance passes
+            // creation checks but fails CheckInputItemForSet.
+            this._SortField = enumUserField.NOTSELECTED;
+        }
+
+        /// <summary>
+        /// 利用者ソートクラスの新しいインスタンスを初期化します
+        /// </summary>
+        /// <param name="sortField">ソート項目</param>
+        /// <param name="order">ソート順</param>
+        public clsUserSort(enumUserField sortField, enumOrder order)
+        {
+            // Values are stored unchecked, so NOTSELECTED is accepted here and rejected only
+            // later.
+            this._SortField = sortField;
+            this._Order = order;
+        }
+
+        private enumUserField _SortField;
+
+        /// <summary>
+        /// プロパティの取得と設定を行います。
+        /// ソート項目
+        /// </summary>
+        public enumUserField SortField
+        {
+            get { return _SortField; }
+            set { _SortField = value; }
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 情報生成時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForCreate()
+        {
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 設定時の入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
+        public bool CheckInputItemForSet()
+        {
+            // This always returns true, so Order is not tested on this path. Neither method is
+            // virtual, so a call through a clsSort reference tests Order instead of SortField.
+            base.CheckValueRange();
+            if (this.SortField == enumUserField.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
+            this.CheckValueRange();
+
+            return true;
+        }
+
+        /// <summary>
+        /// メソッド。
+        /// 入力チェックを行います。
+        /// </summary>
+        /// <returns>True</returns>
+        public bool CheckValueRange()
+        {
+            return true;
+        }
+    }
+}
