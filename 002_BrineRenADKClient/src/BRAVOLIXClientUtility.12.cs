@@ -13,7 +13,6 @@ using System.Security.Cryptography.X509Certificates;
 
 using BrineRen.ADK.Common;
 using BrineRen.ADK.Client.WebServiceIF;
-using BrineRen.ADK.Common.Codec;
 
 namespace BrineRen.ADK.Client
 {
@@ -22,30 +21,8 @@ namespace BrineRen.ADK.Client
     /// <summary>
     ///     BRAVOLIXClientUtility：Webサービスを呼出す（システムジョブ）
     /// </summary>
-    public class BRAVOLIXClientUtility
+    public partial class BRAVOLIXClientUtility
     {
-        #region フィールド定義
-
-        /// <summary>
-        /// Webサービスアクセサ
-        /// </summary>
-        private WebServiceIF.Service gWebService;
-
-
-        /// <summary>
-        /// 共通認証情報  
-        /// </summary>
-        private BrineRen.ADK.Common.ADKLoginInfo gAdkLoginInfo;
-
-
-        /// <summary>
-        /// ADKエラーハンドリング
-        /// </summary>
-        private BrineRen.ADK.Common.ExceptionController gExCtrl;
-
-        #endregion
-
-
         #region パブリック関数定義 (システムジョブ)
 
         #region KmGetSysJobStatus

@@ -7,7 +7,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 
 using BrineRen.ADK.Common;
-using BrineRen.ADK.Common.Properties;
 using BrineRen.ADK.Client.Properties;
 
 namespace BrineRen.ADK.Client
@@ -18,16 +17,8 @@ namespace BrineRen.ADK.Client
 	/// log entry through LogController with the method name and arguments, then passes the
 	/// exception to gExCtrl.ConvertSoapToBRAVOLIX.
 	/// </summary>
-	public class BRAVOLIXClientUtility
+	public partial class BRAVOLIXClientUtility
 	{
-		#region フィールド
-
-		private WebServiceIF.Service gWebService;
-		private ADKLoginInfo gAdkLoginInfo;
-		private ExceptionController gExCtrl;
-
-		#endregion
-
 		#region 組織ツリー関連
 
 		#region （基盤）

@@ -13,15 +13,6 @@ namespace BrineRen.ADK.Client {
     /// リモートケアアカウント管理機能を提供します。
     /// </summary>
     public partial class BRAVOLIXClientUtility {
-        private Service gWebService;                  // Webサービス
-        private LogController gLogCtrl;               // ログ出力用
-
-        private const int STD_WEB_IF_TIMEOUT = 1800000;     // 標準のタイムアウト値
-
-        private ADKLoginInfo gAdkLoginInfo;         // ADK-Sv 管理機能用ログイン情報
-        private ExceptionController gExCtrl;          // 例外処理を一元して行うだけのクラス
-        private CookieContainer gSessionCookie = null;              // ADK-Sv パスワード管理機能用ログイン情報
-
         /// <summary>
         /// コンストラクタ
         /// </summary>

@@ -5,7 +5,6 @@ namespace BrineRen.ADK.Client
     using System.Security.Principal;
     using System.Web.Services.Protocols;
     using BrineRen.ADK.Common;
-    using BrineRen.ADK.UtilityV2000;
     using BrineRen.ADK.Client.WebServiceIF;
 
     public partial class BRAVOLIXClientUtility

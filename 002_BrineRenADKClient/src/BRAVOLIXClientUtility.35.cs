@@ -4,7 +4,6 @@ using BrineRen.ADK.Client.WebServiceIF;
 using BrineRen.ADK.Common;
 using System.Web.Services.Protocols;
 using BrineRen.ADK.Client.Properties;
-using BrineRen.ADK.Common.TypeUtility;
 
 namespace BrineRen.ADK.Client
 {

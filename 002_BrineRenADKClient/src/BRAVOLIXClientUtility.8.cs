@@ -10,24 +10,8 @@ namespace BrineRen.ADK.Client
     /// <summary>
     /// CSRCクライアントＡＤＫのクラスです。
     /// </summary>
-    public class BRAVOLIXClientUtility
+    public partial class BRAVOLIXClientUtility
     {
-        #region フィールド
-        /// <summary>
-        /// CSRCクライアントＡＤＫのクラスです。
-        /// Webサービスへのアクセスに利用します。
-        /// </summary>
-        private BrineRen.ADK.Client.WebServiceIF.Service gWebService;
-        /// <summary>
-        /// ADK情報を格納する変数
-        /// </summary>
-        private ADKLoginInfo gAdkLoginInfo;
-        /// <summary>
-        /// SoapExceptionを変換する変数
-        /// </summary>
-        private ExceptionController gExCtrl;
-        #endregion
-
         #region 外部向けAPI
         /// <summary>
         /// ＤＣ情報設定

@@ -6,11 +6,23 @@ using BrineRen.ADK.Client.WebServiceIF;
 using BrineRen.ADK.Client.Properties;
 namespace BrineRen.ADK.Client
 {
+	/// <summary>
+	/// ADKを利用するためのクラス
+	/// </summary>
 	public partial class BRAVOLIXClientUtility
 	{
+		/// <summary>
+		/// Webサービス
+		/// </summary>
 		private Service gWebService = null;
+		/// <summary>
+		/// クライアント側のログイン情報
+		/// </summary>
 		private ADKLoginInfo gAdkLoginInfo = new ADKLoginInfo();
 		private LogController gLogCtrl = null;
+		/// <summary>
+		/// エラー制御用クラス
+		/// </summary>
 		private ExceptionController gExCtrl = new ExceptionController(enumADKType.ADKClient);
 		private CookieContainer gSessionCookie = new CookieContainer();
 		//ウェブサービスのタイムアウト時間(30分)

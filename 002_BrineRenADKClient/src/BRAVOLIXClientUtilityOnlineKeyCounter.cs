@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BrineRen.ADK.Client.WebServiceIF;
-using BrineRen.ADK.Client.DAL;
 using BrineRen.ADK.Common;
 
 namespace BrineRen.ADK.Client

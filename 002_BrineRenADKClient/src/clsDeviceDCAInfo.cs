@@ -1,9 +1,6 @@
 using System;
 using BrineRen.ADK.Common;
-using BrineRen.ADK.DeviceControl.SNMPInfo;
 using BrineRen.ADK.Client.WebServiceIF;
-using BrineRen.ADK.DeviceControl.DeviceDiscovery.SNMP;
-using BrineRen.ADK.Utility;
 
 namespace BrineRen.ADK.Client
 {

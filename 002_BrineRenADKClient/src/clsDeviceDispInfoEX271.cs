@@ -1,13 +1,7 @@
 using System;
 using BrineRen.ADK.Common;
-using BrineRen.ADK.Front;
 using BrineRen.ADK.Client.WebServiceIF;
 
-using BrineRen.ADK.Client.BusinessLogic;
-using BrineRen.ADK.Client.MessageServerIF.Reply;
-using BrineRen.ADK.Client.MessageServerIF.Request;
-using BrineRen.ADK.Client.MessageServerIF.Request.Data;
-using BrineRen.ADK.Client.WebServiceIF.Extension;
 using BrineRen.ADK.Client.Properties;
 
 namespace BrineRen.ADK.Client

@@ -1,7 +1,6 @@
 using System;
 using BrineRen.ADK.Common;
 using BrineRen.ADK.Client.WebServiceIF;
-using BrineRen.ADK.Client.ModelBase;
 
 namespace BrineRen.ADK.Client
 {

@@ -3,9 +3,7 @@ namespace BrineRen.ADK.Client.WebServiceIF {
     using System;
     using System.Web.Services.Protocols;
     using System.Diagnostics;
-    using BrineRen.ADK.Common.Data;
     using BrineRen.ADK.Common;
-    using BrineRen.ADK.Common.Context;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
