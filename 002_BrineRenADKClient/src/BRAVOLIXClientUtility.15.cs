@@ -1306,8 +1306,8 @@ namespace BrineRen.ADK.Client
             if (TargetDevice == null)
             { throw new Common.BRAVOLIX_ParameterException(Properties.Resources.ParamException01); }
 
-            // Invalid is rejected with the same message as a missing device.
-            if (DataType == enumFunctionCounterDataType.Invalid)
+            // NOTSELECTED is rejected with the same message as a missing device.
+            if (DataType == enumFunctionCounterDataType.NOTSELECTED)
             { throw new Common.BRAVOLIX_ParameterException(Properties.Resources.ParamException01); }
 
             // Stays null unless the service returns data.

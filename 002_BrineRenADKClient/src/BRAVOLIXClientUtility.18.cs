@@ -27,7 +27,7 @@ namespace BrineRen.ADK.Client
                 // Every date from DateTime.MinValue to DateTime.MaxValue is requested, starting at
                 // index 0 with 1000 rows, the largest Num the paged overloads accept. So "all"
                 // means at most the first 1000 history rows.
-                retInfo = KmGetPastCBAHistgramOffice(TargetOfficeID, targetRange, 0, 1000);
+                retInfo = KmGetPastCBAHistgramOffice(TargetOfficeID, targetRange, 0, 1000, null);
             }
             catch (Exception ex)
             {

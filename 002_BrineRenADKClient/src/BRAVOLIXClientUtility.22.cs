@@ -672,9 +672,9 @@ namespace BrineRen.ADK.Client
             if (TargetDevice == null) throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException01);
             // Accepted range is StartIndex 0 to 999999 and Num 0 to 1000.
             if ((StartIndex > 999999) || (Num > 1000)) throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException04);
-            // NONE is refused with the same message used for range errors, so the message alone
+            // NOTSELECTED is refused with the same message used for range errors, so the message alone
             // does not tell the two causes apart.
-            if (DataType == enumAdjustDataType.NONE) throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException04);
+            if (DataType == enumAdjustDataType.NOTSELECTED) throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException04);
 
             // 戻りクラスの初期化
             clsCounterInfo[] ret_value = null;

@@ -770,8 +770,8 @@ namespace BrineRen.ADK.Client
                 }
                 for (int i = 0; i < DataType.Length; i++)
                 {
-                    // A None value, which is 0, is not a valid data type and is rejected.
-                    if (DataType[i] == enumDebugLogSetInfoDiv.None) //0は設定NG
+                    // NOTSELECTED, which is 0, is not a valid data type and is rejected.
+                    if (DataType[i] == enumDebugLogSetInfoDiv.NOTSELECTED) //0は設定NG
                     {
                         throw new ADK.Common.BRAVOLIX_ParameterException(global::BrineRen.ADK.Client.Properties.Resources.ParamException02);
                     }

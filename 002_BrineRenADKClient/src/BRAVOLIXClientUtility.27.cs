@@ -1209,10 +1209,10 @@ namespace BrineRen.ADK.Client
 
             for (int i = 0; i < Search.Length; i++)
             {
-                // Every condition must name a real field. Allowing None could produce a condition
+                // Every condition must name a real field. Allowing NOTSELECTED could produce a condition
                 // with no field that the service would build jobs from. A null element throws a
                 // NullReferenceException here, also outside the try block.
-                if (Search[i].SearchField == enumDCACoreJobInfoField.None)
+                if (Search[i].SearchField == enumDCACoreJobInfoField.NOTSELECTED)
                 {
                     // パラメータの指定値が正しくありません。
                     throw new BRAVOLIX_ParameterException(Resources.ParamException02);

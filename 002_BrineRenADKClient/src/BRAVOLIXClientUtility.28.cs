@@ -1128,8 +1128,8 @@ namespace BrineRen.ADK.Client
                 throw new BRAVOLIX_ParameterException(Resources.ParamException01);
             }
 
-            // enumBackupType.none is not accepted as a backup type and fails as a parameter error.
-            if (type == enumBackupType.none)
+            // enumBackupType.NOTSELECTED is not accepted as a backup type and fails as a parameter error.
+            if (type == enumBackupType.NOTSELECTED)
             {
                 throw new BRAVOLIX_ParameterException(Resources.ParamException01);
             }

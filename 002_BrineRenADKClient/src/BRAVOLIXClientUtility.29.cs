@@ -55,7 +55,7 @@ namespace BrineRen.ADK.Client
         public string[] KmSysReqComServerRestore(string[] ComServerID, enumComRestoreType Type)
         {
             if (ComServerID == null) throw new BRAVOLIX_ParameterException(Resources.ParamException01);
-            if (Type == enumComRestoreType.Unknown) throw new BRAVOLIX_ParameterException(Resources.ParamException01);
+            if (Type == enumComRestoreType.NOTSELECTED) throw new BRAVOLIX_ParameterException(Resources.ParamException01);
             // This allows 1 to 1000 IDs per request. Each ID must be 1 to 15 characters, checked
             // below, before any web call is made.
             if ((ComServerID.Length < 1) || (ComServerID.Length > 1000)) throw new BRAVOLIX_ParameterException(Resources.ParamException02);
@@ -194,7 +194,7 @@ namespace BrineRen.ADK.Client
             // converted array.
             for (int i = 0; i < Type.Length; i++)
             {
-                if (Type[i] == enumComDataType.Unknown) throw new BRAVOLIX_ParameterException(Resources.ParamException02);
+                if (Type[i] == enumComDataType.NOTSELECTED) throw new BRAVOLIX_ParameterException(Resources.ParamException02);
             }
 
             string[] JobID = null;

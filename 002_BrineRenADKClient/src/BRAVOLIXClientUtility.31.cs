@@ -475,7 +475,7 @@ namespace BrineRen.ADK.Client
                     clsSearch[] loSearchArray = loSearch.ToArray();
                     loCondition
                             = ConditionHelper.CreateGetInfoListConditions(
-                                                    loSearchArray);
+                                                    loSearchArray, 0, 0, null);
                 }
 
                 // Call WebServiceMethod
@@ -788,7 +788,7 @@ namespace BrineRen.ADK.Client
                     clsSearch[] loSearchArray = loSearch.ToArray();
                     loCondition
                             = ConditionHelper.CreateGetInfoListConditions(
-                                                    loSearchArray);
+                                                    loSearchArray, 0, 0, null);
                 }
                 #endregion
 

@@ -400,7 +400,7 @@ namespace BrineRen.ADK.Client
                     throw new BRAVOLIX_ParameterException(Resources.ParamException02);
                 }
 
-                if (dispType == enumCSRADispType.NotSelected)
+                if (dispType == enumCSRADispType.NOTSELECTED)
                 {
                     throw new BRAVOLIX_ParameterException(Resources.ParamException02);
                 }

@@ -38,7 +38,7 @@ namespace BrineRen.ADK.Client
 				// Each communication type has its own required fields. Types not listed here pass
 				// with no extra check, and a null element throws a null reference instead of a
 				// parameter exception.
-				if (DeviceInfo[Index].CommType == enumCommType.MULTICAST_ONLY ||
+				if (DeviceInfo[Index].CommType == enumCommType.NOTSELECTED ||
 					DeviceInfo[Index].CommType == enumCommType.MICHIGAN_NC)
 				{
 					// 通知先の入力は不要
@@ -55,7 +55,7 @@ namespace BrineRen.ADK.Client
 						}
 					}
 					//暗号化（メールの場合は暗号化方式は1つのみ) 2009-11-26
-					if (DeviceInfo[Index].Encryption == enumEncryption.NONE)
+					if (DeviceInfo[Index].Encryption == enumEncryption.NOTSELECTED)
 					{
 						throw new BRAVOLIX_ParameterException(Resources.ParamException02);
 					}
@@ -73,7 +73,7 @@ namespace BrineRen.ADK.Client
 					DeviceInfo[Index].CommType == enumCommType.PRODUCT_AUTH || DeviceInfo[Index].CommType == enumCommType.PRODUCT_AUTH_RO)
 				{
 					//暗号化 2009-11-25
-					if (DeviceInfo[Index].Encryption == enumEncryption.NONE)
+					if (DeviceInfo[Index].Encryption == enumEncryption.NOTSELECTED)
 					{
 						throw new BRAVOLIX_ParameterException(Resources.ParamException02);
 					}
@@ -192,7 +192,7 @@ namespace BrineRen.ADK.Client
 			{
 				// These per-type rules are the same as in KmActivateWWRSPFTempDevice and need to
 				// stay in step with them.
-				if (DeviceInfo[Index].CommType == enumCommType.MULTICAST_ONLY ||
+				if (DeviceInfo[Index].CommType == enumCommType.NOTSELECTED ||
 					DeviceInfo[Index].CommType == enumCommType.MICHIGAN_NC)
 				{
 					// 通知先の入力は不要
@@ -209,7 +209,7 @@ namespace BrineRen.ADK.Client
 						}
 					}
 					//暗号化（メールの場合は暗号化方式は1つのみ) 2009-11-26
-					if (DeviceInfo[Index].Encryption == enumEncryption.NONE)
+					if (DeviceInfo[Index].Encryption == enumEncryption.NOTSELECTED)
 					{
 						throw new BRAVOLIX_ParameterException(Resources.ParamException02);
 					}
@@ -227,7 +227,7 @@ namespace BrineRen.ADK.Client
 					DeviceInfo[Index].CommType == enumCommType.PRODUCT_AUTH || DeviceInfo[Index].CommType == enumCommType.PRODUCT_AUTH_RO)
 				{
 					//暗号化 2009-11-25
-					if (DeviceInfo[Index].Encryption == enumEncryption.NONE)
+					if (DeviceInfo[Index].Encryption == enumEncryption.NOTSELECTED)
 					{
 						throw new BRAVOLIX_ParameterException(Resources.ParamException02);
 					}

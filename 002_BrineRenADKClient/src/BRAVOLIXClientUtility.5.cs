@@ -310,18 +310,18 @@ namespace BrineRen.ADK.Client {
 			}
 			for (int i = 0; i < DeviceInfo.Length; i++)
 			{
-				// NO and MICHIGAN_NC skip every communication check in the extended overloads.
-				if (DeviceInfo[i].CommType != enumCommType.NO && DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
+				// NOTSELECTED and MICHIGAN_NC skip every communication check in the extended overloads.
+				if (DeviceInfo[i].CommType != enumCommType.NOTSELECTED && DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
 				{
 					// EMAIL_RO needs no address, but both EMAIL and EMAIL_RO require an encryption
-					// setting other than NO.
+					// setting other than NOTSELECTED.
 					if (DeviceInfo[i].CommType == enumCommType.EMAIL || DeviceInfo[i].CommType == enumCommType.EMAIL_RO)
 					{
 						if ((DeviceInfo[i].CommType == enumCommType.EMAIL) && String.IsNullOrEmpty(DeviceInfo[i].DeviceEmail))
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}
-						if (DeviceInfo[i].Encryption == enumEncryption.NO)
+						if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}
@@ -339,8 +339,8 @@ namespace BrineRen.ADK.Client {
 					else if (DeviceInfo[i].CommType == enumCommType.HTTP || DeviceInfo[i].CommType == enumCommType.HTTP_RO
 							 || DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH || DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH_RO)
 					{
-						// HTTP, PRODUCT_AUTH and their RO variants must not use Encryption NO.
-						if (DeviceInfo[i].Encryption == enumEncryption.NO)
+						// HTTP, PRODUCT_AUTH and their RO variants must not use Encryption NOTSELECTED.
+						if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}
@@ -586,7 +586,7 @@ namespace BrineRen.ADK.Client {
 			{
 				// The rules match the extended create overload, except that DCA_ONLY is not
 				// checked here.
-				if (DeviceInfo[i].CommType != enumCommType.NO && DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
+				if (DeviceInfo[i].CommType != enumCommType.NOTSELECTED && DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
 				{
 					if (DeviceInfo[i].CommType == enumCommType.EMAIL || DeviceInfo[i].CommType == enumCommType.EMAIL_RO)
 					{
@@ -594,7 +594,7 @@ namespace BrineRen.ADK.Client {
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}
-						if (DeviceInfo[i].Encryption == enumEncryption.NO)
+						if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}
@@ -610,7 +610,7 @@ namespace BrineRen.ADK.Client {
 					else if (DeviceInfo[i].CommType == enumCommType.HTTP || DeviceInfo[i].CommType == enumCommType.HTTP_RO
 							 || DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH || DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH_RO)
 					{
-						if (DeviceInfo[i].Encryption == enumEncryption.NO)
+						if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}
@@ -721,7 +721,7 @@ namespace BrineRen.ADK.Client {
 			}
 			for (int i = 0; i < DeviceInfo.Length; i++)
 			{
-				if (DeviceInfo[i].CommType != enumCommType.NO && DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
+				if (DeviceInfo[i].CommType != enumCommType.NOTSELECTED && DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
 				{
 					if (DeviceInfo[i].CommType == enumCommType.EMAIL || DeviceInfo[i].CommType == enumCommType.EMAIL_RO)
 					{
@@ -729,7 +729,7 @@ namespace BrineRen.ADK.Client {
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}
-						if (DeviceInfo[i].Encryption == enumEncryption.NO)
+						if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}
@@ -745,7 +745,7 @@ namespace BrineRen.ADK.Client {
 					else if (DeviceInfo[i].CommType == enumCommType.HTTP || DeviceInfo[i].CommType == enumCommType.HTTP_RO
 							 || DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH || DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH_RO)
 					{
-						if (DeviceInfo[i].Encryption == enumEncryption.NO)
+						if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
 						{
 							throw new BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException02);
 						}

@@ -195,7 +195,7 @@ namespace BrineRen.ADK.Client
             for (int i = 0; i < DeviceInfo.Length; i++)
             {
                 // 未調整の商品アダプタ種別
-                if (DeviceInfo[i].CommType != enumCommType.UNKNOWN &&
+                if (DeviceInfo[i].CommType != enumCommType.NOTSELECTED &&
                     DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
                 {
                     // Email / Email_RO
@@ -212,9 +212,9 @@ namespace BrineRen.ADK.Client
                             }
                         }
 
-                        // For the e-mail types, Encryption set to ENABLE is rejected. Other
-                        // Encryption values pass.
-                        if (DeviceInfo[i].Encryption == enumPropertyManipulate.ENABLE)
+                        // For the e-mail types Encryption must be chosen: NOTSELECTED is
+                        // rejected, as in KmCreateDeviceInfoEX270Async.
+                        if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
                         {
                             throw new BRAVOLIX_ParameterException(Resources.ParamException02);
                         }
@@ -240,8 +240,8 @@ namespace BrineRen.ADK.Client
                         DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH_RO)
                     {
                         // PRODUCT_AUTH and PRODUCT_AUTH_RO share the HTTP rule: the record is
-                        // rejected when Encryption is ENABLE.
-                        if (DeviceInfo[i].Encryption == enumPropertyManipulate.ENABLE)
+                        // rejected when Encryption is NOTSELECTED.
+                        if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
                         {
                             throw new BRAVOLIX_ParameterException(Resources.ParamException02);
                         }
@@ -486,7 +486,7 @@ namespace BrineRen.ADK.Client
             for (int i = 0; i < DeviceInfo.Length; i++)
             {
                 // 未調整の商品アダプタ種別
-                if (DeviceInfo[i].CommType != enumCommType.UNKNOWN &&
+                if (DeviceInfo[i].CommType != enumCommType.NOTSELECTED &&
                     DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
                 {
                     // Email / Email_RO
@@ -501,7 +501,7 @@ namespace BrineRen.ADK.Client
                             }
                         }
 
-                        if (DeviceInfo[i].Encryption == enumPropertyManipulate.ENABLE)
+                        if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
                         {
                             throw new BRAVOLIX_ParameterException(Resources.ParamException02);
                         }
@@ -524,7 +524,7 @@ namespace BrineRen.ADK.Client
                         DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH ||
                         DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH_RO)
                     {
-                        if (DeviceInfo[i].Encryption == enumPropertyManipulate.ENABLE)
+                        if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
                         {
                             throw new BRAVOLIX_ParameterException(Resources.ParamException02);
                         }
@@ -628,7 +628,7 @@ namespace BrineRen.ADK.Client
             for (int i = 0; i < DeviceInfo.Length; i++)
             {
                 // 未調整の商品アダプタ種別
-                if (DeviceInfo[i].CommType != enumCommType.UNKNOWN &&
+                if (DeviceInfo[i].CommType != enumCommType.NOTSELECTED &&
                     DeviceInfo[i].CommType != enumCommType.MICHIGAN_NC)
                 {
                     // Email / Email_RO
@@ -643,7 +643,7 @@ namespace BrineRen.ADK.Client
                             }
                         }
 
-                        if (DeviceInfo[i].Encryption == enumPropertyManipulate.ENABLE)
+                        if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
                         {
                             throw new BRAVOLIX_ParameterException(Resources.ParamException02);
                         }
@@ -666,7 +666,7 @@ namespace BrineRen.ADK.Client
                         DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH ||
                         DeviceInfo[i].CommType == enumCommType.PRODUCT_AUTH_RO)
                     {
-                        if (DeviceInfo[i].Encryption == enumPropertyManipulate.ENABLE)
+                        if (DeviceInfo[i].Encryption == enumEncryption.NOTSELECTED)
                         {
                             throw new BRAVOLIX_ParameterException(Resources.ParamException02);
                         }

@@ -675,9 +675,9 @@ namespace BrineRen.ADK.Client
                 // 文字列定義
                 throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException02);
             }
-            // eAdjustData_None is rejected with the range message, ParamException02, not the null
+            // NOTSELECTED is rejected with the range message, ParamException02, not the null
             // message.
-            if (DataType == enumAdjustDataType.eAdjustData_None)
+            if (DataType == enumAdjustDataType.NOTSELECTED)
             {
                 // 文字列定義
                 throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException02);

@@ -376,7 +376,7 @@ namespace BrineRen.ADK.Client
 		public bool CheckInputItemForCreate()
 		{
 			// This check throws instead of returning false, so callers only ever see true.
-			if (TargetType == enumDCADeviceJobTargetType.None ||
+			if (TargetType == enumDCADeviceJobTargetType.NOTSELECTED ||
 				string.IsNullOrEmpty(CenterID) ||
 				string.IsNullOrEmpty(DCAID) ||
 				string.IsNullOrEmpty(DeviceID) ||
@@ -400,7 +400,7 @@ namespace BrineRen.ADK.Client
 		public bool CheckInputItemForSet()
 		{
 			// Update differs from create only by also requiring JobID.
-			if (TargetType == enumDCADeviceJobTargetType.None ||
+			if (TargetType == enumDCADeviceJobTargetType.NOTSELECTED ||
 				string.IsNullOrEmpty(CenterID) ||
 				string.IsNullOrEmpty(DCAID) ||
 				string.IsNullOrEmpty(DeviceID) ||

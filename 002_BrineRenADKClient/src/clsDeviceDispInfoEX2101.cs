@@ -49,7 +49,7 @@ namespace BrineRen.ADK.Client
         /// IFクラスへ変換す
         /// </summary>
         /// <returns>インターフェース用インスタンス</returns>
-        override public object ConvertToWebIF()
+        public new object ConvertToWebIF()
         {
             // This builds the whole interface object here and does not call the base conversion. A
             // field added to a base class must also be copied in this method, or it will not reach
@@ -255,7 +255,7 @@ namespace BrineRen.ADK.Client
         /// IFクラスから値セット
         /// </summary>
         /// <param name="objWebIF">基底IFクラスインスタンス</param>
-        override public void SetFromWebIF(object objWebIF)
+        public new void SetFromWebIF(object objWebIF)
         {
             // The base class fills every inherited field first. This method then adds only the
             // WWRSPF details, so the interface object must really be a cDeviceDispInfoEX2101; any
@@ -311,7 +311,7 @@ namespace BrineRen.ADK.Client
         /// 基底のデータクラスの必須チェックと種別チェックを合わせて行う。
         /// それぞれの規定値は設計書の必須チェック一覧、データ種別チェック一覧に記載
         /// </remarks>
-        public override bool CheckInputItemForCreate()
+        public new bool CheckInputItemForCreate()
         {
             // The base checks throw BRAVOLIX_ParameterException on the first bad value, so a return of
             // true only means that every check passed.
@@ -334,7 +334,7 @@ namespace BrineRen.ADK.Client
         /// 基底のデータクラスの必須チェックと種別チェックを合わせて行う。
         /// それぞれの規定値は設計書の必須チェック一覧、データ種別チェック一覧に記載
         /// </remarks>
-        public override bool CheckInputItemForSet()
+        public new bool CheckInputItemForSet()
         {
             base.CheckInputItemForSet();
 
@@ -354,7 +354,7 @@ namespace BrineRen.ADK.Client
         /// <remarks>
         /// 異常時はBrineRen.ADK.Common.BRAVOLIX_ParameterExceptionをthrowする
         /// </remarks>
-        public override bool CheckValueRange()
+        public new bool CheckValueRange()
         {
             // The base ranges are checked first, so an error in an inherited field is reported
             // before one in the WWRSPF details.

@@ -11,6 +11,18 @@ namespace BrineRen.ADK.Client
     public class clsDeviceDispSearch : clsSearch
     {
         /// <summary>
+        /// The text fields that ConditionHelper.CreateGetInfoListBasicSearchConditions passes on,
+        /// under their enumDeviceDispField numbers.
+        /// </summary>
+        public enum enumDeviceDispFieldIndex
+        {
+            DeviceName = (int)enumDeviceDispField.NickName,
+            ManagementId = (int)enumDeviceDispField.ERPID,
+            Memo = (int)enumDeviceDispField.Memo,
+            DCenterName = (int)enumDeviceDispField.CenterName
+        }
+
+        /// <summary>
         /// Which column of the device display record this condition tests. It is kept apart from
         /// the base value fields.
         /// </summary>

@@ -11,6 +11,21 @@ namespace BrineRen.ADK.Client
     public class clsDeviceJobInfoSearch : clsSearch
     {
         /// <summary>
+        /// Field numbers of the periodic job schedule list, used by ConditionHelper to search
+        /// schedules by device, job, center, communication server and execution time.
+        /// </summary>
+        public enum enumDeviceJobInfoSearchField
+        {
+            DeviceJobInfoSearchField_DeviceId = 1,
+            DeviceJobInfoSearchField_JobScheduleId = 2,
+            DeviceJobInfoSearchField_CenterId = 3,
+            DeviceJobInfoSearchField_ComServerServiceId = 4,
+            DeviceJobInfoSearchField_ExecuteTime = 5,
+            DeviceJobInfoSearchField_PeriodicflagType = 6,
+            DeviceJobInfoSearchField_MonthlyorWeeklyDayinformation = 7
+        }
+
+        /// <summary>
         /// Which device job column this condition tests. The compared value lives in the base
         /// class.
         /// </summary>

@@ -123,7 +123,7 @@ namespace BrineRen.ADK.Client {
         public bool CheckValueRange()
         {
             // Both Create and Set reject these two Type values with ParamException04.
-            if (this.Type == enumIISWType.Unknown || this.Type == enumIISWType.NotSupported) { throw new Common.BRAVOLIX_ParameterException(Properties.Resources.ParamException04 + this.GetType().Name + ".Type"); }
+            if (this.Type == enumIISWType.NOTSELECTED || this.Type == enumIISWType.NotSupported) { throw new Common.BRAVOLIX_ParameterException(Properties.Resources.ParamException04 + this.GetType().Name + ".Type"); }
             return true;
         }
 

@@ -11,6 +11,17 @@ namespace BrineRen.ADK.Client
     public class clsSysJobInfoSearch : clsSearch
     {
         /// <summary>
+        /// Field numbers of the watching job lists (daily jam and parts watching), used by
+        /// ConditionHelper.CreateJobListConditions to search by device, job and center.
+        /// </summary>
+        public enum enumSysJobInfoSearchField
+        {
+            SysJobInfoSearchField_DeviceId = 1,
+            SysJobInfoSearchField_JobScheduleId = 2,
+            SysJobInfoSearchField_CenterId = 3
+        }
+
+        /// <summary>
         /// Which job state column this condition tests. The value and sign are held in the base
         /// class.
         /// </summary>

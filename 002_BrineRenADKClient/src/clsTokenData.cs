@@ -83,9 +83,9 @@ namespace BrineRen.ADK.Client
         public bool CheckInputItemForSet()
         {
             // 操作の種類
-            if (this.ActivateType == enumActivateType.Unknown)
+            if (this.ActivateType == enumActivateType.NOTSELECTED)
             {
-                // Unknown counts as "not specified" and is rejected only on the Set path; Create
+                // NOTSELECTED counts as "not specified" and is rejected only on the Set path; Create
                 // accepts it.
                 throw new BRAVOLIX_ParameterException(string.Format("{0}[{1}]", Properties.Resources.ParamException05, "ActivateType"));
             }

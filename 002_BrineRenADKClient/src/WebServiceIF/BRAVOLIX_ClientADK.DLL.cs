@@ -468,5 +468,12 @@ namespace BrineRen.ADK.Client.WebServiceIF {
                         TargetDevices,
                         Conditions}, this.KmGetPastDCATotalCounterDataMultiDeviceWithFixedColumnEx2100OperationCompleted, userState);
         }
+        
+        private void OnKmGetPastDCATotalCounterDataMultiDeviceWithFixedColumnEx2100OperationCompleted(object arg) {
+            if ((this.KmGetPastDCATotalCounterDataMultiDeviceWithFixedColumnEx2100Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.KmGetPastDCATotalCounterDataMultiDeviceWithFixedColumnEx2100Completed(this, new KmGetPastDCATotalCounterDataMultiDeviceWithFixedColumnEx2100CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -611,5 +611,18 @@ namespace BrineRen.ADK.Client.WebServiceIF {
         public event KmGetPastDCAPartsConsumeCounterDataEX2100R1CompletedEventHandler KmGetPastDCAPartsConsumeCounterDataEX2100R1Completed;
         
         public event KmGetPastDCATotalCounterDataWithFixedColumnCompletedEventHandler KmGetPastDCATotalCounterDataWithFixedColumnCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -512,5 +512,12 @@ namespace BrineRen.ADK.Client.WebServiceIF {
                         ComServerID,
                         Conditions}, this.KmGetCoreCommLogOperationCompleted, userState);
         }
+        
+        private void OnKmGetCoreCommLogOperationCompleted(object arg) {
+            if ((this.KmGetCoreCommLogCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.KmGetCoreCommLogCompleted(this, new KmGetCoreCommLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -562,5 +562,12 @@ namespace BrineRen.ADK.Client.WebServiceIF {
             this.InvokeAsync("KmGetDeviceStatusEX270", new object[] {
                         Conditions}, this.KmGetDeviceStatusEX270OperationCompleted, userState);
         }
+        
+        private void OnKmGetDeviceStatusEX270OperationCompleted(object arg) {
+            if ((this.KmGetDeviceStatusEX270Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.KmGetDeviceStatusEX270Completed(this, new KmGetDeviceStatusEX270CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

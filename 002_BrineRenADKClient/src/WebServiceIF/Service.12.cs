@@ -566,5 +566,12 @@ namespace BrineRen.ADK.Client.WebServiceIF {
             this.InvokeAsync("KmGetOrganizeInfoEX283", new object[] {
                         Conditions}, this.KmGetOrganizeInfoEX283OperationCompleted, userState);
         }
+        
+        private void OnKmGetOrganizeInfoEX283OperationCompleted(object arg) {
+            if ((this.KmGetOrganizeInfoEX283Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.KmGetOrganizeInfoEX283Completed(this, new KmGetOrganizeInfoEX283CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

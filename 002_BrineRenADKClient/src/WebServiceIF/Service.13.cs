@@ -1,43 +1,6 @@
 namespace BrineRen.ADK.Client.WebServiceIF {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://Dradevio.com/BrineRen.WebIF/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cEventJobInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAccessEntityInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cInfoList))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cEntityInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAccessEntityID))]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback KmDeleteDeviceInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmDeleteDeviceInfoEX271OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX260OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX270OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX271OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX280OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX281OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX282OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX283OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX283R2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX29OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX2100OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetDeviceDispInfoEX29R1SP7OperationCompleted;
         
         private void OnKmGetDeviceInfoEX2101OperationCompleted(object arg) {
             if ((this.KmGetDeviceInfoEX2101Completed != null)) {

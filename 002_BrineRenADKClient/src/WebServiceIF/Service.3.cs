@@ -509,5 +509,12 @@ public partial class Service : global::System.Web.Services.Protocols.SoapHttpCli
                     ProductID,
                     OfficeType}, this.KmAdvGetAmountOfTroubleCountByOfficeEXOperationCompleted, userState);
     }
+    
+    private void OnKmAdvGetAmountOfTroubleCountByOfficeEXOperationCompleted(object arg) {
+        if ((this.KmAdvGetAmountOfTroubleCountByOfficeEXCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.KmAdvGetAmountOfTroubleCountByOfficeEXCompleted(this, new KmAdvGetAmountOfTroubleCountByOfficeEXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
 }
 }

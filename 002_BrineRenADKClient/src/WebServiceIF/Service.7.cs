@@ -6,45 +6,8 @@ namespace BrineRen.ADK.Client.WebServiceIF {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://Dradevio.com/BrineRen.WebIF/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cEventJobInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAccessEntityInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cInfoList))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cEntityInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAccessEntityID))]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback KmGetTroubleDetail100HistoryDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetBackupErrorHistoryDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPartsExchangeHistoryDataOperationCompleted;
-
-        private System.Threading.SendOrPostCallback KmGetPastTotalCounterMultiDeviceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastTotalCounterMultiDeviceEX270SR1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastDCATotalCounterDataMultiDeviceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastDCATotalCounterDataMultiDeviceEx2100OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastPartsCounterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetLatestPdMScoreOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastCoverageCounterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastCoverageCounterOfficeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastModeCounterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastGasGageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastMaintenanceCounterOperationCompleted;
-
         /// <remarks/>
         public void KmGetTroubleDetail100HistoryDataAsync(cTargetDevice Device, cHistoryConditionsEx29 Conditions, bool WithDetailLog, object userState) {
             if ((this.KmGetTroubleDetail100HistoryDataOperationCompleted == null)) {

@@ -6,42 +6,7 @@ namespace BrineRen.ADK.Client.WebServiceIF {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://Dradevio.com/BrineRen.WebIF/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cEventJobInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAccessEntityInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cInfoList))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cEntityInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAccessEntityID))]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback KmGetPastMaintenanceCounterEX260OperationCompleted;
-
-        private System.Threading.SendOrPostCallback KmGetPastEcoIndexInfoCounterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastPartsNearLifeDispSettingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPrematurePartsReplacementDataByCustomerOperationCompleted;
-
-        private System.Threading.SendOrPostCallback KmGetPrematurePartsReplacementDataByOfficeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback KmGetPrematureTonerCartridgeReplacementDataByCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPrematureTonerCartridgeReplacementDataByOfficeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastDCATotalCounterDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastDCATotalCounterDataEx2100OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetProductManufactureOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastDCATotalCounterDataEX280SR1SP1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastDCASizeCounterDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback KmGetPastDCAEcoCounterDataOperationCompleted;
         
         public void KmGetPastMaintenanceCounterEX260Async(cTargetDevice TargetDevice, cHistoryConditions Conditions, object userState) {
             if ((this.KmGetPastMaintenanceCounterEX260OperationCompleted == null)) {
