@@ -531,6 +531,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cGasGageInfoEX2100R1))]
     public partial class cGasGageInfoEX2100
     {
         /// <remarks/>
@@ -569,38 +570,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cGasGageInfoEX2100R1
+    public partial class cGasGageInfoEX2100R1 : cGasGageInfoEX2100
     {
-        /// <remarks/>
-        public DateTime ReceivedDate { get; set; }
-
-        /// <remarks/>
-        public DateTime ComServerDate { get; set; }
-
-        /// <remarks/>
-        public DateTime MachineDate { get; set; }
-
-        /// <remarks/>
-        public int TotalCount { get; set; }
-
-        /// <remarks/>
-        public int PrintCount { get; set; }
-
-        /// <remarks/>
-        public int YellowGage { get; set; }
-
-        /// <remarks/>
-        public int MagentaGage { get; set; }
-
-        /// <remarks/>
-        public int CyanGage { get; set; }
-
-        /// <remarks/>
-        public int BlackGage { get; set; }
-
-        /// <remarks/>
-        public eCounterUnit Unit { get; set; }
-
         /// <remarks/>
         public cSupplyEntityInfo BlackEntityInfo { get; set; }
 

@@ -330,7 +330,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cCWMHistoryDataEX282))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cCWMHistoryDataEX2100))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cCWMHistoryDataEX260 : cCWMHistoryData
+    public partial class cCWMHistoryDataEX260 : cCWMHistoryDataEx
     {
         /// <remarks/>
         public string RecoveryCode { get; set; }

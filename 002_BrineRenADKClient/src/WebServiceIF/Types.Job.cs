@@ -22,6 +22,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAutoNotificationJobInfoEX261))]
     public partial class cAutoNotificationJobInfo
     {
         /// <remarks/>
@@ -78,56 +79,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cAutoNotificationJobInfoEX261
+    public partial class cAutoNotificationJobInfoEX261 : cAutoNotificationJobInfo
     {
-        /// <remarks/>
-        public string JobID { get; set; }
-
-        /// <remarks/>
-        public string Name { get; set; }
-
-        /// <remarks/>
-        public string CenterID { get; set; }
-
-        /// <remarks/>
-        public string DeviceID { get; set; }
-
-        /// <remarks/>
-        public eEventJobType JobType { get; set; }
-
-        /// <remarks/>
-        public eEventJobStatus JobStatus { get; set; }
-
-        /// <remarks/>
-        public DateTime CreatedTime { get; set; }
-
-        /// <remarks/>
-        public cApplicationID ApplicationID { get; set; }
-
-        /// <remarks/>
-        public cUserID CreateUserID { get; set; }
-
-        /// <remarks/>
-        public eAutoNotifyType EventType { get; set; }
-
-        /// <remarks/>
-        public int Span { get; set; }
-
-        /// <remarks/>
-        public bool Extract { get; set; }
-
-        /// <remarks/>
-        public string Language { get; set; }
-
-        /// <remarks/>
-        public string Body { get; set; }
-
-        /// <remarks/>
-        public string[] Item { get; set; }
-
-        /// <remarks/>
-        public string[] To { get; set; }
-
         /// <remarks/>
         public eRemindType RemindType { get; set; }
 
@@ -321,6 +274,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cDCACoreJobDispInfo))]
     public partial class cDCACoreJob
     {
         /// <remarks/>
@@ -374,55 +328,11 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cDCACoreJobDispInfo
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cDCACoreJobDispInfoEx282))]
+    public partial class cDCACoreJobDispInfo : cDCACoreJob
     {
         /// <remarks/>
-        public string CenterID { get; set; }
-
-        /// <remarks/>
-        public string DCAID { get; set; }
-
-        /// <remarks/>
-        public string DeviceID { get; set; }
-
-        /// <remarks/>
-        public int StatusCode { get; set; }
-
-        /// <remarks/>
-        public int ActionCode { get; set; }
-
-        /// <remarks/>
-        public string JobID { get; set; }
-
-        /// <remarks/>
-        public int CategoryCode { get; set; }
-
-        /// <remarks/>
-        public int ModeCode { get; set; }
-
-        /// <remarks/>
-        public int ErrorCode { get; set; }
-
-        /// <remarks/>
-        public int DCAJobResult { get; set; }
-
-        /// <remarks/>
-        public DateTime ReservedDate { get; set; }
-
-        /// <remarks/>
-        public DateTime StartDate { get; set; }
-
-        /// <remarks/>
-        public DateTime DoneDate { get; set; }
-
-        /// <remarks/>
-        public string ApplicationName { get; set; }
-
-        /// <remarks/>
         public DateTime CreateDate { get; set; }
-
-        /// <remarks/>
-        public eDCADeviceJobTargetType TargetType { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -430,56 +340,9 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cDCACoreJobDispInfoEx282
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cDCACoreJobDispInfoEx29))]
+    public partial class cDCACoreJobDispInfoEx282 : cDCACoreJobDispInfo
     {
-        /// <remarks/>
-        public eDCADeviceJobTargetType TargetType { get; set; }
-
-        /// <remarks/>
-        public string CenterID { get; set; }
-
-        /// <remarks/>
-        public string DCAID { get; set; }
-
-        /// <remarks/>
-        public string DeviceID { get; set; }
-
-        /// <remarks/>
-        public int StatusCode { get; set; }
-
-        /// <remarks/>
-        public int ActionCode { get; set; }
-
-        /// <remarks/>
-        public string JobID { get; set; }
-
-        /// <remarks/>
-        public int CategoryCode { get; set; }
-
-        /// <remarks/>
-        public int ModeCode { get; set; }
-
-        /// <remarks/>
-        public int ErrorCode { get; set; }
-
-        /// <remarks/>
-        public int DCAJobResult { get; set; }
-
-        /// <remarks/>
-        public DateTime ReservedDate { get; set; }
-
-        /// <remarks/>
-        public DateTime StartDate { get; set; }
-
-        /// <remarks/>
-        public DateTime DoneDate { get; set; }
-
-        /// <remarks/>
-        public string ApplicationName { get; set; }
-
-        /// <remarks/>
-        public DateTime CreateDate { get; set; }
-
         /// <remarks/>
         public string REG_UID { get; set; }
     }
@@ -489,59 +352,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cDCACoreJobDispInfoEx29
+    public partial class cDCACoreJobDispInfoEx29 : cDCACoreJobDispInfoEx282
     {
-        /// <remarks/>
-        public eDCADeviceJobTargetType TargetType { get; set; }
-
-        /// <remarks/>
-        public string CenterID { get; set; }
-
-        /// <remarks/>
-        public string DCAID { get; set; }
-
-        /// <remarks/>
-        public string DeviceID { get; set; }
-
-        /// <remarks/>
-        public int StatusCode { get; set; }
-
-        /// <remarks/>
-        public int ActionCode { get; set; }
-
-        /// <remarks/>
-        public string JobID { get; set; }
-
-        /// <remarks/>
-        public int CategoryCode { get; set; }
-
-        /// <remarks/>
-        public int ModeCode { get; set; }
-
-        /// <remarks/>
-        public int ErrorCode { get; set; }
-
-        /// <remarks/>
-        public int DCAJobResult { get; set; }
-
-        /// <remarks/>
-        public DateTime ReservedDate { get; set; }
-
-        /// <remarks/>
-        public DateTime StartDate { get; set; }
-
-        /// <remarks/>
-        public DateTime DoneDate { get; set; }
-
-        /// <remarks/>
-        public string ApplicationName { get; set; }
-
-        /// <remarks/>
-        public DateTime CreateDate { get; set; }
-
-        /// <remarks/>
-        public string REG_UID { get; set; }
-
         /// <remarks/>
         public eDCADeviceJobMarkStatus DCADeviceJobMarkStatus { get; set; }
     }

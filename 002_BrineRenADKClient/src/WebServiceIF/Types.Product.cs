@@ -188,6 +188,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cProductIDEX2100))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
     public partial class cProductID
     {
@@ -203,14 +204,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cProductIDEX2100
+    public partial class cProductIDEX2100 : cProductID
     {
-        /// <remarks/>
-        public string ID { get; set; }
-
-        /// <remarks/>
-        public string Name { get; set; }
-
         /// <remarks/>
         public string Manufacture { get; set; }
     }
@@ -220,6 +215,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cProductInfoEX250))]
     public partial class cProductInfo
     {
         /// <remarks/>
@@ -365,118 +361,10 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cProductInfoEX2100R1))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cProductInfoEX2110))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cProductInfoEX250
+    public partial class cProductInfoEX250 : cProductInfo
     {
         /// <remarks/>
         public string Segment { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] ADFModeCounter { get; set; }
-
-        /// <remarks/>
-        public cProductBlockCmd[] BlockCommand { get; set; }
-
-        /// <remarks/>
-        public cProductBlockCmd[] BlockCommandAll { get; set; }
-
-        /// <remarks/>
-        public cProductBlockCmd[] BlockCommandFAX { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] Choice { get; set; }
-
-        /// <remarks/>
-        public cProductList[] Controller { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] CopyModeCounter { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] CoverageCounter { get; set; }
-
-        /// <remarks/>
-        public sbyte[] DESKey { get; set; }
-
-        /// <remarks/>
-        public int DeviceIDDigit { get; set; }
-
-        /// <remarks/>
-        public bool DIDeqSN { get; set; }
-
-        /// <remarks/>
-        public cProductCmdParams[] DipSW { get; set; }
-
-        /// <remarks/>
-        public cProductCmdParams[] FaxAdjust { get; set; }
-
-        /// <remarks/>
-        public cProductBlockCmd[] FAXCommand { get; set; }
-
-        /// <remarks/>
-        public cProductList[] JamCode { get; set; }
-
-        /// <remarks/>
-        public cProductJAMItems[] JamCounter { get; set; }
-
-        /// <remarks/>
-        public cProductList[] JamSize { get; set; }
-
-        /// <remarks/>
-        public cProductList[] JamTray { get; set; }
-
-        /// <remarks/>
-        public int KMIFCode { get; set; }
-
-        /// <remarks/>
-        public string[] MachineCode { get; set; }
-
-        /// <remarks/>
-        public string Manufacture { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] ModeCounter { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] Option { get; set; }
-
-        /// <remarks/>
-        public cProductPMItems[] PartsCounter { get; set; }
-
-        /// <remarks/>
-        public string ProductID { get; set; }
-
-        /// <remarks/>
-        public string ProductName { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] RemoteMaintenance { get; set; }
-
-        /// <remarks/>
-        public cProductROMItems[] Rom { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] SizeCounter { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] TotalCounter { get; set; }
-
-        /// <remarks/>
-        public cProductList[] Trouble { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] TroubleCounter { get; set; }
-
-        /// <remarks/>
-        public string Version { get; set; }
-
-        /// <remarks/>
-        public cProductWarningList[] Warning { get; set; }
-
-        /// <remarks/>
-        public cProductItems[] WarningCounter { get; set; }
-
-        /// <remarks/>
-        public cProductList[] WarningKind { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -734,6 +622,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cSupportedFunctionEX2100))]
     public partial class cSupportedFunction
     {
         /// <remarks/>
@@ -745,11 +634,9 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cSupportedFunctionEX2100
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cSupportedFunctionEX2100R1))]
+    public partial class cSupportedFunctionEX2100 : cSupportedFunction
     {
-        /// <remarks/>
-        public bool CSRAEnabled { get; set; }
-
         /// <remarks/>
         public bool WWRSPFEnabled { get; set; }
     }
@@ -759,14 +646,9 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cSupportedFunctionEX2100R1
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cSupportedFunctionEX2110))]
+    public partial class cSupportedFunctionEX2100R1 : cSupportedFunctionEX2100
     {
-        /// <remarks/>
-        public bool CSRAEnabled { get; set; }
-
-        /// <remarks/>
-        public bool WWRSPFEnabled { get; set; }
-
         /// <remarks/>
         public bool ThirdDeviceEnabled { get; set; }
     }
@@ -776,17 +658,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cSupportedFunctionEX2110
+    public partial class cSupportedFunctionEX2110 : cSupportedFunctionEX2100R1
     {
-        /// <remarks/>
-        public bool CSRAEnabled { get; set; }
-
-        /// <remarks/>
-        public bool WWRSPFEnabled { get; set; }
-
-        /// <remarks/>
-        public bool ThirdDeviceEnabled { get; set; }
-
         /// <remarks/>
         public bool PdMScoreWarningEnabled { get; set; }
     }
