@@ -1,4 +1,6 @@
+using System;
 using System.Security.Cryptography;
+using System.Text;
 
 
 namespace SeltaVan
@@ -9,29 +11,51 @@ namespace SeltaVan
    public class ACAAES
     {
         /// <summary>
-        /// Read as Base64 text, as the field names suggest; the public encrypt and decrypt methods
-        /// take no key.
+        /// Base64 text: a 16-byte IV and a 32-byte (AES-256) key. The public encrypt and decrypt
+        /// methods take no key.
         /// </summary>
-        static string ACAAESIV = "YOUR_AES_IV_BASE64" ;
-        static string ACAAESKEY = "YOUR_AES_KEY_BASE64";
+        static string ACAAESIV = "FJLR1g8WIDfbnDSqsDxeog==" ;
+        static string ACAAESKEY = "2/HMOs4HHiTV9U87mCyk7evxSL1zTcl2bF7WI5WOotg=";
         string EncryptWithKey(  string data, string key, string vector)
         {
-            return null;
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = Convert.FromBase64String(key);
+                aes.IV = Convert.FromBase64String(vector);
+                aes.Mode = CipherMode.CBC;
+                aes.Padding = PaddingMode.PKCS7;
+                using (ICryptoTransform encryptor = aes.CreateEncryptor())
+                {
+                    byte[] plain = Encoding.UTF8.GetBytes(data);
+                    return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
+                }
+            }
         }
         string DecryptWithKey(  string data, string key, string vector)
         {
-            return null;
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = Convert.FromBase64String(key);
+                aes.IV = Convert.FromBase64String(vector);
+                aes.Mode = CipherMode.CBC;
+                aes.Padding = PaddingMode.PKCS7;
+                using (ICryptoTransform decryptor = aes.CreateDecryptor())
+                {
+                    byte[] cipher = Convert.FromBase64String(data);
+                    return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
+                }
+            }
         }
 
 
         public string LORROLIO_AESEncrypt(string Data)
             {
-            return null; 
+            return EncryptWithKey(Data, ACAAESKEY, ACAAESIV); 
             }
 
         public string LORROLIO_AESDecrypt(string Data)
         {
-            return null ;
+            return DecryptWithKey(Data, ACAAESKEY, ACAAESIV) ;
         }
 
          /// <summary>
@@ -39,7 +63,7 @@ namespace SeltaVan
          /// </summary>
          public string LORROLIO_ForCRCAESDecrypt(string Data, string Key,string Vector)
             {
-            return null ;
+            return DecryptWithKey(Data, Key, Vector) ;
         }
     }
 }

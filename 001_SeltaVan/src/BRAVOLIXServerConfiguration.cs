@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using BrineRen.ADK.Client;
 using System.Net.Http;
@@ -107,196 +110,652 @@ namespace SeltaVan
         /// </summary>
         [DllImport("BRAVOLIX_ClientADK.dll")]
         public static extern clsPeriodicJobInfoEx29[] KmGetPeriodicJobListEx29(	clsDeviceJobInfoSearch[] Search,	uint StartIndex,	uint Num,	clsDeviceJobInfoSort[] Sort ) ;
+
+        /// <summary>
+        /// The language and application ID SeltaVan passes to the ADK. The application ID must be
+        /// registered on the server (1 to 15 characters).
+        /// </summary>
+        const string Language = "en";
+        const string ApplicationID = "SELTAVAN_LORRO";
+
+        /// <summary>
+        /// SeltaVan's two fixed device command sets (block-command paths of the product). Set 1 is
+        /// the counter reading, sent in one request and by the morning and night meter jobs; set 2
+        /// is the status check, sent one request per command and by one monitor job per command.
+        /// </summary>
+        static readonly string[] CommandSet1 = { "Counter/Total" };
+        static readonly string[] CommandSet2 = { "Status/Device", "Counter/Toner" };
+
+        /// <summary>
+        /// Connects and logs in to the given center; null when the login is refused.
+        /// </summary>
+        BRAVOLIXClientUtility Login(string url, string userId, string password, string centerId)
+        {
+            BRAVOLIXClientUtility utility = new BRAVOLIXClientUtility(url, Language, ApplicationID);
+            return utility.KmLoginUser(centerId, userId, password) == enumLoginResult.OK ? utility : null;
+        }
+
+        static void Logout(BRAVOLIXClientUtility utility)
+        {
+            if (utility == null)
+            {
+                return;
+            }
+            try
+            {
+                utility.KmLogoutUser();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         /// <summary>
         /// The public LORROLIO_ methods take the server URL and credentials on every call rather
         /// than holding a session in the instance.
         /// </summary>
         public string[] LORROLIO_KmGetDeviceDispInfoList(string t_url , string t_UserID,string t_Password, string t_centerIDBVN)
         {
-
-            return null;
-
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(t_url, t_UserID, t_Password, t_centerIDBVN);
+                return utility == null ? null : GetDeviceDispInfoList(t_centerIDBVN, utility);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
         public string LORROLIO_KmReqDeviceDataCommand1(string t_url , string t_UserID,string t_Password, string t_CenterID,string t_DeviceInfoID)
         {
-
-
-            return null;
+            return RequestDeviceDataCommand1(t_url, t_UserID, t_Password, t_CenterID, t_DeviceInfoID);
         }
         string RequestDeviceDataCommand1(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            return null;
+            return RequestDeviceData(url, userId, password, centerId, deviceInfoId);
         }
         public string[]LORROLIO_KmReqDeviceDataCommand2(string t_url , string t_UserID,string t_Password, string t_CenterID,string t_DeviceInfoID)
         {
-
-
-            return null;
+            return RequestDeviceDataCommand2(t_url, t_UserID, t_Password, t_CenterID, t_DeviceInfoID);
         }
         string[] RequestDeviceDataCommand2(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            return null;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                if (utility == null)
+                {
+                    return null;
+                }
+                clsTargetDevice target = new clsTargetDevice(centerId, deviceInfoId);
+                string[] requestIds = new string[CommandSet2.Length];
+                for (int i = 0; i < CommandSet2.Length; i++)
+                {
+                    requestIds[i] = utility.KmReqDeviceData(target, new[] { CommandSet2[i] });
+                }
+                return requestIds;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
+        /// <summary>
+        /// Sends command set 1 in one request and returns its data-request ID; null on failure.
+        /// </summary>
         string RequestDeviceData( string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            return null;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                return utility == null ? null : utility.KmReqDeviceData(new clsTargetDevice(centerId, deviceInfoId), CommandSet1);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
          public string LORROLIO_KmCreateCustomerInfo(string t_url , string t_UserID,string t_Password, 
         string t_customerName,string t_Customerkana,string t_ParentCustomer)
         {
-            return null;
+            return CreateCustomerInfo(t_url, t_UserID, t_Password, t_customerName, t_Customerkana, t_ParentCustomer);
         }
 
+        /// <summary>
+        /// Takes no center ID, so it logs in with the user ID and password alone. Returns the new
+        /// customer ID, or null on failure.
+        /// </summary>
         string CreateCustomerInfo(  string url, string userId, string password, string customerName, string customerKana, string parentCustomer )
         {
-            return null;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                BRAVOLIXClientUtility connected = new BRAVOLIXClientUtility(url, Language, ApplicationID);
+                if (connected.KmLoginUser(userId, password) != enumLoginResult.OK)
+                {
+                    return null;
+                }
+                utility = connected;
+                clsCustomerInfo customer = new clsCustomerInfo(customerName, customerKana);
+                if (!string.IsNullOrEmpty(parentCustomer))
+                {
+                    customer.ParentCustomer = new clsCustomerID(parentCustomer);
+                }
+                return utility.KmCreateCustomerInfo(customer);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
+        /// <summary>
+        /// Returns the login result (enumLoginResult as int, 1 = OK), or -1 when the ADK throws.
+        /// </summary>
         int LoginUser(string url, string userId, string password, string centerId)
         {
-            return 0;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                BRAVOLIXClientUtility connected = new BRAVOLIXClientUtility(url, Language, ApplicationID);
+                enumLoginResult result = connected.KmLoginUser(centerId, userId, password);
+                if (result == enumLoginResult.OK)
+                {
+                    utility = connected;
+                }
+                return (int)result;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
 
         public int LORROLIO_KmLoginUser(string t_url, string UserID, string Password, string t_CenterID)
         {
-            return 0;
+            return LoginUser(t_url, UserID, Password, t_CenterID);
 
         }
 
+        /// <summary>
+        /// The device's management flag (ManageFlag: -1 unset, 0, 1, 2); -1 on failure.
+        /// </summary>
         int GetDeviceStatus(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            return 0;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                return utility == null ? -1 : utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).ManageFlag;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
         public int LORROLIO_KmGetDeviceStatus(string t_url, string UserID, string Password, string CenterID, string t_DeviceInfoID)
         {
-            return 0;
+            return GetDeviceStatus(t_url, UserID, Password, CenterID, t_DeviceInfoID);
         }
         public int LORROLIO_KmGetQuickResult(string t_url, string UserID, string Password, string CenterID, string t_DeviceInfoID)
         {
-            return 0;
+            return GetQuickResult(t_url, UserID, Password, CenterID, t_DeviceInfoID);
         }
+        /// <summary>
+        /// The result of the last quick remote operation (-1 unset, 0, 1, 2); -1 on failure.
+        /// </summary>
         int GetQuickResult(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            return 0;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                return utility == null ? -1 : utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).QuickResult;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
+        /// <summary>
+        /// The result of the latest communication (-1 unset, 0, 1, 2); -1 on failure.
+        /// </summary>
         int GetLatestCommResult(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            return 0;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                return utility == null ? -1 : utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).LatestCommResult;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
         public int LORROLIO_KmGetLatestCommResult(string t_url, string UserID, string Password, string CenterID, string t_DeviceInfoID)
         {
-            return 0;
+            return GetLatestCommResult(t_url, UserID, Password, CenterID, t_DeviceInfoID);
         }
 
+        /// <summary>
+        /// The ID of the center as the server has it; null on failure.
+        /// </summary>
         string GetCenterID( string url, string userId, string password, string centerId )
         {
-            return null;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                return utility == null ? null : utility.KmGetCenterInfo(centerId).ID;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
         public string LORROLIO_KMgetCenterID(string t_url, string UserID, string Password, string t_CenterID)
         {
-            return null;
+            return GetCenterID(t_url, UserID, Password, t_CenterID);
         }
 
+        /// <summary>
+        /// The device IDs of the center, read page by page through a utility already logged in;
+        /// empty when the center has none.
+        /// </summary>
         string[] GetDeviceDispInfoList(  string centerId, BRAVOLIXClientUtility utility)
         {
-            return null;
+            clsDeviceDispSearch[] search = { new clsDeviceDispSearch(enumConnector.AND, enumDeviceDispField.CenterID, enumStringSign.Equal, centerId) };
+            enumDeviceDispField[] fields = { enumDeviceDispField.DeviceID };
+            List<string> deviceIds = new List<string>();
+            uint start = 0;
+            while (start <= 999999)
+            {
+                // The ADK gives null rather than an empty list when nothing is found.
+                clsDeviceDispInfoList list = utility.KmGetDeviceDispInfoList(search, start, 1000, null, fields);
+                if (list == null || list.Data == null || list.NumGet == 0)
+                {
+                    break;
+                }
+                foreach (clsDeviceDispInfo device in list.Data)
+                {
+                    deviceIds.Add(device.ID);
+                }
+                start += (uint)list.NumGet;
+                if (start >= list.NumHit)
+                {
+                    break;
+                }
+            }
+            return deviceIds.ToArray();
         }
 
+        /// <summary>
+        /// Whether the center has the device; false also when the check fails.
+        /// </summary>
         bool CheckDevice(  string url, string userId, string password, string deviceInfoId, string centerId)
         {
-            return true;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                return utility != null && GetDeviceDispInfoList(centerId, utility).Contains(deviceInfoId);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
+        /// <summary>
+        /// The device's status field (clsDeviceDispInfo.Status); -1 on failure.
+        /// </summary>
         int GetDeviceDispInfo( string url, string userId, string password, string deviceInfoId, string centerId )
         {
-            return 0;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                return utility == null ? -1 : utility.KmGetDeviceDispInfo(new clsTargetDevice(centerId, deviceInfoId), new[] { enumDeviceDispField.Status }).Status;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
 
         public int LORROLIO_KmGetDeviceDispInfo(string t_url,string UserID,string Password,string t_DeviceInfoID, string t_centerIDBVN)
         {
-            return 0;
+            return GetDeviceDispInfo(t_url, UserID, Password, t_DeviceInfoID, t_centerIDBVN);
         }
 
 
+        /// <summary>
+        /// 1 when the server knows the product, 0 when it does not (the ADK throws for an unknown
+        /// product) or the check fails.
+        /// </summary>
         int GetProductInfo( string url, string userId, string password, string productId, string centerId )
         {
-            return 0;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                return utility != null && utility.KmGetProductInfo(productId) != null ? 1 : 0;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
         public int LORROLIO_KmGetProductInfo(string t_url , string UserID , string Password , string ProductID , string t_centerIDBVN )
         {
-
-
-            return 0;
+            return GetProductInfo(t_url, UserID, Password, ProductID, t_centerIDBVN);
         }
+        /// <summary>
+        /// A daily meter job at each of the two times for every command of set 1; true when every
+        /// job got an ID.
+        /// </summary>
         bool CreatePeriodicJobCommand1(  string url, string userId, string password, string centerId, string deviceInfoId, string timeMorning, string timeNight)
         {
-            return true;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                if (utility == null)
+                {
+                    return false;
+                }
+                List<clsPeriodicJobInfo> jobs = new List<clsPeriodicJobInfo>();
+                foreach (string time in new[] { timeMorning, timeNight })
+                {
+                    foreach (string command in CommandSet1)
+                    {
+                        clsPeriodicJobInfo job = new clsPeriodicJobInfo(centerId, deviceInfoId, enumPeriodicType.Meter, new clsPeriodicDateTime(enumScheduleType.Daily, time));
+                        job.Command = command;
+                        jobs.Add(job);
+                    }
+                }
+                string[] jobIds = utility.KmCreatePeriodicJob(jobs.ToArray());
+                return jobIds != null && jobIds.Length == jobs.Count && jobIds.All(id => !string.IsNullOrEmpty(id));
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
         public bool LORROLIO_KmCreatePeriodicJobCommand1(string t_url , string UserID,string Password,string t_centerID,string t_DeviceInfoID,string t_TimeMorning, string t_timeNight)
         {
-
-
-            return true;
+            return CreatePeriodicJobCommand1(t_url, UserID, Password, t_centerID, t_DeviceInfoID, t_TimeMorning, t_timeNight);
         }
+        /// <summary>
+        /// One daily monitor job at the time ("HH:mm") with the command; true when it got an ID.
+        /// </summary>
         bool CreatePeriodicJobWithCommand(   string url, string userId, string password, string centerId, string deviceInfoId, string time, string command)
         {
-            return true;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                if (utility == null)
+                {
+                    return false;
+                }
+                clsPeriodicJobInfo job = new clsPeriodicJobInfo(centerId, deviceInfoId, enumPeriodicType.Monitor, new clsPeriodicDateTime(enumScheduleType.Daily, time));
+                job.Command = command;
+                return !string.IsNullOrEmpty(utility.KmCreatePeriodicJob(job));
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
         bool CreatePeriodicJobCommand2(  string url, string userId, string password, string centerId, string deviceInfoId, string time)
         {
-            return true;
+            bool created = true;
+            foreach (string command in CommandSet2)
+            {
+                created &= CreatePeriodicJobWithCommand(url, userId, password, centerId, deviceInfoId, time, command);
+            }
+            return created;
         }
         public bool LORROLIO_KmCreatePeriodicJobCommand2(string t_url , string UserID,string Password,string t_centerID,string t_DeviceInfoID,string t_Time)
         {
-
-
-            return true;
+            return CreatePeriodicJobCommand2(t_url, UserID, Password, t_centerID, t_DeviceInfoID, t_Time);
         }
         public bool LORROLIO_KmCreatePeriodicJobCommand2Again(string t_url , string UserID,string Password,string t_centerID,string t_DeviceInfoID,string t_Time, string t_command)
         {
-            return true;
+            return CreatePeriodicJobWithCommand(t_url, UserID, Password, t_centerID, t_DeviceInfoID, t_Time, t_command);
         }
         /// <summary>
         /// The two-dimensional string array returned here is the shape callers index by row and
-        /// column.
+        /// column: one row a customer, [i, 0] its ID and [i, 1] its name; null on failure.
         /// </summary>
         string[,] GetCustomerInfoList(  string url, string userId, string password, string centerId)
         {
-            return null;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                if (utility == null)
+                {
+                    return null;
+                }
+                clsCustomerInfoList list = utility.KmGetCustomerInfoList();
+                clsCustomerInfo[] customers = list == null || list.Data == null ? new clsCustomerInfo[0] : list.Data;
+                string[,] rows = new string[customers.Length, 2];
+                for (int i = 0; i < customers.Length; i++)
+                {
+                    rows[i, 0] = customers[i].ID;
+                    rows[i, 1] = customers[i].Name;
+                }
+                return rows;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
 
         public string[,] LORROLIO_KmGetCustomerInfoList(string t_url,string UserID,string Password,string CenterIDBVN)
         {
-            return null;
+            return GetCustomerInfoList(t_url, UserID, Password, CenterIDBVN);
         }
 
+        /// <summary>
+        /// The offices of one type as rows of [ID, name]; null on failure.
+        /// </summary>
+        string[,] GetOfficeInfoList(string url, string userId, string password, string centerId, enumOfficeType officeType)
+        {
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                if (utility == null)
+                {
+                    return null;
+                }
+                clsOfficeSearch[] search = { new clsOfficeSearch(enumConnector.AND, enumOfficeField.OfficeType, enumNumberSign.Equal, (int)officeType) };
+                clsOfficeInfoList list = utility.KmGetOfficeInfoList(search, 0, 1000, null);
+                clsOfficeInfo[] offices = list == null || list.Data == null ? new clsOfficeInfo[0] : list.Data;
+                string[,] rows = new string[offices.Length, 2];
+                for (int i = 0; i < offices.Length; i++)
+                {
+                    rows[i, 0] = offices[i].ID;
+                    rows[i, 1] = offices[i].Name;
+                }
+                return rows;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            finally
+            {
+                Logout(utility);
+            }
+        }
+
+       /// <summary>
+       /// The service offices, whose IDs go into a device's service office.
+       /// </summary>
        string[,] GetOfficeInfoList( string url, string userId, string password, string centerId)
         {
-            return null;
+            return GetOfficeInfoList(url, userId, password, centerId, enumOfficeType.ServiceOffice);
         }
 
         public string[,] LORROLIO_KmGetOfficeInfoList(string t_url ,string UserID,string Password, string CenterID)
         {
-            return null;
+            return GetOfficeInfoList(t_url, UserID, Password, CenterID);
         }
+        /// <summary>
+        /// The sales offices (the ADK has no separate sales list), whose IDs go into a device's
+        /// sales office.
+        /// </summary>
         string[,] GetSalesInfoList(  string url, string userId, string password, string centerId)
         {
-            return null;
+            return GetOfficeInfoList(url, userId, password, centerId, enumOfficeType.SalesOffice);
         }
 
         public string[,] LORROLIO_KmGetSalesInfoList(string t_url , string UserID,string Password, string CenterID)
         {
-            return null;
+            return GetSalesInfoList(t_url, UserID, Password, CenterID);
         }
+        /// <summary>
+        /// The device fields SeltaVan sets. The device info has no MAC address field, so the MAC
+        /// address is the device's serial number; empty IDs leave their field unset.
+        /// </summary>
+        static void SetDeviceFields(clsDeviceInfo info, string productId, int commType, string emailAddress, string customerId, string officeId, string salesId, string macAddress)
+        {
+            info.ProductID = productId;
+            info.CommType = (enumCommType)commType;
+            info.DeviceEmail = emailAddress;
+            info.SerialNumber = macAddress;
+            if (!string.IsNullOrEmpty(customerId))
+            {
+                info.Customer = new clsCustomerID(customerId);
+            }
+            if (!string.IsNullOrEmpty(officeId))
+            {
+                info.ServiceOffice = new clsOfficeID(officeId, enumOfficeType.ServiceOffice);
+            }
+            if (!string.IsNullOrEmpty(salesId))
+            {
+                info.SalesOffice = new clsOfficeID(salesId, enumOfficeType.SalesOffice);
+            }
+        }
+
+        /// <summary>
+        /// Registers a device the center does not have yet, on the center's communication server,
+        /// named by its ID (a name is required on create and no other is given).
+        /// Returns 1 when the server gave the device ID back, 0 when the device exists, the center
+        /// has no communication server or the login is refused, -1 when the ADK throws.
+        /// </summary>
         int CreateDeviceInfo(  string url, string userId, string password, string deviceInfoId, string productId, int commType, string emailAddress, string customerId, string officeId, string salesId, string macAddress, string centerId)
         {
-            return 0;
+            if (CheckDevice(url, userId, password, deviceInfoId, centerId))
+            {
+                return 0;
+            }
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                if (utility == null)
+                {
+                    return 0;
+                }
+                clsComServerInfoList servers = utility.KmGetCommServerInfoList();
+                clsComServerInfo server = servers == null || servers.Data == null ? null
+                    : servers.Data.FirstOrDefault(s => s.Center != null && s.Center.ID == centerId);
+                if (server == null)
+                {
+                    return 0;
+                }
+                clsDeviceInfo info = new clsDeviceInfo();
+                info.ID = deviceInfoId;
+                info.Name = deviceInfoId;
+                info.Center = new clsCenterID(centerId);
+                info.ComServer = new clsComServerID(server.ID);
+                SetDeviceFields(info, productId, commType, emailAddress, customerId, officeId, salesId, macAddress);
+                return utility.KmCreateDeviceInfo(info) == deviceInfoId ? 1 : 0;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
 
@@ -311,13 +770,42 @@ namespace SeltaVan
                string t_macAddress,
                 string t_centerIDBVN)
         {
-
-
-            return 0;
+            return CreateDeviceInfo(t_url, UserID, Password, t_DeviceInfoID, t_ProductID, CommType, EmailAddress, t_CustomerID, t_OfficeID, t_SalesID, t_macAddress, t_centerIDBVN);
         }
+        /// <summary>
+        /// Updates the given fields of a device the center has; the parameterless clsDeviceInfo
+        /// keeps the others unset. Returns 1 when done, 0 when the center has no such device or
+        /// the login is refused, -1 when the ADK throws.
+        /// </summary>
         int SetDeviceInfo(  string url, string userId, string password, string deviceInfoId, string productId, int commType, string emailAddress, string customerId, string officeId, string salesId, string macAddress, string centerId)
         {
-            return 0;
+            if (!CheckDevice(url, userId, password, deviceInfoId, centerId))
+            {
+                return 0;
+            }
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                if (utility == null)
+                {
+                    return 0;
+                }
+                clsDeviceInfo info = new clsDeviceInfo();
+                info.ID = deviceInfoId;
+                info.Center = new clsCenterID(centerId);
+                SetDeviceFields(info, productId, commType, emailAddress, customerId, officeId, salesId, macAddress);
+                utility.KmSetDeviceInfo(info);
+                return 1;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
         public int LORROLIO_KMSetDeviceInfo(  string t_url , string UserID,string Password,
             string t_DeviceInfoID,
@@ -330,9 +818,7 @@ namespace SeltaVan
                string t_macAddress,
                 string t_centerIDBVN)
         {
-
-
-            return 0;
+            return SetDeviceInfo(t_url, UserID, Password, t_DeviceInfoID, t_ProductID, CommType, EmailAddress, t_CustomerID, t_OfficeID, t_SalesID, t_macAddress, t_centerIDBVN);
         }
 
 
@@ -341,19 +827,62 @@ namespace SeltaVan
         /// </summary>
         public void LORROLIO_KMRegInitConnection(string t_url, string t_UserID, string t_Password, string t_centerID, string t_DeviceID)
         {
-        
+            RequestInitConnection(t_url, t_UserID, t_Password, t_centerID, t_DeviceID);
 }
        /// <summary>
-       /// Has no return value, matching the public wrapper above.
+       /// Has no return value, matching the public wrapper above: the request ID is dropped, and
+       /// so is any ADK exception.
        /// </summary>
        void RequestInitConnection( string url, string userId, string password, string centerId, string deviceId )
-        {}
+        {
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(url, userId, password, centerId);
+                if (utility != null)
+                {
+                    utility.KmReqInitConnection(new clsTargetDevice(centerId, deviceId));
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Logout(utility);
+            }
+        }
        
+        /// <summary>
+        /// The number of the device's periodic jobs with the command (all of them when the command
+        /// is empty); 0 when it has none, -1 on failure.
+        /// </summary>
         public int LORROLIO_GetPeriodicJobList(string t_url , string t_UserID,string t_Password, string t_centerID, string t_DeviceID, string t_command)
         {
-
-
-            return 0;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                utility = Login(t_url, t_UserID, t_Password, t_centerID);
+                if (utility == null)
+                {
+                    return -1;
+                }
+                // The ADK gives null rather than an empty array when the device has no jobs.
+                clsPeriodicJobInfo[] jobs = utility.KmGetPeriodicJobList(new clsTargetDevice(t_centerID, t_DeviceID));
+                if (jobs == null)
+                {
+                    return 0;
+                }
+                return string.IsNullOrEmpty(t_command) ? jobs.Length : jobs.Count(job => job.Command == t_command);
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
 

@@ -125,62 +125,62 @@ namespace BrineRen.ADK.Client
                         if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.DBServerBackup)
                         {
                             cSysJobInfo = new clsDBBackupJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsDBBackupJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.ComServerBackup)
                         {
                             cSysJobInfo = new clsComBackupJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsComBackupJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.ComServerRestore)
                         {
                             cSysJobInfo = new clsComRestoreJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsComRestoreJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.ComServerData)
                         {
                             cSysJobInfo = new clsComDataJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsComDataJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.SendEmail)
                         {
                             cSysJobInfo = new clsSendMailJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsSendMailJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.InitModem)
                         {
                             cSysJobInfo = new clsInitModemJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsInitModemJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.DBCleaning)
                         {
                             cSysJobInfo = new clsDBCleaningJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsDBCleaningJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.DBIndexRestruct)
                         {
                             cSysJobInfo = new clsDBBackupJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsDBBackupJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.StatisticsAutoMail)
                         {
                             cSysJobInfo = new clsDBBackupJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsDBBackupJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.DBShrink)
                         {
                             cSysJobInfo = new clsDBBackupJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsDBBackupJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.SendEmail2)
                         {
                             cSysJobInfo = new clsSendMailJobInfo2();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsSendMailJobInfo2)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.StatisticsProcSchedule)
                         {
                             cSysJobInfo = new clsDBBackupJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsDBBackupJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         else if (cSysJobInfoListBox[i].Data[j].JobType == eSysJobType.FDASDataOutput)
                         {
@@ -198,7 +198,7 @@ namespace BrineRen.ADK.Client
                             // server-side types still come back as clsDBBackupJobInfo instead of
                             // failing.
                             cSysJobInfo = new clsDBBackupJobInfo();
-                            cSysJobInfo.SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
+                            ((clsDBBackupJobInfo)cSysJobInfo).SetFromWebIF(cSysJobInfoListBox[i].Data[j]);
                         }
                         cSysJobInfoBox.Add(cSysJobInfo);
                     }
@@ -545,10 +545,10 @@ namespace BrineRen.ADK.Client
                     for (int j = 0; j < cDeviceJobInfoListBox[i].Data.Length; j++)
                     {
                         //型を決める
-                        if (cDeviceJobInfoListBox[i].Data[j].GetType() == typeof(clsPeriodicJobInfo))
+                        if (cDeviceJobInfoListBox[i].Data[j].GetType() == typeof(cPeriodicJobInfo))
                         {
                             cDeviceJobInfo = new clsPeriodicJobInfo();
-                            cDeviceJobInfo.SetFromWebIF(cDeviceJobInfoListBox[i].Data[j]);
+                            ((clsPeriodicJobInfo)cDeviceJobInfo).SetFromWebIF(cDeviceJobInfoListBox[i].Data[j]);
                         }
                         else
                         {
@@ -647,7 +647,7 @@ namespace BrineRen.ADK.Client
                     {
                         CorJob = JobList.Data[i];
                         //型を決める
-                        if (CorJob.GetType() == typeof(clsPeriodicJobInfo))
+                        if (CorJob.GetType() == typeof(cPeriodicJobInfo))
                         {
                             clsPeriodicJobInfo Corjobinfo = new clsPeriodicJobInfo();
                             Corjobinfo.SetFromWebIF(CorJob);
@@ -724,7 +724,7 @@ namespace BrineRen.ADK.Client
                     {
                         CorJob = JobList.Data[i];
                         //型を決める
-                        if (CorJob.GetType() == typeof(clsPeriodicJobInfo))
+                        if (CorJob.GetType() == typeof(cPeriodicJobInfo))
                         {
                             clsPeriodicJobInfo Corjobinfo = new clsPeriodicJobInfo();
                             Corjobinfo.SetFromWebIF(CorJob);
@@ -809,7 +809,7 @@ namespace BrineRen.ADK.Client
                     {
                         CorJob = JobList.Data[i];
                         //型を決める
-                        if (CorJob.GetType() == typeof(clsPeriodicJobInfo))
+                        if (CorJob.GetType() == typeof(cPeriodicJobInfo))
                         {
                             clsPeriodicJobInfo Corjobinfo = new clsPeriodicJobInfo();
                             Corjobinfo.SetFromWebIF(CorJob);

@@ -875,10 +875,11 @@ namespace BrineRen.ADK.Client
                     retJob = new clsAutoNotificationJobInfoEX261[rets.Length];
                     for (int i = 0; i < rets.Length; i++)
                     {
-                        // The element is created as the EX261 type, so callers can downcast it.
+                        // The element is created and filled as the EX261 type, so callers can
+                        // downcast it.
                         retJob[i] = new clsAutoNotificationJobInfoEX261();
 
-                        retJob[i].SetFromWebIF(rets[i]);
+                        ((clsAutoNotificationJobInfoEX261)retJob[i]).SetFromWebIF(rets[i]);
                     }
                 }
                 else

@@ -230,41 +230,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cDBCleaningJobInfo
+    public partial class cDBCleaningJobInfo : cSysJobInfo
     {
-        /// <remarks/>
-        public string SysJobID { get; set; }
-
-        /// <remarks/>
-        public string Name { get; set; }
-
-        /// <remarks/>
-        public eSysJobType JobType { get; set; }
-
-        /// <remarks/>
-        public eSysJobStatus JobStatus { get; set; }
-
-        /// <remarks/>
-        public eResult Result { get; set; }
-
-        /// <remarks/>
-        public string Message { get; set; }
-
-        /// <remarks/>
-        public DateTime CreatedTime { get; set; }
-
-        /// <remarks/>
-        public DateTime ExecutionTime { get; set; }
-
-        /// <remarks/>
-        public DateTime ConfirmedTime { get; set; }
-
-        /// <remarks/>
-        public cApplicationID ApplicationID { get; set; }
-
-        /// <remarks/>
-        public cUserID CreateUserID { get; set; }
-
         /// <remarks/>
         public cPeriodicDateTime DateTimes { get; set; }
     }
@@ -798,41 +765,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cSendMailJobInfo2
+    public partial class cSendMailJobInfo2 : cSysJobInfo
     {
-        /// <remarks/>
-        public string SysJobID { get; set; }
-
-        /// <remarks/>
-        public string Name { get; set; }
-
-        /// <remarks/>
-        public eSysJobType JobType { get; set; }
-
-        /// <remarks/>
-        public eSysJobStatus JobStatus { get; set; }
-
-        /// <remarks/>
-        public eResult Result { get; set; }
-
-        /// <remarks/>
-        public string Message { get; set; }
-
-        /// <remarks/>
-        public DateTime CreatedTime { get; set; }
-
-        /// <remarks/>
-        public DateTime ExecutionTime { get; set; }
-
-        /// <remarks/>
-        public DateTime ConfirmedTime { get; set; }
-
-        /// <remarks/>
-        public cApplicationID ApplicationID { get; set; }
-
-        /// <remarks/>
-        public cUserID CreateUserID { get; set; }
-
         /// <remarks/>
         public string FromUserID { get; set; }
 
@@ -845,12 +779,14 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cDBBackupJobInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cDBCleaningJobInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cFDASDataOutputJobInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cComBackupJobInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cComDataJobInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cComRestoreJobInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cInitModemJobInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cSendMailJobInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cSendMailJobInfo2))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
     public partial class cSysJobInfo
     {

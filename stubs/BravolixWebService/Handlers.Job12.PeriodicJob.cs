@@ -1,0 +1,94 @@
+using System;
+using System.Collections;
+using System.Linq;
+using BrineRen.ADK.Client.WebServiceIF;
+
+namespace BravolixWebService
+{
+    /// <summary>
+    /// Periodic (scheduled) device jobs, kept in the table of cPeriodicJobInfo, and the controls
+    /// that every scheduled job shares: cancel, pause and restart. A job is found by its ID in the
+    /// tables of periodic, device and watching/notification jobs.
+    /// </summary>
+    public partial class WebService
+    {
+        public string[] KmCreatePeriodicJob(cPeriodicJobInfo[] Jobs)
+        {
+            string userID = LoggedInUser();
+            foreach (cPeriodicJobInfo job in Jobs)
+            {
+                job.JobID = store.NewId("PJ");
+                // The schedule types after NOTSELECTED are the periodic device job types from Daily on.
+                job.JobType = eDeviceJobType.Daily + ((int)job.DateTimes.Type - (int)eScheduleType.Daily);
+                job.JobStatus = eDeviceJobStatus.Standby;
+                job.CreatedDate = job.UpdateData = DateTime.Now;
+                job.CreateUserID = new cUserID { ID = userID };
+                store.Table<cPeriodicJobInfo>()[job.JobID] = job;
+            }
+            return Jobs.Select(j => j.JobID).ToArray();
+        }
+
+        /// <summary>Jobs by the job-list conditions: field 1 device ID, 2 job ID, 3 centre ID.</summary>
+        public cPeriodicJobInfo[] KmGetPeriodicJobListEX250(cConditions Conditions)
+        {
+            LoggedInUser();
+            return Page(Select(store.Table<cPeriodicJobInfo>().Values, Conditions.Search, Conditions.Sorts,
+                (j, field) => field == 1 ? j.DeviceID : field == 2 ? j.JobID : field == 3 ? j.CenterID : null),
+                Conditions.StartIndex, Conditions.Num);
+        }
+
+        public void KmCancelJob(string[] JobID)
+        {
+            LoggedInUser();
+            foreach (string id in JobID)
+            {
+                JobTable(id).Remove(id);
+            }
+        }
+
+        public void KmPauseJob(string[] JobID)
+        {
+            LoggedInUser();
+            foreach (string id in JobID)
+            {
+                SetJobStatus(JobTable(id)[id], eDeviceJobStatus.Pause, eEventJobStatus.Pause);
+            }
+        }
+
+        public void KmRestartJob(string[] JobID)
+        {
+            LoggedInUser();
+            foreach (string id in JobID)
+            {
+                SetJobStatus(JobTable(id)[id], eDeviceJobStatus.Standby, eEventJobStatus.Pending);
+            }
+        }
+
+        /// <summary>The table that holds the job of the given ID; a fault when there is none.</summary>
+        private IDictionary JobTable(string jobID)
+        {
+            IDictionary[] tables =
+            {
+                store.Table<cPeriodicJobInfo>(), store.Table<cDeviceJobInfo>(), store.Table<cAutoNotificationJobInfo>(),
+                store.Table<cPartsWatchingJobInfo>(), store.Table<cDailyJamWatchingJobInfo>(),
+            };
+            IDictionary table = tables.FirstOrDefault(t => t.Contains(jobID));
+            if (table == null)
+            {
+                throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "No job " + jobID + ".");
+            }
+            return table;
+        }
+
+        private static void SetJobStatus(object job, eDeviceJobStatus deviceJobStatus, eEventJobStatus eventJobStatus)
+        {
+            switch (job)
+            {
+                case cDeviceJobInfo j: j.JobStatus = deviceJobStatus; break;
+                case cAutoNotificationJobInfo j: j.JobStatus = eventJobStatus; break;
+                case cPartsWatchingJobInfo j: j.JobStatus = eventJobStatus; break;
+                case cDailyJamWatchingJobInfo j: j.JobStatus = eventJobStatus; break;
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Linq;
+using BrineRen.ADK.Client;
+using BrineRen.ADK.Common;
+using BrineRen.Tests.Support;
+using Xunit;
+
+namespace BrineRen.Tests.ADK
+{
+    /// <summary>Job 2: users, roles and account security.</summary>
+    public class Job02UsersTests
+    {
+        private static BRAVOLIXClientUtility LogIn(StandIn service)
+        {
+            var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+            adk.KmLoginUser("admin", "pw");
+            return adk;
+        }
+
+        private static clsRoleInfo Role(string id)
+        {
+            return new clsRoleInfo(id, "Operators", new clsApplicationAcl[0], new clsEntityAcl[0]);
+        }
+
+        [Fact]
+        public void AdministratorManagesAUserAndTheUserLogsIn()
+        {
+            using (var service = new StandIn("admin:pw"))
+            {
+                BRAVOLIXClientUtility adk = LogIn(service);
+                Assert.Equal("R1", adk.KmCreateRoleInfo(Role("R1")));
+                adk.KmCreateUserInfo(new[] { new clsUserInfo("U1", "first", "Ann", new clsRoleID("R1")), new clsUserInfo("U2", "second", "Bob", new clsRoleID("R1")) });
+
+                clsUserInfo u1 = adk.KmGetUserInfo("U1");
+                Assert.Equal("Ann", u1.Name);
+                Assert.Equal("R1", u1.Role.ID);
+                Assert.Null(u1.Password);
+
+                adk.KmLockUser("U1");
+                Assert.True(adk.KmGetUserInfo("U1").IsLocked);
+                adk.KmUnlockUser(new clsUserInfo("U1"));
+                Assert.False(adk.KmGetUserInfo("U1").IsLocked);
+
+                adk.KmSetUserPassword("U1", "first", "changed");
+                var asU1 = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                Assert.Equal(enumLoginResult.OK, asU1.KmLoginUser("U1", "changed"));
+
+                adk.KmDeleteUserInfo("U1");
+                Assert.Equal(new[] { "U2", "admin" }, adk.KmGetUserInfoList().Data.Select(u => u.UserID).OrderBy(id => id, System.StringComparer.Ordinal));
+            }
+        }
+
+        [Fact]
+        public void UsersAndRolesAreCheckedByTheClientAndTheService()
+        {
+            using (var service = new StandIn("admin:pw"))
+            {
+                BRAVOLIXClientUtility adk = LogIn(service);
+                // A user needs a role ...
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateUserInfo(new clsUserInfo("U1", "pw", "Ann", null)));
+                // ... that is registered.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateUserInfo(new clsUserInfo("U1", "pw", "Ann", new clsRoleID("R9"))));
+
+                adk.KmCreateRoleInfo(Role("R1"));
+                adk.KmCreateUserInfo(new clsUserInfo("U1", "pw", "Ann", new clsRoleID("R1")));
+                // A role that a user has is kept.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmDeleteRoleInfo("R1"));
+                // A password is changed only by one who knows it.
+                Assert.Throws<BRAVOLIX_SecurityExeption>(() => adk.KmSetUserPassword("U1", "wrong", "new"));
+            }
+        }
+    }
+}

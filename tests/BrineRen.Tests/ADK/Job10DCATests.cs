@@ -1,0 +1,58 @@
+using System.Linq;
+using BrineRen.ADK.Client;
+using BrineRen.ADK.Common;
+using BrineRen.Tests.Support;
+using Xunit;
+
+namespace BrineRen.Tests.ADK
+{
+    /// <summary>Job 10: DCA units (device-connect agents).</summary>
+    public class Job10DCATests
+    {
+        [Fact]
+        public void OperatorRegistersActivatesWatchesAndDeletesADCA()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+
+                Assert.Equal("A1", adk.KmCreateDCAInfo(new clsDCAInfo("A1", new clsCenterID("C0001"), 60, "Agent-1")));
+                adk.KmCreateDCAInfo(new clsDCAInfo("A2", new clsCenterID("C0002"), 60, "Agent-2"));
+                string key = adk.KmGenerateDCAActivationKey(new clsDCAID("A1"));
+                Assert.False(string.IsNullOrEmpty(key));
+
+                var a1 = (clsDCAInfoEX29R1)adk.KmGetDCAInfo(new[] { "A1" }).Single();
+                Assert.Equal("Agent-1", a1.Name);
+                Assert.Equal("C0001", a1.Center.ID);
+                Assert.Equal(key, a1.ActivationKey);
+
+                adk.KmSetDCAStatus(new clsDCAStatus { CenterID = "C0001", DCAID = "A1", Status = enumDCAStatus.Active });
+                clsDCAStatusList statuses = adk.KmGetDCAStatusList();
+                Assert.Equal(enumDCAStatus.Active, statuses.Data.Single(s => s.DCAID == "A1").Status);
+                Assert.Equal(2, statuses.NumHit);
+
+                clsDCADispInfoList agent2 = adk.KmGetDCADispInfoList("Agent-2", new[] { enumMetaSerachDCAField.DCAServerName }, null, 0, 10, null);
+                Assert.Equal("A2", agent2.Data.Single().ID);
+
+                adk.KmDeleteDCAInfo("A1", false);
+                Assert.Equal(new[] { "A2" }, adk.KmGetDCAInfoList().Data.Select(d => d.ID));
+            }
+        }
+
+        [Fact]
+        public void BadArgumentsAreRefusedAndADuplicateIsADatabaseError()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateDCAInfo(new clsDCAInfo("A1", new clsCenterID("C0001"), 0, "Agent-1")));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetDCADispInfoList("", new[] { enumMetaSerachDCAField.DCAServerName }, null, 0, 10, null));
+
+                adk.KmCreateDCAInfo(new clsDCAInfo("A1", new clsCenterID("C0001"), 60, "Agent-1"));
+                Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmCreateDCAInfo(new clsDCAInfo("A1", new clsCenterID("C0001"), 60, "Again")));
+            }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using BrineRen.ADK.Client;
+using BrineRen.ADK.Common;
+using BrineRen.Tests.Support;
+using Xunit;
+
+namespace BrineRen.Tests.ADK
+{
+    /// <summary>Job 12: periodic (scheduled) device jobs, and cancel/pause/restart of a job.</summary>
+    public class Job12PeriodicJobTests
+    {
+        [Fact]
+        public void OperatorSchedulesPausesRestartsAndCancelsAPeriodicJob()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                string[] ids = adk.KmCreatePeriodicJob(new[]
+                {
+                    new clsPeriodicJobInfo("C0001", "D1", enumPeriodicType.Meter, new clsPeriodicDateTime(enumScheduleType.Daily, "02:00")),
+                    new clsPeriodicJobInfo("C0001", "D2", enumPeriodicType.Monitor, new clsPeriodicDateTime(enumScheduleType.Weekly, 3, "04:30")),
+                });
+                var d1 = new clsTargetDevice("C0001", "D1");
+
+                clsPeriodicJobInfo job = Assert.Single(adk.KmGetPeriodicJobList(d1));
+                Assert.Equal(ids[0], job.JobID);
+                Assert.Equal(enumPeriodicType.Meter, job.Type);
+                Assert.Equal("02:00", job.DateTimes.Time);
+                Assert.Equal(enumDeviceJobType.Daily, job.JobType);
+                // Followed as device jobs, the periodic jobs keep their schedules.
+                var followed = Assert.IsType<clsPeriodicJobInfo>(adk.KmGetDeviceJobStatus(ids[0]));
+                Assert.Equal(enumScheduleType.Daily, followed.DateTimes.Type);
+                var d2Jobs = new[] { new clsDeviceJobInfoSearch(enumConnector.NOTSELECTED, enumDeviceJobInfoField.DeviceID, enumStringSign.Equal, "D2") };
+                var listed = Assert.IsType<clsPeriodicJobInfo>(Assert.Single(adk.KmGetDeviceJobStatusList(d2Jobs, 0, 10, null).Data));
+                Assert.Equal(enumPeriodicType.Monitor, listed.Type);
+
+                adk.KmPauseJob(ids[0]);
+                Assert.Equal(enumDeviceJobStatus.Pause, adk.KmGetPeriodicJobList(ids[0]).JobStatus);
+                adk.KmRestartJob(ids[0]);
+                Assert.Equal(enumDeviceJobStatus.Standby, adk.KmGetPeriodicJobList(ids[0]).JobStatus);
+
+                adk.KmCancelJob(ids[0]);
+                Assert.Null(adk.KmGetPeriodicJobList(d1));
+                Assert.Equal("D2", Assert.Single(adk.KmGetPeriodicJobList(ids)).DeviceID);
+            }
+        }
+
+        [Fact]
+        public void BadJobsAndJobIDsAreRefused()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                // No schedule: refused by the job's own creation check.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreatePeriodicJob(new[] { new clsPeriodicJobInfo("C0001", "D1", enumPeriodicType.Meter, null) }));
+                // A job ID longer than 15 characters.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmPauseJob(new[] { "J1234567890123456" }));
+                // A job the service does not know: its fault becomes the parameter exception.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCancelJob(new[] { "PJ999999" }));
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.Linq;
+using BrineRen.ADK.Client;
+using BrineRen.ADK.Common;
+using BrineRen.Tests.Support;
+using Xunit;
+
+namespace BrineRen.Tests.ADK
+{
+    /// <summary>Job 13: watching and auto-notification jobs.</summary>
+    public class Job13WatchingJobTests
+    {
+        [Fact]
+        public void OperatorSetsUpAndCancelsAutoNotifications()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                string[] ids = adk.KmCreateAutoNotificationJob(new clsAutoNotificationJobInfo[]
+                {
+                    new clsAutoNotificationJobInfo("C0001", "D1", enumAutoNotifyType.TroubleCall, new[] { "se@example.com" }, "Trouble"),
+                    new clsAutoNotificationJobInfoEX261("C0001", "D1", enumAutoNotifyType.TroubleRecover, new[] { "se@example.com", "lead@example.com" }, "Recovered",
+                        enumRemindType.Every1day, 3),
+                });
+                var d1 = new clsTargetDevice("C0001", "D1");
+
+                clsAutoNotificationJobInfo[] jobs = adk.KmGetAutoNotificationJobList(d1);
+                Assert.Equal(ids, jobs.Select(j => j.JobID));
+                Assert.Equal(enumAutoNotifyType.TroubleCall, jobs[0].EventType);
+                Assert.Equal(new[] { "se@example.com", "lead@example.com" }, jobs[1].To);
+                // The list by job IDs keeps the reminder settings of the EX261 job.
+                var recover = (clsAutoNotificationJobInfoEX261)adk.KmGetAutoNotificationJobList(new[] { ids[1] })[0];
+                Assert.Equal(enumRemindType.Every1day, recover.RemindType);
+                Assert.Equal(3, recover.MaxRemindCount);
+
+                adk.KmCancelJob(ids);
+                Assert.Null(adk.KmGetAutoNotificationJobList(d1));
+            }
+        }
+
+        [Fact]
+        public void AJobWithoutEventTypeOrRecipientsIsRefused()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateAutoNotificationJob(new[]
+                {
+                    new clsAutoNotificationJobInfo("C0001", "D1", enumAutoNotifyType.NOTSELECTED, new[] { "se@example.com" }, "x"),
+                }));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateAutoNotificationJob(new[]
+                {
+                    new clsAutoNotificationJobInfo("C0001", "D1", enumAutoNotifyType.TroubleCall, null, "x"),
+                }));
+            }
+        }
+    }
+}

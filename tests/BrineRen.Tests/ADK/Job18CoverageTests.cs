@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using BrineRen.ADK.Client;
+using BrineRen.ADK.Client.WebServiceIF;
+using BrineRen.ADK.Common;
+using BrineRen.Tests.Support;
+using Xunit;
+
+namespace BrineRen.Tests.ADK
+{
+    /// <summary>Job 18: coverage counters and CBA histograms, per device and per office.</summary>
+    public class Job18CoverageTests
+    {
+        [Fact]
+        public void OperatorReadsTheCoverageOfADeviceAndOfItsOffice()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                service.Store.Table<cDeviceInfo>()["D1"] = new cDeviceInfo { ID = "D1", Center = new cCenterID { ID = "C0001" }, ServiceOffice = new cOfficeID { ID = "O1" } };
+                service.Store.Table<cDeviceInfo>()["D2"] = new cDeviceInfo { ID = "D2", Center = new cCenterID { ID = "C0001" }, ServiceOffice = new cOfficeID { ID = "O2" } };
+                service.Store.Report("D1", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-40), TotalCount = 10 });
+                service.Store.Report("D1", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-5), TotalCount = 20 });
+                service.Store.Report("D1", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 30 });
+                service.Store.Report("D2", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 99 });
+                service.Store.Report("D1", new cCBAHistgramInfo { ReceivedDate = DateTime.Today.AddDays(-2), TotalCount = 7 });
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                var d1 = new clsTargetDevice("C0001", "D1");
+                var lastMonth = new clsDateRange(DateTime.Today.AddMonths(-1), DateTime.Today);
+
+                Assert.Equal(30, adk.KmGetLatestCoverageCounter(new[] { d1 })[0].TotalCount);
+                Assert.Equal(new[] { 20, 30 }, adk.KmGetPastCoverageCounter(d1, lastMonth, 0, 100, null).Select(c => c.TotalCount));
+                clsCoverageCounterInfoDevice[] office = adk.KmGetLatestCoverageCounterOffice(new clsOfficeID("O1", enumOfficeType.ServiceOffice));
+                Assert.Equal("D1", office.Single().DeviceID.ID);
+                Assert.Equal(30, office.Single().CoverageCounterInfo.Single().TotalCount);
+
+                Assert.Equal(7, adk.KmGetLatestCBAHistgram(new[] { d1 })[0].TotalCount);
+                clsCBAHistgramInfoDevice[] histograms = adk.KmGetPastCBAHistgramOffice(new clsOfficeID("O1", enumOfficeType.ServiceOffice), lastMonth, 0, 100, null);
+                Assert.Equal(7, histograms.Single().CBAHistgramInfos.Single().TotalCount);
+            }
+        }
+
+        [Fact]
+        public void NoDevicesOrNoOfficeIsRefused()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetLatestCoverageCounter(new clsTargetDevice[0]));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetLatestCoverageCounterOffice(null));
+            }
+        }
+    }
+}

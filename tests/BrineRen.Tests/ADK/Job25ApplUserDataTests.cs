@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using System.Linq;
+using BrineRen.ADK.Client;
+using BrineRen.ADK.Common;
+using BrineRen.Tests.Support;
+using Xunit;
+
+namespace BrineRen.Tests.ADK
+{
+    /// <summary>Job 25: application user data and threshold settings (key/value store).</summary>
+    public class Job25ApplUserDataTests
+    {
+        [Fact]
+        public void UserDataIsStoredListedAndDeleted()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                var prefs = new Dictionary<string, string> { { "columns", "id,name" }, { "sort", "名前" } };
+                adk.KmSetApplUserData("layout", "grid prefs", prefs);
+                adk.KmSetApplUserData("filter", "last filter", "C1");
+
+                Assert.Equal(prefs, (Dictionary<string, string>)adk.KmGetApplUserData("layout"));
+                clsApplUserDataList[] list = adk.KmGetApplUserDataList();
+                Assert.Equal(new[] { "filter", "layout" }, list.Select(d => d.DataID).OrderBy(d => d));
+                Assert.Equal("grid prefs", list.Single(d => d.DataID == "layout").Description);
+
+                adk.KmDeleteApplUserData("op", "layout");
+                Assert.Null(adk.KmGetApplUserData("layout"));
+                Assert.Equal("C1", adk.KmGetApplUserData("filter"));
+            }
+        }
+
+        [Fact]
+        public void ThresholdSettingsAreKeptPerProductAndSetup()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                adk.KmSetThresholdSettingUserData("Acme_Tool", "op", "Toner", "P1", 1, true, "low", 10);
+                adk.KmSetThresholdSettingUserData("Acme_Tool", "op", "Toner", "P1", 2, true, "high", 90);
+
+                Assert.Equal(90, adk.KmGetThresholdSettingUserData("Acme_Tool", "op", "Toner", "P1", 2));
+                adk.KmDeleteThresholdSettingUserData("Acme_Tool", "op", "Toner", "P1", 2);
+                Assert.Null(adk.KmGetThresholdSettingUserData("Acme_Tool", "op", "Toner", "P1", 2));
+                Assert.Equal(10, adk.KmGetThresholdSettingUserData("Acme_Tool", "op", "Toner", "P1", 1));
+            }
+        }
+
+        [Fact]
+        public void OnlyHundredValuesPerUserUnlessOverwriting()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                for (int i = 0; i < 100; i++)
+                {
+                    adk.KmSetApplUserData("Acme_Tool", "op", "d" + i, false, null, i);
+                }
+
+                Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmSetApplUserData("Acme_Tool", "op", "d100", false, null, 100));
+                adk.KmSetApplUserData("Acme_Tool", "op", "d100", true, null, 100);
+                Assert.Null(adk.KmGetApplUserData("Acme_Tool", "op", "d0"));
+                Assert.Equal(100, adk.KmGetApplUserData("Acme_Tool", "op", "d100"));
+            }
+        }
+
+        [Fact]
+        public void BadArgumentsAreRefusedBeforeTheCall()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSetApplUserData("op", new string('x', 51), "d", "v"));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetThresholdSettingUserData("Acme_Tool", "op", "Toner", "P1", 6));
+            }
+        }
+
+        [Fact]
+        public void WithoutLoginTheServiceRefuses()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                Assert.Throws<BRAVOLIX_SecurityExeption>(() => adk.KmGetApplUserDataList("op"));
+            }
+        }
+    }
+}

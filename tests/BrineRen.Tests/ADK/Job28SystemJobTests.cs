@@ -1,0 +1,69 @@
+using System;
+using System.Linq;
+using BrineRen.ADK.Client;
+using BrineRen.ADK.Client.WebServiceIF;
+using BrineRen.ADK.Common;
+using BrineRen.Tests.Support;
+using Xunit;
+
+namespace BrineRen.Tests.ADK
+{
+    /// <summary>Job 28: server-side system jobs (mail, DB cleaning) and their status.</summary>
+    public class Job28SystemJobTests
+    {
+        [Fact]
+        public void MailIsSentAndCleaningScheduledThenCancelled()
+        {
+            using (var service = new StandIn("admin:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("admin", "pw");
+                string mailJob = adk.KmSysReqSendEmail(new clsEmailData("Toner low", "ops@acme.example", new[] { "se@acme.example" }, "Refill C1."));
+                Assert.Equal(enumSysJobStatus.Pending, adk.KmGetSysJobStatus(mailJob).JobStatus);
+
+                service.Store.Report(mailJob, new cSysJobInfo { JobStatus = eSysJobStatus.Completed, Result = eResult.OK, ExecutionTime = DateTime.Now });
+                var sent = (clsSendMailJobInfo)adk.KmGetSysJobStatus(new[] { mailJob }).Single();
+                Assert.Equal(enumSysJobStatus.Completed, sent.JobStatus);
+                Assert.Equal("Toner low", sent.MailData.Subject);
+                Assert.Equal("admin", sent.FromUserID);
+
+                string cleaning = adk.KmSysReqDBServerCleaning(new clsPeriodicDateTime(enumScheduleType.Daily, "23:30"));
+                clsSysJobInfoList list = adk.KmGetSysJobStatusList(
+                    new[] { new clsSysJobInfoSearch(enumConnector.AND, enumSysJobInfoField.JobStatus, enumNumberSign.Equal, (int)enumSysJobStatus.Pending) },
+                    0, 10, new[] { new clsSysJobInfoSort(enumSysJobInfoField.JobID, enumOrder.Desc) });
+                var pending = (clsDBCleaningJobInfo)list.Data.Single();
+                Assert.Equal(cleaning, pending.SysJobID);
+                Assert.Equal("23:30", pending.DateTimes.Time);
+
+                adk.KmSysReqCancelJob(cleaning);
+                Assert.Equal(enumSysJobStatus.Aborted, adk.KmGetSysJobStatus(cleaning).JobStatus);
+                Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmSysReqCancelJob(mailJob));
+            }
+        }
+
+        [Fact]
+        public void UnknownJobsAreRefused()
+        {
+            using (var service = new StandIn("admin:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("admin", "pw");
+                Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmGetSysJobStatus(new[] { "SJ999999" }));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSysReqCancelJob("SJ999999"));
+            }
+        }
+
+        [Fact]
+        public void BadArgumentsAreRefusedBeforeTheCall()
+        {
+            using (var service = new StandIn("admin:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("admin", "pw");
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetSysJobStatus(new[] { new string('J', 16) }));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSysReqSendEmail(new clsEmailData { Subject = "s", From = "f", Body = "b" }));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSysReqDBServerCleaning(new clsPeriodicDateTime(enumScheduleType.Daily, "23:30:00")));
+            }
+        }
+    }
+}
