@@ -3,6 +3,7 @@
 // App.config): logs in, lists customers and devices, registers a device, creates a periodic job
 // and posts an e-mail account, printing each result.
 using System;
+using BrineRen.ADK.Client;
 using SeltaVan;
 
 namespace SeltaVanExample
@@ -20,6 +21,18 @@ namespace SeltaVanExample
             var server = new BRAVOLIXServerConfiguration();
 
             Console.WriteLine("login: " + server.LORROLIO_KmLoginUser(url, user, password, center));
+            if (server.LORROLIO_KMgetCenterID(url, user, password, center) == null)
+            {
+                // A new stand-in has no centres: register the centre and its communication server
+                // through the ADK first, as the server's administrator would.
+                var adk = new BRAVOLIXClientUtility(url, "en", "SELTAVAN_LORRO");
+                adk.KmLoginUser(center, user, password);
+                adk.KmCreateCenterInfo(new clsCenterInfo(center, "Example centre"));
+                adk.KmCreateCommServerInfo(new clsComServerInfo("CS1", new clsCenterID(center), 60, "Example server"));
+                adk.KmLogoutUser();
+                server.LORROLIO_KmCreateCustomerInfo(url, user, password, "Example customer", "エグザンプル", null);
+            }
+            Console.WriteLine("centre: " + server.LORROLIO_KMgetCenterID(url, user, password, center));
 
             string[,] customers = server.LORROLIO_KmGetCustomerInfoList(url, user, password, center) ?? new string[0, 2];
             for (int i = 0; i < customers.GetLength(0); i++)

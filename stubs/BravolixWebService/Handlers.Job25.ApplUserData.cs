@@ -16,11 +16,18 @@ namespace BravolixWebService
     /// <summary>
     /// Application user data and threshold settings: a key/value store per application and user,
     /// at most 100 values per application and user. The methods without an ApplicationID keep the
-    /// values of the logged-in application, which this stand-in does not tell apart (null).
+    /// values of the application the client logged in with.
     /// </summary>
     public partial class WebService
     {
         private const int ApplUserDataMax = 100;
+
+        /// <summary>The application ID the calling session logged in with.</summary>
+        private string LoggedInApplication()
+        {
+            LoggedInUser();
+            return store.SessionApplications[SoapHost.Session];
+        }
 
         private static string ApplUserDataKey(string applicationID, string userID, string dataID)
         {
@@ -41,7 +48,7 @@ namespace BravolixWebService
 
         public void KmSetApplUserData(string UserID, string DataID, bool OverwriteFlg, string Description, object Data)
         {
-            KmSetApplUserData2(null, UserID, DataID, OverwriteFlg, Description, Data);
+            KmSetApplUserData2(LoggedInApplication(), UserID, DataID, OverwriteFlg, Description, Data);
         }
 
         public void KmSetApplUserData2(string ApplicationID, string UserID, string DataID, bool OverwriteFlg, string Description, object Data)
@@ -83,7 +90,7 @@ namespace BravolixWebService
 
         public object KmGetApplUserData(string UserID, string DataID)
         {
-            return KmGetApplUserData2(null, UserID, DataID);
+            return KmGetApplUserData2(LoggedInApplication(), UserID, DataID);
         }
 
         public object KmGetApplUserData2(string ApplicationID, string UserID, string DataID)
@@ -101,7 +108,7 @@ namespace BravolixWebService
         /// <summary>Deletes one value, all values of a user (DataID null) or all (both null).</summary>
         public void KmDeleteApplUserData(string UserID, string DataID)
         {
-            KmDeleteApplUserData2(null, UserID, DataID);
+            KmDeleteApplUserData2(LoggedInApplication(), UserID, DataID);
         }
 
         public void KmDeleteApplUserData2(string ApplicationID, string UserID, string DataID)
@@ -125,7 +132,7 @@ namespace BravolixWebService
         /// <summary>The list entries of a user's values, or (UserID null) of all users'.</summary>
         public cApplUserDataList[] KmGetApplUserDataList(string UserID)
         {
-            return KmGetApplUserDataList2(null, UserID);
+            return KmGetApplUserDataList2(LoggedInApplication(), UserID);
         }
 
         public cApplUserDataList[] KmGetApplUserDataList2(string ApplicationID, string UserID)

@@ -46,6 +46,7 @@ namespace BravolixWebService
                 LoginResult = eLoginResult.OK;
                 RoleID = user.Role?.ID;
                 store.Sessions[SoapHost.Session] = user.UserID;
+                store.SessionApplications[SoapHost.Session] = LoginInfo.ApplicationID;
             }
             // The service runs the version the client sent.
             return LoginInfo.MajorVersion + "." + LoginInfo.MinorVersion;
@@ -59,6 +60,7 @@ namespace BravolixWebService
         public void KmLogoutUser()
         {
             store.Sessions.Remove(SoapHost.Session);
+            store.SessionApplications.Remove(SoapHost.Session);
         }
     }
 }

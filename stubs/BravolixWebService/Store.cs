@@ -25,6 +25,9 @@ namespace BravolixWebService
         /// <summary>Logged-in sessions: session ID to user ID.</summary>
         public Dictionary<string, string> Sessions { get; } = new Dictionary<string, string>();
 
+        /// <summary>Logged-in sessions: session ID to the application ID the client logged in with.</summary>
+        public Dictionary<string, string> SessionApplications { get; } = new Dictionary<string, string>();
+
         /// <summary>The table of records of type T, keyed by their ID.</summary>
         public Dictionary<string, T> Table<T>()
         {

@@ -22,6 +22,7 @@ namespace BrineRen.Tests.ADK
                 adk.KmSetApplUserData("filter", "last filter", "C1");
 
                 Assert.Equal(prefs, (Dictionary<string, string>)adk.KmGetApplUserData("layout"));
+                Assert.Equal("C1", adk.KmGetApplUserData("Acme_Tool", "op", "filter"));
                 clsApplUserDataList[] list = adk.KmGetApplUserDataList();
                 Assert.Equal(new[] { "filter", "layout" }, list.Select(d => d.DataID).OrderBy(d => d));
                 Assert.Equal("grid prefs", list.Single(d => d.DataID == "layout").Description);
