@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using BrineRen.ADK.Client;
 using BrineRen.ADK.Client.WebServiceIF;

@@ -53,7 +53,7 @@ namespace BrineRen.Tests.ADK
             using (var service = new StandIn("op:pw"))
             {
                 BRAVOLIXClientUtility adk = Organisation(service, out _, out _, out _);
-                clsOrgInfo centre = adk.KmGetOrganizeComTreeInfo().ChildOrg.Single();
+                clsOrgInfo centre = adk.KmGetOrganizeComTreeInfo(null, true).ChildOrg.Single();
                 Assert.Equal(enumEntity.Center, centre.OrgType);
                 Assert.Equal("CS1", centre.ChildOrg.Single().ID);
                 Assert.Equal("D1", centre.ChildOrg[0].ChildOrg.Single().ID);

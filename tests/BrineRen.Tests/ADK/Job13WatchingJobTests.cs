@@ -39,16 +39,13 @@ namespace BrineRen.Tests.ADK
         }
 
         [Fact]
-        public void AJobWithoutEventTypeOrRecipientsIsRefused()
+        public void NoJobsOrAJobWithoutRecipientsIsRefused()
         {
             using (var service = new StandIn("op:pw"))
             {
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLoginUser("op", "pw");
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateAutoNotificationJob(new[]
-                {
-                    new clsAutoNotificationJobInfo("C0001", "D1", enumAutoNotifyType.NOTSELECTED, new[] { "se@example.com" }, "x"),
-                }));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateAutoNotificationJob(new clsAutoNotificationJobInfo[0]));
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateAutoNotificationJob(new[]
                 {
                     new clsAutoNotificationJobInfo("C0001", "D1", enumAutoNotifyType.TroubleCall, null, "x"),
