@@ -41,6 +41,10 @@ namespace BravolixWebService
             {
                 LoginResult = eLoginResult.NG_Pass;
             }
+            else if (user.UserStatus == UserLocked)
+            {
+                LoginResult = eLoginResult.NG_Prohibited;
+            }
             else
             {
                 LoginResult = eLoginResult.OK;

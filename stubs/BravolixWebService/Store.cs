@@ -76,7 +76,9 @@ namespace BravolixWebService
         /// &lt;/StandInData&gt;
         /// </code>
         /// Each record element is named after its WebServiceIF class and holds what XmlSerializer
-        /// writes for it.
+        /// writes for it. Records of master data that no web method creates (the model catalogue,
+        /// e.g. cProductInfoEX2110) go into their type's table under the ID when the element has
+        /// Table="true".
         /// </summary>
         public void Load(string path)
         {
@@ -85,11 +87,20 @@ namespace BravolixWebService
             foreach (XmlElement records in doc.DocumentElement.GetElementsByTagName("Records"))
             {
                 string id = records.GetAttribute("ID");
+                bool table = records.GetAttribute("Table") == "true";
                 foreach (XmlElement record in records.ChildNodes.OfType<XmlElement>())
                 {
                     Type type = Type.GetType(TypePrefix + record.LocalName + TypeAssembly, true);
                     var serializer = new XmlSerializer(type, new XmlRootAttribute(record.LocalName) { Namespace = record.NamespaceURI });
-                    Report(id, serializer.Deserialize(new XmlNodeReader(record)));
+                    object value = serializer.Deserialize(new XmlNodeReader(record));
+                    if (table)
+                    {
+                        ((System.Collections.IDictionary)GetType().GetMethod(nameof(Table)).MakeGenericMethod(type).Invoke(this, null))[id] = value;
+                    }
+                    else
+                    {
+                        Report(id, value);
+                    }
                 }
             }
         }

@@ -3,6 +3,7 @@
 //   mono LorrolioRestServer.exe --prefix http://127.0.0.1:8091/ --token <token>
 // and point the client's appSettings LORROLIORestBaseAddress / LORROLIORestAccessToken at it.
 using System;
+using System.Threading;
 
 namespace LorrolioRestServer
 {
@@ -25,8 +26,8 @@ namespace LorrolioRestServer
             using (RestServer server = new RestServer(prefix, token))
             {
                 server.Start();
-                Console.WriteLine("LORROLIO REST stand-in listening on " + prefix + RestServer.EmailAddressPath + "; press Enter to stop.");
-                Console.ReadLine();
+                Console.WriteLine("LORROLIO REST stand-in listening on " + prefix + RestServer.EmailAddressPath);
+                Thread.Sleep(Timeout.Infinite);
             }
             return 0;
         }

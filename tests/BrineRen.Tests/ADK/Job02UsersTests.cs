@@ -35,13 +35,14 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal("R1", u1.Role.ID);
                 Assert.Null(u1.Password);
 
+                var asU1 = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLockUser("U1");
                 Assert.True(adk.KmGetUserInfo("U1").IsLocked);
+                Assert.Equal(enumLoginResult.NG_Prohibited, asU1.KmLoginUser("U1", "first"));
                 adk.KmUnlockUser(new clsUserInfo("U1"));
                 Assert.False(adk.KmGetUserInfo("U1").IsLocked);
 
                 adk.KmSetUserPassword("U1", "first", "changed");
-                var asU1 = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 Assert.Equal(enumLoginResult.OK, asU1.KmLoginUser("U1", "changed"));
 
                 adk.KmDeleteUserInfo("U1");
