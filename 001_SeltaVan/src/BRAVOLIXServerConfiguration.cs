@@ -127,12 +127,32 @@ namespace SeltaVan
         static readonly string[] CommandSet2 = { "Status/Device", "Counter/Toner" };
 
         /// <summary>
-        /// Connects and logs in to the given center; null when the login is refused.
+        /// One call's session: connects, logs in to the center (with the user ID and password alone
+        /// when no center is given), does the work and logs out. Gives refused when the login is
+        /// refused and failed when the ADK throws.
         /// </summary>
-        BRAVOLIXClientUtility Login(string url, string userId, string password, string centerId)
+        T WithLogin<T>(string url, string userId, string password, string centerId, T refused, T failed, Func<BRAVOLIXClientUtility, T> work)
         {
-            BRAVOLIXClientUtility utility = new BRAVOLIXClientUtility(url, Language, ApplicationID);
-            return utility.KmLoginUser(centerId, userId, password) == enumLoginResult.OK ? utility : null;
+            BRAVOLIXClientUtility utility = null;
+            try
+            {
+                BRAVOLIXClientUtility connected = new BRAVOLIXClientUtility(url, Language, ApplicationID);
+                enumLoginResult result = centerId == null ? connected.KmLoginUser(userId, password) : connected.KmLoginUser(centerId, userId, password);
+                if (result != enumLoginResult.OK)
+                {
+                    return refused;
+                }
+                utility = connected;
+                return work(utility);
+            }
+            catch (Exception)
+            {
+                return failed;
+            }
+            finally
+            {
+                Logout(utility);
+            }
         }
 
         static void Logout(BRAVOLIXClientUtility utility)
@@ -156,20 +176,7 @@ namespace SeltaVan
         /// </summary>
         public string[] LORROLIO_KmGetDeviceDispInfoList(string t_url , string t_UserID,string t_Password, string t_centerIDBVN)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(t_url, t_UserID, t_Password, t_centerIDBVN);
-                return utility == null ? null : GetDeviceDispInfoList(t_centerIDBVN, utility);
-            }
-            catch (Exception)
-            {
-                return null;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(t_url, t_UserID, t_Password, t_centerIDBVN, null, null, utility => GetDeviceDispInfoList(t_centerIDBVN, utility));
         }
         public string LORROLIO_KmReqDeviceDataCommand1(string t_url , string t_UserID,string t_Password, string t_CenterID,string t_DeviceInfoID)
         {
@@ -185,50 +192,17 @@ namespace SeltaVan
         }
         string[] RequestDeviceDataCommand2(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                if (utility == null)
-                {
-                    return null;
-                }
-                clsTargetDevice target = new clsTargetDevice(centerId, deviceInfoId);
-                string[] requestIds = new string[CommandSet2.Length];
-                for (int i = 0; i < CommandSet2.Length; i++)
-                {
-                    requestIds[i] = utility.KmReqDeviceData(target, new[] { CommandSet2[i] });
-                }
-                return requestIds;
-            }
-            catch (Exception)
-            {
-                return null;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            clsTargetDevice target = new clsTargetDevice(centerId, deviceInfoId);
+            return WithLogin(url, userId, password, centerId, null, null,
+                utility => CommandSet2.Select(command => utility.KmReqDeviceData(target, new[] { command })).ToArray());
         }
         /// <summary>
         /// Sends command set 1 in one request and returns its data-request ID; null on failure.
         /// </summary>
         string RequestDeviceData( string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                return utility == null ? null : utility.KmReqDeviceData(new clsTargetDevice(centerId, deviceInfoId), CommandSet1);
-            }
-            catch (Exception)
-            {
-                return null;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, centerId, null, null,
+                utility => utility.KmReqDeviceData(new clsTargetDevice(centerId, deviceInfoId), CommandSet1));
         }
 
          public string LORROLIO_KmCreateCustomerInfo(string t_url , string t_UserID,string t_Password, 
@@ -243,30 +217,12 @@ namespace SeltaVan
         /// </summary>
         string CreateCustomerInfo(  string url, string userId, string password, string customerName, string customerKana, string parentCustomer )
         {
-            BRAVOLIXClientUtility utility = null;
-            try
+            clsCustomerInfo customer = new clsCustomerInfo(customerName, customerKana);
+            if (!string.IsNullOrEmpty(parentCustomer))
             {
-                BRAVOLIXClientUtility connected = new BRAVOLIXClientUtility(url, Language, ApplicationID);
-                if (connected.KmLoginUser(userId, password) != enumLoginResult.OK)
-                {
-                    return null;
-                }
-                utility = connected;
-                clsCustomerInfo customer = new clsCustomerInfo(customerName, customerKana);
-                if (!string.IsNullOrEmpty(parentCustomer))
-                {
-                    customer.ParentCustomer = new clsCustomerID(parentCustomer);
-                }
-                return utility.KmCreateCustomerInfo(customer);
+                customer.ParentCustomer = new clsCustomerID(parentCustomer);
             }
-            catch (Exception)
-            {
-                return null;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, null, null, null, utility => utility.KmCreateCustomerInfo(customer));
         }
 
         /// <summary>
@@ -307,20 +263,8 @@ namespace SeltaVan
         /// </summary>
         int GetDeviceStatus(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                return utility == null ? -1 : utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).ManageFlag;
-            }
-            catch (Exception)
-            {
-                return -1;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, centerId, -1, -1,
+                utility => (int)utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).ManageFlag);
         }
         public int LORROLIO_KmGetDeviceStatus(string t_url, string UserID, string Password, string CenterID, string t_DeviceInfoID)
         {
@@ -335,40 +279,16 @@ namespace SeltaVan
         /// </summary>
         int GetQuickResult(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                return utility == null ? -1 : utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).QuickResult;
-            }
-            catch (Exception)
-            {
-                return -1;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, centerId, -1, -1,
+                utility => (int)utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).QuickResult);
         }
         /// <summary>
         /// The result of the latest communication (-1 unset, 0, 1, 2); -1 on failure.
         /// </summary>
         int GetLatestCommResult(  string url, string userId, string password, string centerId, string deviceInfoId)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                return utility == null ? -1 : utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).LatestCommResult;
-            }
-            catch (Exception)
-            {
-                return -1;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, centerId, -1, -1,
+                utility => (int)utility.KmGetDeviceStatus(new clsTargetDevice(centerId, deviceInfoId)).LatestCommResult);
         }
         public int LORROLIO_KmGetLatestCommResult(string t_url, string UserID, string Password, string CenterID, string t_DeviceInfoID)
         {
@@ -380,20 +300,7 @@ namespace SeltaVan
         /// </summary>
         string GetCenterID( string url, string userId, string password, string centerId )
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                return utility == null ? null : utility.KmGetCenterInfo(centerId).ID;
-            }
-            catch (Exception)
-            {
-                return null;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, centerId, null, null, utility => utility.KmGetCenterInfo(centerId).ID);
         }
 
         public string LORROLIO_KMgetCenterID(string t_url, string UserID, string Password, string t_CenterID)
@@ -437,20 +344,8 @@ namespace SeltaVan
         /// </summary>
         bool CheckDevice(  string url, string userId, string password, string deviceInfoId, string centerId)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                return utility != null && GetDeviceDispInfoList(centerId, utility).Contains(deviceInfoId);
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, centerId, false, false,
+                utility => GetDeviceDispInfoList(centerId, utility).Contains(deviceInfoId));
         }
 
         /// <summary>
@@ -458,20 +353,8 @@ namespace SeltaVan
         /// </summary>
         int GetDeviceDispInfo( string url, string userId, string password, string deviceInfoId, string centerId )
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                return utility == null ? -1 : utility.KmGetDeviceDispInfo(new clsTargetDevice(centerId, deviceInfoId), new[] { enumDeviceDispField.Status }).Status;
-            }
-            catch (Exception)
-            {
-                return -1;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, centerId, -1, -1,
+                utility => utility.KmGetDeviceDispInfo(new clsTargetDevice(centerId, deviceInfoId), new[] { enumDeviceDispField.Status }).Status);
         }
 
 
@@ -487,20 +370,7 @@ namespace SeltaVan
         /// </summary>
         int GetProductInfo( string url, string userId, string password, string productId, string centerId )
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                return utility != null && utility.KmGetProductInfo(productId) != null ? 1 : 0;
-            }
-            catch (Exception)
-            {
-                return 0;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            return WithLogin(url, userId, password, centerId, 0, 0, utility => utility.KmGetProductInfo(productId) != null ? 1 : 0);
         }
 
         public int LORROLIO_KmGetProductInfo(string t_url , string UserID , string Password , string ProductID , string t_centerIDBVN )
@@ -513,35 +383,21 @@ namespace SeltaVan
         /// </summary>
         bool CreatePeriodicJobCommand1(  string url, string userId, string password, string centerId, string deviceInfoId, string timeMorning, string timeNight)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
+            List<clsPeriodicJobInfo> jobs = new List<clsPeriodicJobInfo>();
+            foreach (string time in new[] { timeMorning, timeNight })
             {
-                utility = Login(url, userId, password, centerId);
-                if (utility == null)
+                foreach (string command in CommandSet1)
                 {
-                    return false;
+                    clsPeriodicJobInfo job = new clsPeriodicJobInfo(centerId, deviceInfoId, enumPeriodicType.Meter, new clsPeriodicDateTime(enumScheduleType.Daily, time));
+                    job.Command = command;
+                    jobs.Add(job);
                 }
-                List<clsPeriodicJobInfo> jobs = new List<clsPeriodicJobInfo>();
-                foreach (string time in new[] { timeMorning, timeNight })
-                {
-                    foreach (string command in CommandSet1)
-                    {
-                        clsPeriodicJobInfo job = new clsPeriodicJobInfo(centerId, deviceInfoId, enumPeriodicType.Meter, new clsPeriodicDateTime(enumScheduleType.Daily, time));
-                        job.Command = command;
-                        jobs.Add(job);
-                    }
-                }
+            }
+            return WithLogin(url, userId, password, centerId, false, false, utility =>
+            {
                 string[] jobIds = utility.KmCreatePeriodicJob(jobs.ToArray());
                 return jobIds != null && jobIds.Length == jobs.Count && jobIds.All(id => !string.IsNullOrEmpty(id));
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            });
         }
         public bool LORROLIO_KmCreatePeriodicJobCommand1(string t_url , string UserID,string Password,string t_centerID,string t_DeviceInfoID,string t_TimeMorning, string t_timeNight)
         {
@@ -552,26 +408,9 @@ namespace SeltaVan
         /// </summary>
         bool CreatePeriodicJobWithCommand(   string url, string userId, string password, string centerId, string deviceInfoId, string time, string command)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                if (utility == null)
-                {
-                    return false;
-                }
-                clsPeriodicJobInfo job = new clsPeriodicJobInfo(centerId, deviceInfoId, enumPeriodicType.Monitor, new clsPeriodicDateTime(enumScheduleType.Daily, time));
-                job.Command = command;
-                return !string.IsNullOrEmpty(utility.KmCreatePeriodicJob(job));
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            clsPeriodicJobInfo job = new clsPeriodicJobInfo(centerId, deviceInfoId, enumPeriodicType.Monitor, new clsPeriodicDateTime(enumScheduleType.Daily, time));
+            job.Command = command;
+            return WithLogin(url, userId, password, centerId, false, false, utility => !string.IsNullOrEmpty(utility.KmCreatePeriodicJob(job)));
         }
         bool CreatePeriodicJobCommand2(  string url, string userId, string password, string centerId, string deviceInfoId, string time)
         {
@@ -596,32 +435,26 @@ namespace SeltaVan
         /// </summary>
         string[,] GetCustomerInfoList(  string url, string userId, string password, string centerId)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
+            return WithLogin(url, userId, password, centerId, null, null, utility =>
             {
-                utility = Login(url, userId, password, centerId);
-                if (utility == null)
-                {
-                    return null;
-                }
                 clsCustomerInfoList list = utility.KmGetCustomerInfoList();
-                clsCustomerInfo[] customers = list == null || list.Data == null ? new clsCustomerInfo[0] : list.Data;
-                string[,] rows = new string[customers.Length, 2];
-                for (int i = 0; i < customers.Length; i++)
-                {
-                    rows[i, 0] = customers[i].ID;
-                    rows[i, 1] = customers[i].Name;
-                }
-                return rows;
-            }
-            catch (Exception)
+                return Rows(list == null ? null : list.Data, customer => customer.ID, customer => customer.Name);
+            });
+        }
+
+        /// <summary>
+        /// Records as rows of [ID, name].
+        /// </summary>
+        static string[,] Rows<T>(T[] records, Func<T, string> id, Func<T, string> name)
+        {
+            records = records ?? new T[0];
+            string[,] rows = new string[records.Length, 2];
+            for (int i = 0; i < records.Length; i++)
             {
-                return null;
+                rows[i, 0] = id(records[i]);
+                rows[i, 1] = name(records[i]);
             }
-            finally
-            {
-                Logout(utility);
-            }
+            return rows;
         }
 
 
@@ -635,33 +468,12 @@ namespace SeltaVan
         /// </summary>
         string[,] GetOfficeInfoList(string url, string userId, string password, string centerId, enumOfficeType officeType)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
+            clsOfficeSearch[] search = { new clsOfficeSearch(enumConnector.AND, enumOfficeField.OfficeType, enumNumberSign.Equal, (int)officeType) };
+            return WithLogin(url, userId, password, centerId, null, null, utility =>
             {
-                utility = Login(url, userId, password, centerId);
-                if (utility == null)
-                {
-                    return null;
-                }
-                clsOfficeSearch[] search = { new clsOfficeSearch(enumConnector.AND, enumOfficeField.OfficeType, enumNumberSign.Equal, (int)officeType) };
                 clsOfficeInfoList list = utility.KmGetOfficeInfoList(search, 0, 1000, null);
-                clsOfficeInfo[] offices = list == null || list.Data == null ? new clsOfficeInfo[0] : list.Data;
-                string[,] rows = new string[offices.Length, 2];
-                for (int i = 0; i < offices.Length; i++)
-                {
-                    rows[i, 0] = offices[i].ID;
-                    rows[i, 1] = offices[i].Name;
-                }
-                return rows;
-            }
-            catch (Exception)
-            {
-                return null;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+                return Rows(list == null ? null : list.Data, office => office.ID, office => office.Name);
+            });
         }
 
        /// <summary>
@@ -725,14 +537,8 @@ namespace SeltaVan
             {
                 return 0;
             }
-            BRAVOLIXClientUtility utility = null;
-            try
+            return WithLogin(url, userId, password, centerId, 0, -1, utility =>
             {
-                utility = Login(url, userId, password, centerId);
-                if (utility == null)
-                {
-                    return 0;
-                }
                 clsComServerInfoList servers = utility.KmGetCommServerInfoList();
                 clsComServerInfo server = servers == null || servers.Data == null ? null
                     : servers.Data.FirstOrDefault(s => s.Center != null && s.Center.ID == centerId);
@@ -747,15 +553,7 @@ namespace SeltaVan
                 info.ComServer = new clsComServerID(server.ID);
                 SetDeviceFields(info, productId, commType, emailAddress, customerId, officeId, salesId, macAddress);
                 return utility.KmCreateDeviceInfo(info) == deviceInfoId ? 1 : 0;
-            }
-            catch (Exception)
-            {
-                return -1;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            });
         }
 
 
@@ -783,29 +581,15 @@ namespace SeltaVan
             {
                 return 0;
             }
-            BRAVOLIXClientUtility utility = null;
-            try
+            clsDeviceInfo info = new clsDeviceInfo();
+            info.ID = deviceInfoId;
+            info.Center = new clsCenterID(centerId);
+            SetDeviceFields(info, productId, commType, emailAddress, customerId, officeId, salesId, macAddress);
+            return WithLogin(url, userId, password, centerId, 0, -1, utility =>
             {
-                utility = Login(url, userId, password, centerId);
-                if (utility == null)
-                {
-                    return 0;
-                }
-                clsDeviceInfo info = new clsDeviceInfo();
-                info.ID = deviceInfoId;
-                info.Center = new clsCenterID(centerId);
-                SetDeviceFields(info, productId, commType, emailAddress, customerId, officeId, salesId, macAddress);
                 utility.KmSetDeviceInfo(info);
                 return 1;
-            }
-            catch (Exception)
-            {
-                return -1;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            });
         }
         public int LORROLIO_KMSetDeviceInfo(  string t_url , string UserID,string Password,
             string t_DeviceInfoID,
@@ -835,22 +619,7 @@ namespace SeltaVan
        /// </summary>
        void RequestInitConnection( string url, string userId, string password, string centerId, string deviceId )
         {
-            BRAVOLIXClientUtility utility = null;
-            try
-            {
-                utility = Login(url, userId, password, centerId);
-                if (utility != null)
-                {
-                    utility.KmReqInitConnection(new clsTargetDevice(centerId, deviceId));
-                }
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            WithLogin(url, userId, password, centerId, null, null, utility => utility.KmReqInitConnection(new clsTargetDevice(centerId, deviceId)));
         }
        
         /// <summary>
@@ -859,14 +628,8 @@ namespace SeltaVan
         /// </summary>
         public int LORROLIO_GetPeriodicJobList(string t_url , string t_UserID,string t_Password, string t_centerID, string t_DeviceID, string t_command)
         {
-            BRAVOLIXClientUtility utility = null;
-            try
+            return WithLogin(t_url, t_UserID, t_Password, t_centerID, -1, -1, utility =>
             {
-                utility = Login(t_url, t_UserID, t_Password, t_centerID);
-                if (utility == null)
-                {
-                    return -1;
-                }
                 // The ADK gives null rather than an empty array when the device has no jobs.
                 clsPeriodicJobInfo[] jobs = utility.KmGetPeriodicJobList(new clsTargetDevice(t_centerID, t_DeviceID));
                 if (jobs == null)
@@ -874,15 +637,7 @@ namespace SeltaVan
                     return 0;
                 }
                 return string.IsNullOrEmpty(t_command) ? jobs.Length : jobs.Count(job => job.Command == t_command);
-            }
-            catch (Exception)
-            {
-                return -1;
-            }
-            finally
-            {
-                Logout(utility);
-            }
+            });
         }
 
 
