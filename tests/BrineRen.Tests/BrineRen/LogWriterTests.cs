@@ -19,6 +19,7 @@ namespace BrineRen.Tests.BrineRen
 
         public void Dispose()
         {
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
             if (Directory.Exists(folder))
             {
                 Directory.Delete(folder, true);
