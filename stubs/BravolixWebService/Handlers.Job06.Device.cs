@@ -33,6 +33,21 @@ namespace BravolixWebService
             return KmCreateDeviceInfo(DeviceInfo);
         }
 
+        /// <summary>
+        /// Registration the service accepts and finishes later: the stand-in registers the devices
+        /// at once, and each receipt (in the order of the records) is the ID of the device
+        /// registered, which the caller reads back with KmGetDeviceInfo.
+        /// </summary>
+        public string[] KmCreateDeviceInfoAsync(cDeviceInfo[] DeviceInfo)
+        {
+            return KmCreateDeviceInfo(DeviceInfo);
+        }
+
+        public string[] KmCreateDeviceInfoEX270Async(cDeviceInfo[] DeviceInfo)
+        {
+            return KmCreateDeviceInfo(DeviceInfo);
+        }
+
         public void KmSetDeviceInfo(cDeviceInfo[] DeviceInfo)
         {
             SetEntities(DeviceInfo, d => d.ID);

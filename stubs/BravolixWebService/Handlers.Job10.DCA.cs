@@ -156,6 +156,21 @@ namespace BravolixWebService
             return Page(hits, Conditions.StartIndex, Conditions.Num);
         }
 
+        /// <summary>
+        /// Asks the DCA for the information to register the devices it found (reported for its ID
+        /// as cDCADeviceTempInfo): one DCA core job a device, whose ID is given back in the
+        /// device's place (null for a device the DCA did not find).
+        /// </summary>
+        public string[] KmReqCreateDCADeviceInfo(cDCAID DCAID, string[] DeviceIDs)
+        {
+            string user = LoggedInUser();
+            cDCAInfoEX29R1 dca = FindDCA(DCAID.ID);
+            List<cDCADeviceTempInfo> found = store.Reported<cDCADeviceTempInfo>(dca.ID);
+            return DeviceIDs.Select(id => found.Any(t => t.DeviceID == id)
+                ? NewDCACoreJob(new cDCACoreJob { TargetType = eDCADeviceJobTargetType.Device, CenterID = dca.Center?.ID, DCAID = dca.ID, DeviceID = id }, user)
+                : null).ToArray();
+        }
+
         /// <summary>A registered DCA; a fault when there is none.</summary>
         private cDCAInfoEX29R1 FindDCA(string id)
         {

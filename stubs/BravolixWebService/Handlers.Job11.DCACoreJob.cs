@@ -9,10 +9,17 @@ namespace BravolixWebService
     /// Jobs that DCAs run on their devices: the table of cDCACoreJobDispInfoEx29 (the fullest
     /// form) by job ID. A job's StatusCode is an eDeviceJobStatus: Standby when created or
     /// resumed, Pause when paused, Aborted when cancelled; paused and cancelled jobs are inactive
-    /// and listed only by the WithShowInactive methods.
+    /// and listed only by the WithShowInactive methods. The periodic jobs of DCAs are kept apart,
+    /// by the job ID their caller gives, marked for the DCA to register or to edit.
     /// </summary>
     public partial class WebService
     {
+        /// <summary>A periodic DCA job.</summary>
+        private class DCAPeriodicJob
+        {
+            public cDCACoreJobDispInfoEx29 Job;
+        }
+
         public string[] KmCreateDCACoreJob(cDCACoreJob[] JobInfos)
         {
             string user = LoggedInUser();
@@ -20,16 +27,19 @@ namespace BravolixWebService
             {
                 FindDCA(info.DCAID);
             }
-            return JobInfos.Select(info =>
-            {
-                cDCACoreJobDispInfoEx29 job = CopyFields(info, new cDCACoreJobDispInfoEx29());
-                job.JobID = store.NewId("DCJ");
-                job.StatusCode = (int)eDeviceJobStatus.Standby;
-                job.CreateDate = DateTime.Now;
-                job.REG_UID = user;
-                store.Table<cDCACoreJobDispInfoEx29>()[job.JobID] = job;
-                return job.JobID;
-            }).ToArray();
+            return JobInfos.Select(info => NewDCACoreJob(info, user)).ToArray();
+        }
+
+        /// <summary>Stores a Standby job made from the given one and gives its new ID.</summary>
+        private string NewDCACoreJob(cDCACoreJob info, string user)
+        {
+            cDCACoreJobDispInfoEx29 job = CopyFields(info, new cDCACoreJobDispInfoEx29());
+            job.JobID = store.NewId("DCJ");
+            job.StatusCode = (int)eDeviceJobStatus.Standby;
+            job.CreateDate = DateTime.Now;
+            job.REG_UID = user;
+            store.Table<cDCACoreJobDispInfoEx29>()[job.JobID] = job;
+            return job.JobID;
         }
 
         public cDCACoreJob[] KmGetDCACoreJob(cConditions Conditions)
@@ -70,6 +80,37 @@ namespace BravolixWebService
         public cDCACoreJobDispInfoEx29[] KmGetDCACoreJobDispInfoWithShowInactiveEx29(cConditions Conditions)
         {
             return DCACoreJobs(Conditions, true);
+        }
+
+        /// <summary>Puts the periodic jobs in place under their IDs, new ones marked for registering and known ones for editing; returns their IDs.</summary>
+        public string[] KmOperateDCAPeriodicJobs(cDCACoreJob[] Jobs)
+        {
+            string user = LoggedInUser();
+            foreach (cDCACoreJob info in Jobs)
+            {
+                FindDCA(info.DCAID);
+            }
+            Dictionary<string, DCAPeriodicJob> jobs = store.Table<DCAPeriodicJob>();
+            foreach (cDCACoreJob info in Jobs)
+            {
+                bool isNew = !jobs.TryGetValue(info.JobID, out DCAPeriodicJob known);
+                if (isNew)
+                {
+                    known = new DCAPeriodicJob { Job = new cDCACoreJobDispInfoEx29 { CreateDate = DateTime.Now, REG_UID = user } };
+                    jobs[info.JobID] = known;
+                }
+                CopyFields(info, known.Job).DCADeviceJobMarkStatus = isNew
+                    ? eDCADeviceJobMarkStatus.MarkedForRegisting : eDCADeviceJobMarkStatus.MarkedForEdit;
+            }
+            return Jobs.Select(j => j.JobID).ToArray();
+        }
+
+        /// <summary>The periodic jobs the conditions find (fields by enumDCACoreJobInfoField).</summary>
+        public cDCACoreJobDispInfo[] KmGetDCAPeriodicJobDispInfo(cConditions Conditions)
+        {
+            LoggedInUser();
+            return Page(Select(store.Table<DCAPeriodicJob>().Values.Select(p => p.Job), Conditions.Search, Conditions.Sorts, DCACoreJobField),
+                Conditions.StartIndex, Conditions.Num);
         }
 
         /// <summary>Cancels, pauses or resumes the jobs of the devices; returns their job IDs.</summary>

@@ -37,6 +37,28 @@ namespace BravolixWebService
                 Conditions.StartIndex, Conditions.Num);
         }
 
+        /// <summary>Jobs by the device-job conditions (fields by enumDeviceJobInfoField), with their device's server and protocol.</summary>
+        public cPeriodicJobInfoEx29[] KmGetPeriodicJobListEx29(cConditions Conditions)
+        {
+            LoggedInUser();
+            return Page(Select(store.Table<cPeriodicJobInfo>().Values, Conditions.Search, Conditions.Sorts,
+                (j, field) => field == 13 ? PeriodicJobDevice(j)?.ComServer?.ID : DeviceJobField(j, field)),
+                Conditions.StartIndex, Conditions.Num).Select(j => PeriodicJobRow(j, new cPeriodicJobInfoEx29())).ToArray();
+        }
+
+        /// <summary>
+        /// The schedules of the jobs of the devices on the servers the conditions name (fields by
+        /// enumDeviceJobInfoSearchField: 4 server ID, 5 time "hh:mm", 6 job type). The day of a
+        /// weekly or monthly schedule (field 7) is not searched.
+        /// </summary>
+        public cPeriodicJobInfoEx[] KmGetPeriodicJobScheduleList(cConditions Conditions)
+        {
+            LoggedInUser();
+            return Page(Select(store.Table<cPeriodicJobInfo>().Values, Conditions.Search, Conditions.Sorts,
+                (j, field) => field == 4 ? PeriodicJobDevice(j)?.ComServer?.ID : field == 5 ? j.DateTimes?.Time : field == 6 ? (object)j.JobType : null),
+                Conditions.StartIndex, Conditions.Num).Select(j => PeriodicJobRow(j, new cPeriodicJobInfoEx())).ToArray();
+        }
+
         public void KmCancelJob(string[] JobID)
         {
             LoggedInUser();
@@ -62,6 +84,19 @@ namespace BravolixWebService
             {
                 SetJobStatus(JobTable(id)[id], eDeviceJobStatus.Standby, eEventJobStatus.Pending);
             }
+        }
+
+        /// <summary>The registered device of a periodic job; null when there is none.</summary>
+        private cDeviceInfo PeriodicJobDevice(cPeriodicJobInfo job)
+        {
+            return FindDevice(new cTargetDevice { CenterID = job.CenterID, DeviceID = job.DeviceID });
+        }
+
+        /// <summary>The job's fields and its device's server ID and protocol, in the row.</summary>
+        private T PeriodicJobRow<T>(cPeriodicJobInfo job, T row)
+        {
+            cDeviceInfo device = PeriodicJobDevice(job);
+            return CopyFields(new { ComServerID = device?.ComServer?.ID, Protocol = device?.CommType ?? eCommType.NOTSELECTED }, CopyFields(job, row));
         }
 
         /// <summary>The table that holds the job of the given ID; a fault when there is none.</summary>

@@ -17,6 +17,12 @@ namespace BravolixWebService
             return TargetDevices.Select(d => NewDeviceJob(d, eDeviceJobType.QuickREAD, string.Join(",", Commands.Command))).ToArray();
         }
 
+        /// <summary>A read that the DCA managing the device carries out: a QuickREAD device job like KmReqDeviceData's.</summary>
+        public string KmReqDCADeviceData(cTargetDevice TargetDevice, cBlockCommand Commands)
+        {
+            return NewDeviceJob(TargetDevice, eDeviceJobType.QuickREAD, string.Join(",", Commands.Command));
+        }
+
         public string[] KmReqInitConnection(cTargetDevice[] TargetDevices)
         {
             return TargetDevices.Select(d => NewDeviceJob(d, eDeviceJobType.Setup, null)).ToArray();

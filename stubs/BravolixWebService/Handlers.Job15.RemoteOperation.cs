@@ -49,6 +49,32 @@ namespace BravolixWebService
             }).ToArray();
         }
 
+        /// <summary>One PartsCounterReset device job per device, its command the item numbers to reset.</summary>
+        public string[] KmReqPartsCounterReset(cTargetDevice[] TargetDevices, uint[] ItemNo)
+        {
+            return TargetDevices.Select(d => NewDeviceJob(d, eDeviceJobType.PartsCounterReset, string.Join(",", ItemNo))).ToArray();
+        }
+
+        /// <summary>
+        /// A device job (eDeviceJobType has no remote-panel type, so Unknown) and a
+        /// cRemotePanelStartInfoEX282 (table keyed by job ID) with the PIN code.
+        /// </summary>
+        public string KmReqRemotePanelStart(cTargetDevice TargetDevice, int PinCode)
+        {
+            string userID = LoggedInUser();
+            string jobID = NewDeviceJob(TargetDevice, eDeviceJobType.Unknown, null);
+            store.Table<cRemotePanelStartInfoEX282>()[jobID] = new cRemotePanelStartInfoEX282
+            {
+                CenterID = TargetDevice.CenterID,
+                DeviceID = HistoryQuery.Key(TargetDevice),
+                JobID = jobID,
+                SendTime = DateTime.Now,
+                UserID = userID,
+                PinCode = PinCode,
+            };
+            return jobID;
+        }
+
         /// <summary>The device's trouble resets whose target date (the send time unless chosen) is in From..To.</summary>
         public cRemoteTroubleResetInfoList KmGetRemoteTroubleResetInfoList(cRemoteTroubleResetConditions RemoteTroubleResetConditions)
         {

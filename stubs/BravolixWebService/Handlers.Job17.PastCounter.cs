@@ -74,6 +74,14 @@ namespace BravolixWebService
             return HistoryQuery.Apply(store.Reported<cMainteCounterInfoEX29>(HistoryQuery.Key(TargetDevice)), Conditions,
                 c => c.ReceivedDate, c => c.PMCounter, c => c.Distance, c => c.CounterCycle, c => c.DistanceCycle, c => c.ReceivedDate);
         }
+
+        public cORUPartsInfoList[] KmGetPastORUParts(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            // Sort fields as enumORUPartsField numbers them (CenterID and DeviceID are the same on every row).
+            return HistoryQuery.Apply(store.Reported<cORUPartsInfoList>(HistoryQuery.Key(TargetDevice)), Conditions,
+                r => r.ReceivedTime, r => TargetDevice.CenterID, r => TargetDevice.DeviceID, r => r.ReceivedTime, r => r.MachineDate);
+        }
     }
 
     /// <summary>

@@ -61,6 +61,13 @@ namespace BravolixWebService
             }).Where(d => d.CoverageCounterInfo.Length > 0).ToArray();
         }
 
+        /// <summary>The newest page counter the device reported for the colour: store.Report(colour + ":" + device ID, ...), e.g. "Cyan:D1".</summary>
+        public cCoveragePageCounterInfo KmGetLatestCoveragePageCounter(cTargetDevice Device, eColorType ColorType)
+        {
+            LoggedInUser();
+            return HistoryQuery.Latest(store.Reported<cCoveragePageCounterInfo>(ColorType + ":" + HistoryQuery.Key(Device)), c => c.ReceivedDate);
+        }
+
         public cCBAHistgramInfo KmGetLatestCBAHistgram(cTargetDevice TargetDevice)
         {
             LoggedInUser();

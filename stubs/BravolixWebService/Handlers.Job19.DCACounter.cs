@@ -29,6 +29,12 @@ namespace BravolixWebService
             return HistoryQuery.Latest(store.Reported<cCounterInfo>(DCAKey(TargetDevice)), c => c.ReceivedDate);
         }
 
+        public cPartsConsumeRatioHistoryDataEX2100 KmGetLatestDCATonerCounterDataEx2100R1(cTargetDevice TargetDevice)
+        {
+            LoggedInUser();
+            return HistoryQuery.Latest(store.Reported<cPartsConsumeRatioHistoryDataEX2100>(DCAKey(TargetDevice)), c => c.RetrieveTime);
+        }
+
         public cTotalCounterInfo[] KmGetPastDCATotalCounterDataEx2100(cTargetDevice objTargetDevice, cHistoryConditions objConditions)
         {
             LoggedInUser();

@@ -57,7 +57,9 @@ namespace BrineRen.Tests.ADK
             using (var service = new StandIn("op:pw"))
             {
                 BRAVOLIXClientUtility adk = LogInWithCentre(service);
-                adk.KmCreateDeviceInfo(new[] { Device("D1", "C0001", "P1"), Device("D2", "C0001", "P2"), Device("D3", "C0001", "P1") });
+                adk.KmCreateDeviceInfo(new[] { Device("D1", "C0001", "P1"), Device("D2", "C0001", "P2") });
+                // A registration accepted for later gives a receipt, here the device's ID.
+                Assert.Equal("D3", adk.KmCreateDeviceInfoAsync(Device("D3", "C0001", "P1")));
                 var p1 = new[] { new clsDeviceSearch(enumConnector.AND, enumDeviceField.ProductID, enumStringSign.Equal, "P1") };
                 clsDeviceInfoList found = adk.KmGetDeviceInfoList(p1, 0, 10, null);
                 Assert.Equal(new[] { "D1", "D3" }, found.Data.Select(d => d.ID).OrderBy(id => id));

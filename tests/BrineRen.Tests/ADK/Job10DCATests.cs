@@ -1,5 +1,6 @@
 using System.Linq;
 using BrineRen.ADK.Client;
+using BrineRen.ADK.Client.WebServiceIF;
 using BrineRen.ADK.Common;
 using BrineRen.Tests.Support;
 using Xunit;
@@ -34,6 +35,12 @@ namespace BrineRen.Tests.ADK
 
                 clsDCADispInfoList agent2 = adk.KmGetDCADispInfoList("Agent-2", new[] { enumMetaSerachDCAField.DCAServerName }, null, 0, 10, null);
                 Assert.Equal("A2", agent2.Data.Single().ID);
+
+                // A device the DCA found is registered through a job the DCA runs; one it did not find gets none.
+                service.Store.Report("A1", new cDCADeviceTempInfo { DCAID = "A1", DeviceID = "T1" });
+                string[] jobs = adk.KmReqCreateDCADeviceInfo(new clsDCAID("A1"), new[] { "T1", "T9" });
+                Assert.Null(jobs[1]);
+                Assert.Equal("T1", adk.KmGetDCACoreJob(new[] { jobs[0] }).Single().DeviceID);
 
                 adk.KmDeleteDCAInfo("A1", false);
                 Assert.Equal(new[] { "A2" }, adk.KmGetDCAInfoList().Data.Select(d => d.ID));

@@ -36,6 +36,12 @@ namespace BrineRen.Tests.ADK
                 clsDCACoreJobDispInfo paused = adk.KmGetDCACoreJobDispInfo(byId, 0, 10, true, null).Single();
                 Assert.Equal((int)enumDeviceJobStatus.Pause, paused.StatusCode);
 
+                // A periodic job is listed apart, marked for the DCA to register.
+                clsDCACoreJob periodic = JobFor("D7");
+                periodic.JobID = "PJ1";
+                Assert.Equal(new[] { "PJ1" }, adk.KmOperateDCAPeriodicJobs(new[] { periodic }));
+                Assert.Equal(enumDCADeviceJobMarkStatus.MarkedForRegisting, adk.KmGetDCAPeriodicJobDispInfo(null, 0, 10, null).Single().DCADeviceJobMarkStatus);
+
                 adk.KmOperateDCACoreJob(enumDCADeviceJobOperationType.Cancel, new clsTargetDevice("C0001", "D9"));
                 Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmOperateDCACoreJob(enumDCADeviceJobOperationType.Resume, new clsTargetDevice("C0001", "D9")));
             }

@@ -15,6 +15,8 @@ namespace BrineRen.Tests.ADK
             {
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLoginUser("op", "pw");
+                adk.KmCreateCenterInfo(new clsCenterInfo("C0001", "North"));
+                adk.KmCreateDeviceInfo(new clsDeviceInfo("D1", new clsCenterID("C0001"), new clsComServerID("CS1"), new clsCustomerID("CU1"), "P1") { Name = "Copier", SerialNumber = "SN-1" });
                 string[] ids = adk.KmCreatePeriodicJob(new[]
                 {
                     new clsPeriodicJobInfo("C0001", "D1", enumPeriodicType.Meter, new clsPeriodicDateTime(enumScheduleType.Daily, "02:00")),
@@ -33,6 +35,10 @@ namespace BrineRen.Tests.ADK
                 var d2Jobs = new[] { new clsDeviceJobInfoSearch(enumConnector.NOTSELECTED, enumDeviceJobInfoField.DeviceID, enumStringSign.Equal, "D2") };
                 var listed = Assert.IsType<clsPeriodicJobInfo>(Assert.Single(adk.KmGetDeviceJobStatusList(d2Jobs, 0, 10, null).Data));
                 Assert.Equal(enumPeriodicType.Monitor, listed.Type);
+                Assert.Equal(ids[1], Assert.Single(adk.KmGetPeriodicJobListEx29(d2Jobs, 0, 10, null)).JobID);
+                // Server CS1's daily schedule between 01:00 and 03:00 holds D1's job.
+                var early = new clsPeriodicJobRange { Type = enumScheduleType.Daily, TimeFrom = 1, TimeTo = 3 };
+                Assert.Equal(ids[0], Assert.Single(adk.KmGetPeriodicJobScheduleList("CS1", early)).JobID);
 
                 adk.KmPauseJob(ids[0]);
                 Assert.Equal(enumDeviceJobStatus.Pause, adk.KmGetPeriodicJobList(ids[0]).JobStatus);

@@ -33,8 +33,16 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(enumRemindType.Every1day, recover.RemindType);
                 Assert.Equal(3, recover.MaxRemindCount);
 
-                adk.KmCancelJob(ids);
+                string jam = adk.KmCreateDailyJamWatchingJob(new clsDailyJamWatchingJobInfo("C0001", "D1", new[] { new clsCounterThreshold(1, 50) }));
+                string parts = adk.KmCreatePartsWatchingJob(new clsPartsWatchingJobInfo("C0001", "D1", new[] { new clsCounterThreshold(2, 9000) }));
+                Assert.Equal(jam, adk.KmGetDailyJamWatchingJobList(d1).Single().JobID);
+                Assert.Equal(9000, adk.KmGetPartsWatchingJobList(d1).Single().Thresholds[0].Value);
+                adk.KmCreatePdMScoreWatchingLimitData(d1, new[] { new clsPdMScoreWatchingLimitDataInfo { PdMPartsCode = "DRUM1", Threshold1 = 0.8 } });
+                Assert.Equal(0.8, adk.KmGetPdMScoreWatchingLimitDataList(d1).Single().Threshold1);
+
+                adk.KmCancelJob(ids.Concat(new[] { jam, parts }).ToArray());
                 Assert.Null(adk.KmGetAutoNotificationJobList(d1));
+                Assert.Null(adk.KmGetPartsWatchingJobList(d1));
             }
         }
 

@@ -39,6 +39,9 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(enumResult.OK, done.Result);
                 Assert.NotEqual(enumDeviceJobStatus.Pending, done.JobStatus);
                 Assert.Equal(1234, adk.KmGetLatestTotalCounter(d1).TotalCount);
+
+                string viaDCA = adk.KmReqDCADeviceData(d1, new[] { "counter/total" });
+                Assert.Equal(enumDeviceJobType.QuickREAD, adk.KmGetDeviceJobStatus(viaDCA).JobType);
             }
         }
 
@@ -51,6 +54,8 @@ namespace BrineRen.Tests.ADK
                 adk.KmLoginUser("op", "pw");
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmReqDeviceData(new clsTargetDevice[0], new[] { "counter/total" }));
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetDeviceJobStatusList(null, 0, 1001, null));
+                // A block command must name the table its results go to.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmReqDCADeviceData(new clsTargetDevice("C0001", "D1"), new clsBlockCommand(new[] { "counter/total" }, enumStoreTable.NOTSELECTED)));
                 // The service has no such job, so fewer records come back than IDs were asked for.
                 Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmGetDeviceJobStatus("DJ999999"));
             }

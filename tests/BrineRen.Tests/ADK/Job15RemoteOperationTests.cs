@@ -35,6 +35,11 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal("op", resets.Data[0].UserID);
                 Assert.Empty(adk.KmGetRemoteTroubleResetInfoList(d1, new clsDateRange(DateTime.Today.AddDays(-9), DateTime.Today.AddDays(-1)),
                     enumRemoteTroubleResetTargetDate.SendTime, 0, 10, null).Data);
+
+                clsDeviceJobInfo partsReset = adk.KmGetDeviceJobStatus(adk.KmReqPartsCounterReset(new[] { d1 }, new uint[] { 3, 4 })[0]);
+                Assert.Equal(enumDeviceJobType.PartsCounterReset, partsReset.JobType);
+                string panelID = adk.KmReqRemotePanelStart(d1, 1234);
+                Assert.Equal(panelID, adk.KmGetDeviceJobStatus(panelID).JobID);
             }
         }
 

@@ -21,6 +21,9 @@ namespace BrineRen.Tests.ADK
                 service.Store.Report("D2", new cTotalCounterInfo { ReceivedDate = DateTime.Today.AddDays(-2), TotalCount = 70 });
                 service.Store.Report("D1", new cCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 9,
                     Data = new[] { new cCounterData { ItemNo = 1, ItemName = "Tray1", Count = 9 } } });
+                service.Store.Report("D1", new cPartsCounterInfo { ReceivedDate = DateTime.Today, Data = new[] { new cPartsCounterData { ItemNo = 3, Count = 8 } } });
+                service.Store.Report("D2", new cMainteCounterInfoEX260 { ReceivedDate = DateTime.Today, PMCounter = 44, OPCDrumCycleY = 5 });
+                service.Store.Report("D2", new cRomVersionHistoryData { UpdateDate = DateTime.Today, Roms = new[] { new cVersionInfo { Name = "Main", Version = "2.0" } } });
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLoginUser("op", "pw");
                 var d1 = new clsTargetDevice("C0001", "D1");
@@ -35,6 +38,10 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(500, all.TotalCounter.TotalCount);
                 Assert.Equal(9, all.JamCounter.TotalCount);
                 Assert.Equal("D1", all.TargetDevice.DeviceID);
+
+                Assert.Equal(8, adk.KmGetLatestPartsCounter(new[] { d1, d2 })[0].Data.Single().Count);
+                Assert.Equal(5, ((clsMainteCounterInfoEX260)adk.KmGetLatestMaintenanceCounter(new[] { d1, d2 })[1]).OPCDrumCycleY);
+                Assert.Equal("2.0", adk.KmGetLatestRomVersions(new[] { d1, d2 })[1].Roms.Single().Version);
             }
         }
 

@@ -31,6 +31,8 @@ namespace BrineRen.Tests.ADK
                 service.Store.Report("D1", Counter(30, 300, 1));
                 service.Store.Report("D1", Counter(1, 400, 2));
                 service.Store.Report("D2", Counter(10, 50, 1));
+                service.Store.Report("D1", new cORUPartsInfoList { ReceivedTime = DateTime.Today.AddDays(-9), ORUPartsData = new[] { new cORUPartsInfo { PartsCounter = 1 } } });
+                service.Store.Report("D1", new cORUPartsInfoList { ReceivedTime = DateTime.Today.AddDays(-2), ORUPartsData = new[] { new cORUPartsInfo { PartsCounter = 2 } } });
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLoginUser("op", "pw");
                 var d1 = new clsTargetDevice("C0001", "D1");
@@ -48,6 +50,9 @@ namespace BrineRen.Tests.ADK
 
                 clsTotalCounterInfo[] fixedColumns = adk.KmGetPastTotalCounterWithFixedColumn(d1, lastThreeMonths, 0, 100, newestFirst, true);
                 Assert.All(fixedColumns, c => Assert.Equal(new[] { 1, 2 }, c.Data.Select(d => d.ItemNo)));
+
+                clsORUPartsInfoList[] oru = adk.KmGetPastORUParts(d1, lastThreeMonths, 0, 100, new[] { new clsORUPartsSort(enumORUPartsField.ReceivedDate, enumOrder.Desc) });
+                Assert.Equal(new[] { 2, 1 }, oru.Select(l => l.ORUPartsData.Single().PartsCounter));
             }
         }
 

@@ -23,6 +23,7 @@ namespace BrineRen.Tests.ADK
                 service.Store.Report("D1", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 30 });
                 service.Store.Report("D2", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 99 });
                 service.Store.Report("D1", new cCBAHistgramInfo { ReceivedDate = DateTime.Today.AddDays(-2), TotalCount = 7 });
+                service.Store.Report("Cyan:D1", new cCoveragePageCounterInfo { ReceivedDate = DateTime.Today, TotalCount = 77 });
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLoginUser("op", "pw");
                 var d1 = new clsTargetDevice("C0001", "D1");
@@ -37,6 +38,9 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(7, adk.KmGetLatestCBAHistgram(new[] { d1 })[0].TotalCount);
                 clsCBAHistgramInfoDevice[] histograms = adk.KmGetPastCBAHistgramOffice(new clsOfficeID("O1", enumOfficeType.ServiceOffice), lastMonth, 0, 100, null);
                 Assert.Equal(7, histograms.Single().CBAHistgramInfos.Single().TotalCount);
+
+                Assert.Equal(77, adk.KmGetLatestCoveragePageCounter(new[] { d1 }, enumColorType.Cyan)[0].TotalCount);
+                Assert.Null(adk.KmGetLatestCoveragePageCounter(new[] { d1 }, enumColorType.BW)[0]);
             }
         }
 

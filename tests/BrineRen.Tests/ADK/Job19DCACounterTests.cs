@@ -19,6 +19,7 @@ namespace BrineRen.Tests.ADK
                 service.Store.Report("DCA:D9", new cTotalCounterInfo { ReceivedDate = DateTime.Today.AddDays(-20), TotalCount = 500 });
                 service.Store.Report("DCA:D9", new cTotalCounterInfo { ReceivedDate = DateTime.Today.AddDays(-2), TotalCount = 700 });
                 service.Store.Report("D9", new cTotalCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 9999 });
+                service.Store.Report("DCA:D9", new cPartsConsumeRatioHistoryDataEX2100 { RetrieveTime = DateTime.Today, TotalCount = 66, Unit = eCounterUnit.Inches });
                 service.Store.Report("D9", new cDCARomVersionHistoryData { DCADate = DateTime.Today.AddDays(-30), Roms = new[] { new cDCAVersionInfo { Name = "App", Code = "1.0" } } });
                 service.Store.Report("D9", new cDCARomVersionHistoryData { DCADate = DateTime.Today.AddDays(-3), Roms = new[] { new cDCAVersionInfo { Name = "App", Code = "1.1" } } });
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
@@ -31,6 +32,7 @@ namespace BrineRen.Tests.ADK
                 clsTotalCounterInfo[] past = adk.KmGetPastDCATotalCounterData(d9, lastMonth, 0, 100, newestFirst);
                 Assert.Equal(700, latest.TotalCount);
                 Assert.Equal(new[] { 700, 500 }, past.Select(c => c.TotalCount));
+                Assert.Equal(66, adk.KmGetLatestDCATonerCounterData(new[] { d9 })[0].TotalCount);
 
                 clsDCARomVersionHistoryData[] roms = adk.KmGetDCAPastRomVersions(d9, lastMonth, 0, 100,
                     new[] { new clsDCARomVersionHistorySort(enumDCARomVersionHistoryField.DCADate, enumOrder.Desc) });
