@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using BrineRen.ADK.Client.WebServiceIF;
@@ -26,25 +27,59 @@ namespace BravolixWebService
         public cWWRSPFTempDeviceInfoList KmGetWWRSPFTempDeviceInfo(cConditions Conditions)
         {
             LoggedInUser();
-            List<cWWRSPFTempDeviceInfo> hits = Select(WWRSPFTempDeviceList(), Conditions.Search, Conditions.Sorts, (t, field) =>
-            {
-                switch (field)
-                {
-                    case 1: return t.SerialNumber;
-                    case 2: return t.OrganizationInfo?.ID;
-                    case 3: return t.OrganizationInfo?.Name;
-                    case 6: return t.ProductCode;
-                    case 7: return t.ProductName;
-                    case 8: return t.CodeName;
-                    case 10: return t.MACAddress;
-                    case 11: return t.ModelCode;
-                    case 12: return t.DestinationCode;
-                    case 13: return t.ShipDate;
-                    default: return null;
-                }
-            });
+            List<cWWRSPFTempDeviceInfo> hits = Select(WWRSPFTempDeviceList(), Conditions.Search, Conditions.Sorts, WWRSPFTempDeviceField);
             cWWRSPFTempDeviceInfo[] page = Page(hits, Conditions.StartIndex, Conditions.Num);
             return new cWWRSPFTempDeviceInfoList { Data = page, NumHit = hits.Count, NumGet = page.Length };
+        }
+
+        /// <summary>A temp device's field by its number in enumWWRSPFTempDeviceField (and enumWWRSPFTempDeviceDispField).</summary>
+        private static object WWRSPFTempDeviceField(cWWRSPFTempDeviceInfo t, int field)
+        {
+            switch (field)
+            {
+                case 1: return t.SerialNumber;
+                case 2: return t.OrganizationInfo?.ID;
+                case 3: return t.OrganizationInfo?.Name;
+                case 4: return t.XMPPRegionInfo?.CountryCode;
+                case 5: return t.XMPPRegionInfo?.CountryName;
+                case 6: return t.ProductCode;
+                case 7: return t.ProductName;
+                case 8: return t.CodeName;
+                case 9: return t.XMPPSystemType;
+                case 10: return t.MACAddress;
+                case 11: return t.ModelCode;
+                case 12: return t.DestinationCode;
+                case 13: return t.ShipDate;
+                default: return null;
+            }
+        }
+
+        /// <summary>The temp devices as in KmGetWWRSPFTempDeviceInfo, with only the target fields (all when none are given) filled.</summary>
+        public cWWRSPFTempDeviceDispInfoList KmGetWWRSPFTempDeviceDispInfo(cConditions Conditions, eWWRSPFTempDeviceDispField[] TargetFields)
+        {
+            LoggedInUser();
+            List<cWWRSPFTempDeviceInfo> hits = Select(WWRSPFTempDeviceList(), Conditions.Search, Conditions.Sorts, WWRSPFTempDeviceField);
+            cWWRSPFTempDeviceDispInfo[] page = Page(hits, Conditions.StartIndex, Conditions.Num).Select(t =>
+            {
+                cWWRSPFTempDeviceDispInfo disp = CopyFields(t, new cWWRSPFTempDeviceDispInfo());
+                if (TargetFields != null && TargetFields.Length > 0)
+                {
+                    bool Wanted(params eWWRSPFTempDeviceDispField[] fields) => fields.Any(TargetFields.Contains);
+                    if (!Wanted(eWWRSPFTempDeviceDispField.SerialNumber)) disp.SerialNumber = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.OrganizationID, eWWRSPFTempDeviceDispField.OrganizationName)) disp.OrganizationInfo = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.CountryCode, eWWRSPFTempDeviceDispField.CountryName)) disp.XMPPRegionInfo = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.XMPPSystemType)) disp.XMPPSystemType = default(eXMPPSystemType);
+                    if (!Wanted(eWWRSPFTempDeviceDispField.ProductCode)) disp.ProductCode = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.ProductName)) disp.ProductName = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.CodeName)) disp.CodeName = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.MACAddress)) disp.MACAddress = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.ModelCode)) disp.ModelCode = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.DestinationCode)) disp.DestinationCode = null;
+                    if (!Wanted(eWWRSPFTempDeviceDispField.ShipDate)) disp.ShipDate = default(DateTime);
+                }
+                return disp;
+            }).ToArray();
+            return new cWWRSPFTempDeviceDispInfoList { Data = page, NumHit = hits.Count, NumGet = page.Length };
         }
 
         /// <summary>Registers each temp device as the device given and gives out a ticket for it.</summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using BrineRen.ADK.Client.WebServiceIF;
 
@@ -8,7 +9,8 @@ namespace BravolixWebService
     /// functions (reported under SystemID), and its certification. The stand-in is no
     /// certification or licence server: it refuses every activation, so no certification is ever
     /// registered and no ComServer certification request succeeds, and it gives no licence
-    /// manager URI.
+    /// manager URI. CSRA (device linkage) links are made from the registered communication
+    /// server's address.
     /// </summary>
     public partial class WebService
     {
@@ -57,6 +59,36 @@ namespace BravolixWebService
         {
             LoggedInUser();
             return null;
+        }
+
+        /// <summary>
+        /// The link to a CSRA menu application for the device: the system must report the CSRA
+        /// linkage enabled and the device be registered (and not marked as not CSRA-connected); the
+        /// link is on the HTTP port of the address of the ComServer the device is registered under,
+        /// with the application, device, dates, date format and language as its query.
+        /// </summary>
+        public string KmGetCSRAUri(cTargetDevice TargetDevice, eCSRADispType dispType, string dateFormat, DateTime dtFrom, DateTime dtTo, string sLanguage)
+        {
+            LoggedInUser();
+            if (KmGetSupportedFunctionEX2110()?.CSRAEnabled != true)
+            {
+                throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "The CSRA linkage is not enabled on this system.");
+            }
+            cDeviceInfo device = TargetDevice == null ? null : FindDevice(TargetDevice);
+            if (device == null || (device as cDeviceInfoEX283R2)?.CSRAConnected == 0)
+            {
+                throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "No CSRA-connected device " + TargetDevice?.DeviceID + ".");
+            }
+            cComServerInfo comServer = Find(store.Table<cComServerInfo>(), device.ComServer?.ID);
+            if (string.IsNullOrEmpty(comServer.IPAddress))
+            {
+                throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "The ComServer " + comServer.ID + " has no address.");
+            }
+            cComServerPortInfo http = comServer.PortInfo?.FirstOrDefault(p => p.Protocol == eCommType.HTTP);
+            return "http://" + comServer.IPAddress + (http == null ? "" : ":" + http.Port) + "/" + dispType
+                + "?DeviceID=" + Uri.EscapeDataString(device.ID) + "&DateFormat=" + Uri.EscapeDataString(dateFormat ?? "")
+                + "&From=" + dtFrom.ToString("yyyyMMddHHmmss") + "&To=" + dtTo.ToString("yyyyMMddHHmmss")
+                + "&Language=" + Uri.EscapeDataString(sLanguage ?? "");
         }
 
         /// <summary>The ComServers whose certification request was accepted: none, as the system has no certification.</summary>

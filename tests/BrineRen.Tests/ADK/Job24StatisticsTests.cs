@@ -25,6 +25,8 @@ namespace BrineRen.Tests.ADK
                         ServiceOffice = new cOfficeID { ID = "O" + d.Item2.Substring(4), Type = eOfficeType.ServiceOffice },
                     };
                     service.Store.Report(d.Item1, new cCounterInfo { TotalCount = 100 * d.Item4, Data = new[] { new cCounterData { ItemNo = 1, ItemName = "Tray 1", Count = d.Item4 } } });
+                    service.Store.Report(d.Item1, new cTotalCounterInfo { TotalCount = 1000 * d.Item4 });
+                    service.Store.Report(d.Item1, new cPaperVolumeStatisticsDevice { Volume = new cPaperVolume { CountBK = 10 * d.Item4 } });
                 }
                 service.Store.Table<cOfficeInfo>()["O1"] = new cOfficeInfo { ID = "O1", Name = "North" };
                 service.Store.Report("D1", new cDeviceStatusEX280 { CenterID = "C0001", DeviceID = "D1", UnderTrouble = 1 });
@@ -45,6 +47,9 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(2, jams.NumMachine);
                 Assert.Equal(500, jams.TotalCount);
                 Assert.Equal(5, Assert.Single(jams.Data).Count);
+                clsCounterStatistics counts = adk.KmGetAmountOfCountForRatio("P1");
+                Assert.Equal(new[] { 2, 5000 }, new[] { counts.NumMachine, counts.TotalCount });
+                Assert.Equal(25, Assert.Single(adk.KmGetAverageOfPaperVolumeByOffice("P1", 1, enumOfficeType.ServiceOffice)).Volume.CountBK);
             }
         }
 

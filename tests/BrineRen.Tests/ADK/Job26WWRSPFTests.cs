@@ -41,6 +41,9 @@ namespace BrineRen.Tests.ADK
                 clsWWRSPFTempDeviceInfoList left = adk.KmGetWWRSPFTempDeviceInfoList();
                 Assert.Equal("SN002", Assert.Single(left.Data).SerialNumber);
                 Assert.Equal("P1", adk.KmGetWWRSPFTempDeviceInfo("SN002").ProductCode);
+                clsWWRSPFTempDeviceDispInfo disp = Assert.Single(adk.KmGetWWRSPFTempDeviceDispInfoList("SN", new[] { enumMetaSearchWWRSPFTempDeviceField.SerialNumber },
+                    null, 0, 10, null, new[] { enumWWRSPFTempDeviceDispField.ProductCode }).Data);
+                Assert.Equal(new[] { "P1", null }, new[] { disp.ProductCode, disp.MACAddress });
 
                 var d1 = new clsTargetDevice("C0001", "D1");
                 adk.KmSyncWWRSPFConsignInfo(new[] { d1 });

@@ -26,7 +26,9 @@ namespace BrineRen.Tests.ADK
         {
             using (var service = new StandIn("admin:pw"))
             {
-                service.Store.Report(WebService.SystemID, new cSupportedFunctionEX2110 { ThirdDeviceEnabled = true });
+                service.Store.Report(WebService.SystemID, new cSupportedFunctionEX2110 { ThirdDeviceEnabled = true, CSRAEnabled = true });
+                service.Store.Table<cComServerInfo>()["CS1"] = new cComServerInfo { ID = "CS1", IPAddress = "10.0.0.5", PortInfo = new[] { new cComServerPortInfo { Port = 8080, Protocol = eCommType.HTTP } } };
+                service.Store.Table<cDeviceInfo>()["D1"] = new cDeviceInfo { ID = "D1", Center = new cCenterID { ID = "C0001" }, ComServer = new cComServerID { ID = "CS1" } };
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLoginUser("admin", "pw");
                 adk.KmSetSystemVersion(Version("2.10", new DateTime(2024, 1, 10)));
@@ -39,6 +41,7 @@ namespace BrineRen.Tests.ADK
                     new clsDateRange(new DateTime(2024, 1, 1), new DateTime(2024, 3, 1)), 0, 10);
                 Assert.Equal("2.10", before.Single().SystemVersion);
                 Assert.True(adk.KmGetSupportedFunction() is clsSupportedFunctionEX2110 f && f.ThirdDeviceEnabled);
+                Assert.StartsWith("http://10.0.0.5:8080/Report?DeviceID=D1&", adk.KmGetCSRAUri(new clsTargetDevice("C0001", "D1"), enumCSRADispType.Report, "yyyy/mm/dd", new DateTime(2024, 1, 1), new DateTime(2024, 2, 1)));
             }
         }
 
@@ -73,6 +76,7 @@ namespace BrineRen.Tests.ADK
                     adk.KmActivateCertification(enumCertificationType.NOTSELECTED, info, null));
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSysReqCertification(new string[0]));
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSetSystemVersion(new clsBRAVOLIXVersion { UpdateDate = DateTime.Now }));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetCSRAUri(new clsTargetDevice("C0001", "D1"), enumCSRADispType.Report, "yyyy-mm-dd", DateTime.Today, DateTime.Today));
             }
         }
 
