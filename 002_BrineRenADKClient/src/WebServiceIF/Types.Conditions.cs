@@ -17,6 +17,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cConditionsEX2100R1))]
     public partial class cConditions
     {
         /// <remarks/>
@@ -40,28 +41,13 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cConditionsEX2100R1
+    public partial class cConditionsEX2100R1 : cConditions
     {
-        /// <remarks/>
-        public cSearch[] Search { get; set; }
-
-        /// <remarks/>
-        public cSort[] Sorts { get; set; }
-
-        /// <remarks/>
-        public int StartIndex { get; set; }
-
-        /// <remarks/>
-        public int Num { get; set; }
-
         /// <remarks/>
         public DateTime From { get; set; }
 
         /// <remarks/>
         public DateTime To { get; set; }
-
-        /// <remarks/>
-        public string Option { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -78,6 +64,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cHistoryConditionsEx29))]
     public partial class cHistoryConditions
     {
         /// <remarks/>
@@ -104,28 +91,10 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cHistoryConditionsEx29
+    public partial class cHistoryConditionsEx29 : cHistoryConditions
     {
         /// <remarks/>
         public cSearch[] Search { get; set; }
-
-        /// <remarks/>
-        public cSort[] Sorts { get; set; }
-
-        /// <remarks/>
-        public DateTime From { get; set; }
-
-        /// <remarks/>
-        public DateTime To { get; set; }
-
-        /// <remarks/>
-        public int StartIndex { get; set; }
-
-        /// <remarks/>
-        public int Num { get; set; }
-
-        /// <remarks/>
-        public string Option { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]

@@ -496,6 +496,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cGasGageInfoEX2100))]
     public partial class cGasGageInfo
     {
         /// <remarks/>
@@ -532,35 +533,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cGasGageInfoEX2100R1))]
-    public partial class cGasGageInfoEX2100
+    public partial class cGasGageInfoEX2100 : cGasGageInfo
     {
-        /// <remarks/>
-        public DateTime ReceivedDate { get; set; }
-
-        /// <remarks/>
-        public DateTime ComServerDate { get; set; }
-
-        /// <remarks/>
-        public DateTime MachineDate { get; set; }
-
-        /// <remarks/>
-        public int TotalCount { get; set; }
-
-        /// <remarks/>
-        public int PrintCount { get; set; }
-
-        /// <remarks/>
-        public int YellowGage { get; set; }
-
-        /// <remarks/>
-        public int MagentaGage { get; set; }
-
-        /// <remarks/>
-        public int CyanGage { get; set; }
-
-        /// <remarks/>
-        public int BlackGage { get; set; }
-
         /// <remarks/>
         public eCounterUnit Unit { get; set; }
     }

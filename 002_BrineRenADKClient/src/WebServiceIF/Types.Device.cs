@@ -8,6 +8,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAlertDataEX250))]
     public partial class cAlertData
     {
         /// <remarks/>
@@ -30,20 +31,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAlertDataEX271SR1))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(cAlertDataEX283))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cAlertDataEX250
+    public partial class cAlertDataEX250 : cAlertData
     {
-        /// <remarks/>
-        public eAlertType AlertType { get; set; }
-
-        /// <remarks/>
-        public string Code { get; set; }
-
-        /// <remarks/>
-        public string Name { get; set; }
-
-        /// <remarks/>
-        public DateTime HappenDate { get; set; }
-
         /// <remarks/>
         public int TotalCount { get; set; }
 

@@ -17,6 +17,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(c100JamHistoryDataEX271))]
     public partial class c100JamHistoryDataEx
     {
         /// <remarks/>
@@ -52,35 +53,9 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class c100JamHistoryDataEX271
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(c100JamHistoryDataEX283))]
+    public partial class c100JamHistoryDataEX271 : c100JamHistoryDataEx
     {
-        /// <remarks/>
-        public DateTime Date { get; set; }
-
-        /// <remarks/>
-        public string JamCode { get; set; }
-
-        /// <remarks/>
-        public string Message { get; set; }
-
-        /// <remarks/>
-        public int TC { get; set; }
-
-        /// <remarks/>
-        public short Tray { get; set; }
-
-        /// <remarks/>
-        public short Size { get; set; }
-
-        /// <remarks/>
-        public short MR { get; set; }
-
-        /// <remarks/>
-        public string TrayName { get; set; }
-
-        /// <remarks/>
-        public string SizeName { get; set; }
-
         /// <remarks/>
         public short PaperType { get; set; }
 
@@ -99,47 +74,8 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class c100JamHistoryDataEX283
+    public partial class c100JamHistoryDataEX283 : c100JamHistoryDataEX271
     {
-        /// <remarks/>
-        public DateTime Date { get; set; }
-
-        /// <remarks/>
-        public string JamCode { get; set; }
-
-        /// <remarks/>
-        public string Message { get; set; }
-
-        /// <remarks/>
-        public int TC { get; set; }
-
-        /// <remarks/>
-        public short Tray { get; set; }
-
-        /// <remarks/>
-        public short Size { get; set; }
-
-        /// <remarks/>
-        public short MR { get; set; }
-
-        /// <remarks/>
-        public string TrayName { get; set; }
-
-        /// <remarks/>
-        public string SizeName { get; set; }
-
-        /// <remarks/>
-        public short PaperType { get; set; }
-
-        /// <remarks/>
-        public string PaperTypeName { get; set; }
-
-        /// <remarks/>
-        public short PaperBasisWeight { get; set; }
-
-        /// <remarks/>
-        public string PaperBasisWeightName { get; set; }
-
         /// <remarks/>
         public int MainScanSize { get; set; }
 

@@ -604,6 +604,7 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cPeriodicJobInfoEx))]
     public partial class cPeriodicJobInfo : cDeviceJobInfo
     {
         /// <remarks/>
@@ -618,64 +619,14 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cPeriodicJobInfoEx
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cPeriodicJobInfoEx29))]
+    public partial class cPeriodicJobInfoEx : cPeriodicJobInfo
     {
-        /// <remarks/>
-        public string JobID { get; set; }
-
-        /// <remarks/>
-        public string Name { get; set; }
-
-        /// <remarks/>
-        public string CenterID { get; set; }
-
-        /// <remarks/>
-        public string DeviceID { get; set; }
-
-        /// <remarks/>
-        public eDeviceJobType JobType { get; set; }
-
-        /// <remarks/>
-        public eDeviceJobStatus JobStatus { get; set; }
-
-        /// <remarks/>
-        public eResult Result { get; set; }
-
-        /// <remarks/>
-        public string Message { get; set; }
-
-        /// <remarks/>
-        public string Command { get; set; }
-
-        /// <remarks/>
-        public DateTime CreatedDate { get; set; }
-
-        /// <remarks/>
-        public DateTime UpdateData { get; set; }
-
-        /// <remarks/>
-        public DateTime StartDate { get; set; }
-
-        /// <remarks/>
-        public DateTime DoneDate { get; set; }
-
         /// <remarks/>
         public string ComServerID { get; set; }
 
         /// <remarks/>
         public eCommType Protocol { get; set; }
-
-        /// <remarks/>
-        public cApplicationID ApplicationID { get; set; }
-
-        /// <remarks/>
-        public cUserID CreateUserID { get; set; }
-
-        /// <remarks/>
-        public ePeriodicType Type { get; set; }
-
-        /// <remarks/>
-        public cPeriodicDateTime DateTimes { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -683,67 +634,10 @@ namespace BrineRen.ADK.Client.WebServiceIF
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Dradevio.com/BrineRen.WebIF/")]
-    public partial class cPeriodicJobInfoEx29
+    public partial class cPeriodicJobInfoEx29 : cPeriodicJobInfoEx
     {
         /// <remarks/>
-        public string JobID { get; set; }
-
-        /// <remarks/>
-        public string Name { get; set; }
-
-        /// <remarks/>
-        public string CenterID { get; set; }
-
-        /// <remarks/>
-        public string DeviceID { get; set; }
-
-        /// <remarks/>
-        public eDeviceJobType JobType { get; set; }
-
-        /// <remarks/>
-        public eDeviceJobStatus JobStatus { get; set; }
-
-        /// <remarks/>
-        public eResult Result { get; set; }
-
-        /// <remarks/>
-        public string Message { get; set; }
-
-        /// <remarks/>
-        public string Command { get; set; }
-
-        /// <remarks/>
-        public DateTime CreatedDate { get; set; }
-
-        /// <remarks/>
-        public DateTime UpdateData { get; set; }
-
-        /// <remarks/>
-        public DateTime StartDate { get; set; }
-
-        /// <remarks/>
-        public DateTime DoneDate { get; set; }
-
-        /// <remarks/>
-        public string ComServerID { get; set; }
-
-        /// <remarks/>
-        public eCommType Protocol { get; set; }
-
-        /// <remarks/>
         public eDeviceJobMarkStatus DeviceJobMarkStatus { get; set; }
-
-        /// <remarks/>
-        public cApplicationID ApplicationID { get; set; }
-
-        /// <remarks/>
-        public cUserID CreateUserID { get; set; }
-
-        /// <remarks/>
-        public ePeriodicType Type { get; set; }
-
-        /// <remarks/>
-        public cPeriodicDateTime DateTimes { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
