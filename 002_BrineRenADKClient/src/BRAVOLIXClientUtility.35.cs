@@ -149,13 +149,12 @@ namespace BrineRen.ADK.Client
 		/// </remarks>
 		public String KmActivateWWRSPFTempDeviceAsync(clsDeviceInfo DeviceInfo)
 		{
-			// A fresh one-element array whose slot is never assigned.
 			String[] AryResult = new String[1];
 			try
 			{
 				clsDeviceInfo[] AryDeviceInfo = new clsDeviceInfo[1];
 				AryDeviceInfo[0] = DeviceInfo;
-				KmActivateWWRSPFTempDeviceAsync(AryDeviceInfo);
+				AryResult = KmActivateWWRSPFTempDeviceAsync(AryDeviceInfo) ?? AryResult;
 			}
 			catch (Exception exp)
 			{
@@ -164,8 +163,6 @@ namespace BrineRen.ADK.Client
 				//例外管理処理
 				gExCtrl.ConvertSoapToBRAVOLIX(exp);
 			}
-			// The array overload's result is thrown away, so this always returns null; the call
-			// serves only for its validation and its side effects.
 			return AryResult[0];
 		}
 

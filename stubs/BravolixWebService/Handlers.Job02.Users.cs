@@ -93,6 +93,44 @@ namespace BravolixWebService
             user.PasswordChangedTime = DateTime.Now;
         }
 
+        /// <summary>Locks a user out, or releases a lock-out; false for a user who is not registered.</summary>
+        public bool KmReqUserAction(string sUserID, eUserActionType UserActionType, cLoginInfo LoginInfo)
+        {
+            LoggedInUser();
+            if (UserActionType == eUserActionType.undefined || !store.Table<cUserInfo>().TryGetValue(sUserID ?? "", out cUserInfo user))
+            {
+                return false;
+            }
+            user.UserStatus = UserActionType == eUserActionType.Lockout ? UserLocked : 0;
+            return true;
+        }
+
+        // Account security: the policy is the system's, reported under SystemID as cAccountSecuritySettingEX2100.
+
+        private cAccountSecuritySettingEX2100 AccountSecurity()
+        {
+            return store.Reported<cAccountSecuritySettingEX2100>(SystemID).LastOrDefault();
+        }
+
+        public cAccountSecuritySetting KmGetAccountSecuritySetting()
+        {
+            LoggedInUser();
+            cAccountSecuritySettingEX2100 policy = AccountSecurity();
+            return policy == null ? null : CopyFields(policy, new cAccountSecuritySetting());
+        }
+
+        public cAccountSecuritySettingEX2100 KmGetAccountSecuritySettingEX2100()
+        {
+            LoggedInUser();
+            return AccountSecurity();
+        }
+
+        /// <summary>Whether passwords are checked for complexity (the policy's CheckUserPassword), not only for length; asked before anyone logs in.</summary>
+        public bool KmIsPasswordComplexityEnabled(cLoginInfo LoginInfo)
+        {
+            return AccountSecurity()?.CheckUserPassword == true;
+        }
+
         // Roles
 
         public string[] KmCreateRoleInfo(cRoleInfo[] RoleInfo)

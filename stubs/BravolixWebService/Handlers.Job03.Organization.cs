@@ -310,6 +310,41 @@ namespace BravolixWebService
             return new cSEInfoList { Data = data, NumHit = numHit, NumGet = data.Length };
         }
 
+        /// <summary>
+        /// The SEs as the list shows them (fields by enumSEDispField): each with its office's
+        /// centre and, if asked, the number of devices it serves.
+        /// </summary>
+        public cSEInfoListEx283 KmGetSEInfoEx283(cConditions Conditions, bool IsShowDeviceCount)
+        {
+            LoggedInUser();
+            var rows = store.Table<cSEInfo>().Values.Select(s => new { SE = s, Office = Stored<cOfficeInfo>(s.Office?.ID) }).Select(r => new
+            {
+                SE = CopyFields(r.SE, new cSEInfoEx283
+                {
+                    ParentCenter = r.Office?.ParentCenter,
+                    DeviceCount = IsShowDeviceCount ? store.Table<cDeviceInfo>().Values.Count(d => d.SE?.ID == r.SE.ID) : 0,
+                }),
+                r.Office,
+            });
+            var hits = Select(rows, Conditions.Search, Conditions.Sorts, (r, field) =>
+            {
+                switch ((enumSEDispField)field)
+                {
+                    case enumSEDispField.NOTSELECTED: return null;
+                    case enumSEDispField.CenterID: return r.SE.ParentCenter?.ID;
+                    case enumSEDispField.OfficeName: return r.Office?.Name;
+                    case enumSEDispField.OfficeKana: return r.Office?.Kana;
+                    case enumSEDispField.OfficeType: return r.Office?.Type;
+                    case enumSEDispField.SupportPersonPhone: return r.SE.Person?.Phone;
+                    case enumSEDispField.SupportPersonFax: return r.SE.Person?.Facsimile;
+                    case enumSEDispField.SupportPersonEmail: return r.SE.Person?.Email;
+                    default: return SEField(r.SE, field);
+                }
+            });
+            cSEInfoEx283[] page = Page(hits, Conditions.StartIndex, Conditions.Num).Select(r => r.SE).ToArray();
+            return new cSEInfoListEx283 { Data = page, NumHit = hits.Count, NumGet = page.Length };
+        }
+
         private static object SEField(cSEInfo s, int field)
         {
             switch ((enumSEField)field)

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using BrineRen.ADK.Client.WebServiceIF;
@@ -101,18 +102,20 @@ namespace BravolixWebService
 
         /// <summary>
         /// The tree under the conditions' entity (or, without one, a root over the entities at
-        /// the top), with all levels below or, if onlyChild, the next level only.
+        /// the top), with all levels below or, if onlyChild, the next level only; narrow, if
+        /// given, picks and orders the entities below the top one.
         /// </summary>
-        private cOrgInfo OrgTree(cOrgConditions conditions, bool onlyChild)
+        private cOrgInfo OrgTree(cOrgConditions conditions, bool onlyChild, Func<List<OrgNode>, List<OrgNode>> narrow = null)
         {
             LoggedInUser();
             List<OrgNode> nodes = OrgNodes(conditions.TargetType ?? new eEntity[0]);
-            var keys = new HashSet<string>(nodes.Select(n => OrgKey(n.Info.OrgType, n.Info.ID)));
-            ILookup<string, cOrgInfo> children = nodes.ToLookup(n => n.ParentKey != null && keys.Contains(n.ParentKey) ? n.ParentKey : null, n => n.Info);
             cEntityID top = conditions.TargetEntity;
             cOrgInfo root = top == null ? new cOrgInfo()
                 : nodes.Select(n => n.Info).FirstOrDefault(i => OrgKey(i.OrgType, i.ID) == OrgKey(top.EntityType, top.ID))
                   ?? throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, top.EntityType + " " + top.ID + " is not in the tree.");
+            nodes = narrow == null ? nodes : narrow(nodes);
+            var keys = new HashSet<string>(nodes.Select(n => OrgKey(n.Info.OrgType, n.Info.ID)));
+            ILookup<string, cOrgInfo> children = nodes.ToLookup(n => n.ParentKey != null && keys.Contains(n.ParentKey) ? n.ParentKey : null, n => n.Info);
             Grow(root, top == null ? null : OrgKey(root.OrgType, root.ID), children, onlyChild ? 1 : int.MaxValue);
             return root;
         }
@@ -134,6 +137,30 @@ namespace BravolixWebService
         public cOrgInfo KmGetOrganizeInfoEX29(cOrgConditions Conditions, bool OnlyChild)
         {
             return OrgTree(Conditions, OnlyChild);
+        }
+
+        /// <summary>
+        /// The customer tree with only the customers that the conditions' search finds and the
+        /// customers above them, each level in the conditions' sort order (fields by
+        /// enumCustomerField; Num 0, all levels, is what the ADK asks).
+        /// </summary>
+        public cOrgInfo KmGetOrganizeInfoEX283SP1(cOrgConditions Conditions, cConditions DeviceConditions)
+        {
+            return OrgTree(Conditions, false, nodes =>
+            {
+                Func<OrgNode, int, object> field = (n, f) => f == 0 || n.Info.OrgType != eEntity.Customer ? null : CustomerField(Stored<cCustomerInfo>(n.Info.ID), f);
+                Dictionary<string, string> parents = nodes.ToDictionary(n => OrgKey(n.Info.OrgType, n.Info.ID), n => n.ParentKey);
+                var kept = new HashSet<string>();
+                foreach (OrgNode hit in Select(nodes, DeviceConditions?.Search, null, field))
+                {
+                    string key = OrgKey(hit.Info.OrgType, hit.Info.ID);
+                    while (key != null && kept.Add(key))
+                    {
+                        key = parents.TryGetValue(key, out string up) ? up : null;
+                    }
+                }
+                return Select(nodes, null, DeviceConditions?.Sorts, field).Where(n => kept.Contains(OrgKey(n.Info.OrgType, n.Info.ID))).ToList();
+            });
         }
 
         /// <summary>The parent, in the conditions' tree, of the conditions' entity.</summary>

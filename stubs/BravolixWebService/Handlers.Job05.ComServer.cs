@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using BrineRen.ADK.Client;
 using BrineRen.ADK.Client.WebServiceIF;
@@ -143,6 +145,14 @@ namespace BravolixWebService
             store.Table<cComServerVersion>()[VersionInfo.ComServerID] = VersionInfo;
         }
 
+        /// <summary>The newest versions any ComServer has set (by SystemVersion, then PatchVersion); null when none has.</summary>
+        public cComServerVersion KmGetComServerLatestVersion()
+        {
+            LoggedInUser();
+            Func<string, Version> version = s => Version.TryParse(s, out Version v) ? v : new Version();
+            return store.Table<cComServerVersion>().Values.OrderBy(v => version(v.SystemVersion)).ThenBy(v => version(v.PatchVersion)).LastOrDefault();
+        }
+
         public cComServerVersion[] KmGetComServerVersion(string[] ComServerID)
         {
             LoggedInUser();
@@ -155,6 +165,24 @@ namespace BravolixWebService
             LoggedInUser();
             Find(store.Table<cComServerInfo>(), ComServerID);
             return HistoryQuery.Apply(store.Reported<cCoreCommLog>(ComServerID), Conditions, l => l.StartDate);
+        }
+
+        /// <summary>Deletes the ComServer's core communication logs that started before StartDate (all of them for DateTime.MaxValue); gives the number deleted.</summary>
+        public uint KmDeleteCoreCommLog(string ComServerID, DateTime StartDate)
+        {
+            LoggedInUser();
+            Find(store.Table<cComServerInfo>(), ComServerID);
+            List<cCoreCommLog> old = store.Reported<cCoreCommLog>(ComServerID).Where(l => l.StartDate < StartDate).ToList();
+            old.ForEach(l => store.Unreport(ComServerID, l));
+            return (uint)old.Count;
+        }
+
+        /// <summary>The ComServer's information file of the type asked for: its entries, reported under "&lt;type&gt;:&lt;ComServer ID&gt;" (e.g. SystemSetting:CS1).</summary>
+        public cIniInfo[] KmGetCoreInfoIni(string ComServerID, eComIniType TargetInfo)
+        {
+            LoggedInUser();
+            Find(store.Table<cComServerInfo>(), ComServerID);
+            return store.Reported<cIniInfo>(TargetInfo + ":" + ComServerID).ToArray();
         }
     }
 }

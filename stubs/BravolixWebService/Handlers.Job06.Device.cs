@@ -63,6 +63,22 @@ namespace BravolixWebService
             SetEntities<cDeviceInfo>(DeviceInfo, d => d.ID);
         }
 
+        /// <summary>Changes the service finishes later: the stand-in makes them at once.</summary>
+        public void KmSetDeviceInfoAsync(cDeviceInfo[] DeviceInfo)
+        {
+            SetEntities(DeviceInfo, d => d.ID);
+        }
+
+        public void KmSetDeviceInfoEX270Async(cDeviceInfo[] DeviceInfo)
+        {
+            SetEntities(DeviceInfo, d => d.ID);
+        }
+
+        public void KmSetDeviceInfoEX271Async(cDeviceInfoEX271[] DeviceInfo, bool KeepHistoryData)
+        {
+            KmSetDeviceInfoEX271(DeviceInfo, KeepHistoryData);
+        }
+
         public cDeviceInfoListEX260 KmGetDeviceInfoEX2101(cConditions Conditions)
         {
             cDeviceInfo[] data = SelectEntities<cDeviceInfo>(Conditions, DeviceField, out int numHit);
@@ -88,6 +104,42 @@ namespace BravolixWebService
                     Device = new cDeviceID { ID = device.ID, CenterID = device.Center?.ID, Name = device.Name, EntityType = eEntity.Device },
                     Date = DateTime.Now,
                 };
+            }
+        }
+
+        /// <summary>
+        /// Deletes the devices' registration under their ComServer (CSRA), under their DCA, or
+        /// both (ALL); a device left registered under neither is deleted as KmDeleteDeviceInfo does.
+        /// </summary>
+        public void KmDeleteDeviceInfoEX271(cTargetDevice[] TargetDevices, eDeleteDeviceTargetType emTargetType, bool flgDeleteAll)
+        {
+            LoggedInUser();
+            if (emTargetType == eDeleteDeviceTargetType.NOTSELECTED)
+            {
+                throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "What to delete the devices from is not given.");
+            }
+            cDeviceInfo[] devices = TargetDevices.Select(t => FindDevice(t)
+                ?? throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "Device " + t.DeviceID + " is not registered.")).ToArray();
+            var gone = new List<cTargetDevice>();
+            for (int i = 0; i < devices.Length; i++)
+            {
+                var dcaDevice = devices[i] as cDeviceInfoEX271;
+                if (emTargetType == eDeleteDeviceTargetType.ComServer && dcaDevice?.DCAInfo?.DCAID != null)
+                {
+                    devices[i].ComServer = null;
+                }
+                else if (emTargetType == eDeleteDeviceTargetType.DCA && devices[i].ComServer != null)
+                {
+                    if (dcaDevice != null) dcaDevice.DCAInfo = null;
+                }
+                else
+                {
+                    gone.Add(TargetDevices[i]);
+                }
+            }
+            if (gone.Count > 0)
+            {
+                KmDeleteDeviceInfo(gone.ToArray(), flgDeleteAll);
             }
         }
 

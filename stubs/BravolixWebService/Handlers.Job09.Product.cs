@@ -38,6 +38,14 @@ namespace BravolixWebService
             return new cProductInfoListEX250 { NumHit = hits.Count, NumGet = page.Length, Data = page };
         }
 
+        /// <summary>The basic information of the products the conditions find.</summary>
+        public cProductBasicInfo[] KmGetProductBasicInfoEX283(cConditions Conditions)
+        {
+            LoggedInUser();
+            List<cProductInfoEX2110> hits = Select(store.Table<cProductInfoEX2110>().Values, Conditions.Search, Conditions.Sorts, ProductField);
+            return Page(hits, Conditions.StartIndex, Conditions.Num).Select(p => (cProductBasicInfo)CopyFields(p, new cProductBasicInfoEX283())).ToArray();
+        }
+
         /// <summary>Overwrites the stored products' fields with those of the same name in ProductInfo.</summary>
         public void KmSetProductInfo(string Language, cProductInfo[] ProductInfo)
         {

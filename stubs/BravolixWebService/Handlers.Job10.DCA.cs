@@ -171,6 +171,54 @@ namespace BravolixWebService
                 : null).ToArray();
         }
 
+        /// <summary>Removes a device the DCA reported finding (it will not be registered).</summary>
+        public void KmDeleteDCATempDeviceInfo(string DCAID, string DeviceID)
+        {
+            LoggedInUser();
+            FindDCA(DCAID);
+            cDCADeviceTempInfo found = store.Reported<cDCADeviceTempInfo>(DCAID).FirstOrDefault(t => t.DeviceID == DeviceID)
+                ?? throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "DCA " + DCAID + " has found no device " + DeviceID + ".");
+            store.Unreport(DCAID, found);
+        }
+
+        /// <summary>
+        /// Asks each DCA to carry out an operation (search devices, back up or restore its
+        /// configuration...): one DCA core job a DCA, with the operation as its ActionCode. The
+        /// DCB data goes to the DCA, which the stand-in is not.
+        /// </summary>
+        public string[] KmReqDCAOperation(eDCAOperationType OperationType, cDCAID[] DCAIDs, object Data)
+        {
+            string user = LoggedInUser();
+            if (OperationType == eDCAOperationType.NOTSELECTED)
+            {
+                throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "No DCA operation is given.");
+            }
+            cDCAInfoEX29R1[] dcas = DCAIDs.Select(d => FindDCA(d.ID)).ToArray();
+            return dcas.Select(dca => NewDCACoreJob(new cDCACoreJob
+            {
+                TargetType = eDCADeviceJobTargetType.DCA, CenterID = dca.Center?.ID, DCAID = dca.ID, ActionCode = (int)OperationType,
+            }, user)).ToArray();
+        }
+
+        /// <summary>A DCA's configuration backup (XML), kept by the service for the DCA to restore.</summary>
+        private class DCABackupConfig
+        {
+            public string ConfigXML;
+        }
+
+        public void KmSetDCABackupConfig(cDCAID DCAID, string ConfigXMLData)
+        {
+            LoggedInUser();
+            store.Table<DCABackupConfig>()[FindDCA(DCAID.ID).ID] = new DCABackupConfig { ConfigXML = ConfigXMLData };
+        }
+
+        /// <summary>The DCA's configuration backup; null when none is kept.</summary>
+        public string KmGetDCABackupConfig(cDCAID DCAID)
+        {
+            LoggedInUser();
+            return store.Table<DCABackupConfig>().TryGetValue(FindDCA(DCAID.ID).ID, out DCABackupConfig backup) ? backup.ConfigXML : null;
+        }
+
         /// <summary>A registered DCA; a fault when there is none.</summary>
         private cDCAInfoEX29R1 FindDCA(string id)
         {

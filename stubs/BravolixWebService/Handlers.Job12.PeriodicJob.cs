@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using BrineRen.ADK.Client.WebServiceIF;
 
@@ -18,8 +19,7 @@ namespace BravolixWebService
             foreach (cPeriodicJobInfo job in Jobs)
             {
                 job.JobID = store.NewId("PJ");
-                // The schedule types after NOTSELECTED are the periodic device job types from Daily on.
-                job.JobType = eDeviceJobType.Daily + ((int)job.DateTimes.Type - (int)eScheduleType.Daily);
+                job.JobType = PeriodicJobType(job.DateTimes);
                 job.JobStatus = eDeviceJobStatus.Standby;
                 job.CreatedDate = job.UpdateData = DateTime.Now;
                 job.CreateUserID = new cUserID { ID = userID };
@@ -57,6 +57,41 @@ namespace BravolixWebService
             return Page(Select(store.Table<cPeriodicJobInfo>().Values, Conditions.Search, Conditions.Sorts,
                 (j, field) => field == 4 ? PeriodicJobDevice(j)?.ComServer?.ID : field == 5 ? j.DateTimes?.Time : field == 6 ? (object)j.JobType : null),
                 Conditions.StartIndex, Conditions.Num).Select(j => PeriodicJobRow(j, new cPeriodicJobInfoEx())).ToArray();
+        }
+
+        /// <summary>Registers, edits or deletes each job as its DeviceJobMarkStatus says; the jobs' IDs.</summary>
+        public string[] KmOperateDevicePeriodicJobs(cPeriodicJobInfoEx29[] Jobs)
+        {
+            LoggedInUser();
+            Dictionary<string, cPeriodicJobInfo> table = store.Table<cPeriodicJobInfo>();
+            return Jobs.Select(job =>
+            {
+                switch (job.DeviceJobMarkStatus)
+                {
+                    case eDeviceJobMarkStatus.MarkedForRegisting:
+                        return KmCreatePeriodicJob(new[] { CopyFields(job, new cPeriodicJobInfo()) })[0];
+                    case eDeviceJobMarkStatus.MarkedForEdit:
+                        cPeriodicJobInfo known = Find(table, job.JobID);
+                        known.Name = job.Name;
+                        known.Command = job.Command;
+                        known.Type = job.Type;
+                        known.DateTimes = job.DateTimes;
+                        known.JobType = PeriodicJobType(job.DateTimes);
+                        known.UpdateData = DateTime.Now;
+                        return job.JobID;
+                    case eDeviceJobMarkStatus.MarkedForDelete:
+                        table.Remove(Find(table, job.JobID).JobID);
+                        return job.JobID;
+                    default:
+                        throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "Job " + job.JobID + " is not marked.");
+                }
+            }).ToArray();
+        }
+
+        /// <summary>The device job type of a schedule: the schedule types after NOTSELECTED are the periodic device job types from Daily on.</summary>
+        private static eDeviceJobType PeriodicJobType(cPeriodicDateTime schedule)
+        {
+            return eDeviceJobType.Daily + ((int)schedule.Type - (int)eScheduleType.Daily);
         }
 
         public void KmCancelJob(string[] JobID)

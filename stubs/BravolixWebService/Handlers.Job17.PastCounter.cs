@@ -8,7 +8,10 @@ namespace BravolixWebService
     /// <summary>
     /// Past counters: the counters a device reported (store.Report(device ID, cTotalCounterInfo,
     /// cCounterInfo for jams as in KmGetLatestJamCounter, or cMainteCounterInfoEX29...)), in the
-    /// date range, sort and page the client asks for.
+    /// date range, sort and page the client asks for. The other kinds of cCounterInfo are reported
+    /// under the kind's word in the web method name and the device ID (HistoryQuery.Key(kind, device),
+    /// e.g. "Size:D1", "CTrouble:D1"), with the mode, data type or colour the method takes between
+    /// them (e.g. "Mode:COPYMODE:D1", "Adjust:IL:D1", "PaperSize:FullColor:D1").
     /// </summary>
     public partial class WebService
     {
@@ -60,11 +63,175 @@ namespace BravolixWebService
             return KmGetPastTotalCounterWithFixedColumn(TargetDevice, Conditions);
         }
 
-        public cCounterInfo[] KmGetPastJamCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        /// <summary>The cCounterInfo records reported under the key, in the conditions' range, sort and page.</summary>
+        private cCounterInfo[] PastCounters(string key, cHistoryConditions conditions)
         {
             LoggedInUser();
-            return HistoryQuery.Apply(store.Reported<cCounterInfo>(HistoryQuery.Key(TargetDevice)), Conditions,
+            return HistoryQuery.Apply(store.Reported<cCounterInfo>(key), conditions,
                 c => c.ReceivedDate, HistoryQuery.CounterFields<cCounterInfo>(c => c.MachineDate, c => c.ReceivedDate, c => c.TotalCount, c => c.PrintCount));
+        }
+
+        public cCounterInfo[] KmGetPastJamCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key(TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastSizeCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("Size", TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastWarningCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("Warning", TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastCTroubleCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("CTrouble", TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastCTroubleCounterEX2101(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return KmGetPastCTroubleCounter(TargetDevice, Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastErrorCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("Error", TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastDailyJamCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("DailyJam", TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastPaperKindCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("PaperKind", TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastPaperSizeCounter(cTargetDevice TargetDevice, ePaperSizeColor PaperSizeColor, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("PaperSize:" + PaperSizeColor, TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastModeCounter(cTargetDevice TargetDevice, eModeCounter Mode, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("Mode:" + Mode, TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastAdjustData(cTargetDevice TargetDevice, eAdjustDataType DataType, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("Adjust:" + DataType, TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastPartsNearLifeDispSetting(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("PartsNearLifeDispSetting", TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastPartsLifeStopSettingDispInfo(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("PartsLifeStopSettingDispInfo", TargetDevice), Conditions);
+        }
+
+        public cCounterInfo[] KmGetPastTroubleReliefStatus(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            return PastCounters(HistoryQuery.Key("TroubleReliefStatus", TargetDevice), Conditions);
+        }
+
+        public cPartsCounterInfo[] KmGetPastPartsCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cPartsCounterInfo>(HistoryQuery.Key(TargetDevice)), Conditions,
+                c => c.ReceivedDate, HistoryQuery.CounterFields<cPartsCounterInfo>(c => c.MachineDate, c => c.ReceivedDate, c => c.TotalCount, c => c.PrintCount));
+        }
+
+        public cModeSizeCounterInfo[] KmGetPastModeSizeCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cModeSizeCounterInfo>(HistoryQuery.Key(TargetDevice)), Conditions,
+                c => c.ReceivedDate, HistoryQuery.CounterFields<cModeSizeCounterInfo>(c => c.MachineDate, c => c.ReceivedDate, c => c.TotalCount, c => c.PrintCount));
+        }
+
+        public cEcoIndexInfoCounter[] KmGetPastEcoIndexInfoCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cEcoIndexInfoCounter>(HistoryQuery.Key(TargetDevice)), Conditions,
+                c => c.ReceivedDate, HistoryQuery.CounterFields<cEcoIndexInfoCounter>(c => c.MachineDate, c => c.ReceivedDate, c => c.TotalCounter, c => c.PrintCounter));
+        }
+
+        /// <summary>The record's DeviceDate is the date it was received on (it has no ReceivedDate).</summary>
+        public cEnginePerformanceCounterInfo[] KmGetPastEnginePerformanceCounter(cTargetDevice Device, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cEnginePerformanceCounterInfo>(HistoryQuery.Key(Device)), Conditions,
+                c => c.DeviceDate, HistoryQuery.CounterFields<cEnginePerformanceCounterInfo>(c => c.MachineDate, c => c.DeviceDate, c => c.TotalCount, c => c.PrintCount));
+        }
+
+        public cGasGageInfo[] KmGetPastGasGage(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cGasGageInfo>(HistoryQuery.Key(TargetDevice)), Conditions, g => g.ReceivedDate);
+        }
+
+        public cPaperSensorInfoEX251SR1[] KmGetPastPaperSensorCounterEX251SR1(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cPaperSensorInfoEX251SR1>(HistoryQuery.Key(TargetDevice)), Conditions, c => c.ReceivedDate);
+        }
+
+        public cPartsConsumeRatioHistoryData[] KmGetPastPartsConsumeRatio(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cPartsConsumeRatioHistoryData>(HistoryQuery.Key(TargetDevice)), Conditions, r => r.RetrieveTime);
+        }
+
+        public cNetworkErrorXmlCounterRawdata[] KmGetPastNetworkErrorXmlCounter(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cNetworkErrorXmlCounterRawdata>(HistoryQuery.Key(TargetDevice)), Conditions, r => r.ReceivedTime);
+        }
+
+        public cOptionHistoryData[] KmGetPastOptions(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            // Sort fields as enumOptionHistoryField numbers them.
+            return HistoryQuery.Apply(store.Reported<cOptionHistoryData>(HistoryQuery.Key(TargetDevice)), Conditions, h => h.UpdateDate,
+                h => h.UpdateDate);
+        }
+
+        public cRomVersionHistoryData[] KmGetPastRomVersions(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            // Sort fields as enumRomVersionHistoryField numbers them (Rom, a list of ROMs, sorts nothing).
+            return HistoryQuery.Apply(store.Reported<cRomVersionHistoryData>(HistoryQuery.Key(TargetDevice)), Conditions, h => h.UpdateDate,
+                h => h.UpdateDate);
+        }
+
+        public cORUDeviceInfo[] KmGetPastORUDevice(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            // Sort fields as enumORUDeviceField numbers them (CenterID and DeviceID are the same on every row).
+            return HistoryQuery.Apply(store.Reported<cORUDeviceInfo>(HistoryQuery.Key(TargetDevice)), Conditions, r => r.ReceivedTime,
+                r => TargetDevice.CenterID, r => TargetDevice.DeviceID, r => r.ReceivedTime, r => r.MachineDate,
+                r => r.UnitMaintenanceCounter, r => r.UnitReplaceCount, r => r.AveMaintenanceTime);
+        }
+
+        /// <summary>Every ORU unit list the device reported, in the order reported (the method takes no conditions).</summary>
+        public cORUUnitInfoList[] KmGetPastORUUnit(cTargetDevice TargetDevice)
+        {
+            LoggedInUser();
+            return store.Reported<cORUUnitInfoList>(HistoryQuery.Key(TargetDevice)).ToArray();
+        }
+
+        public cORUUnitPropertyInfoList[] KmGetPastORUUnitProperty(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            // Sort fields as enumORUUnitPropertyField numbers them, as far as a row has them (the rest are its properties').
+            return HistoryQuery.Apply(store.Reported<cORUUnitPropertyInfoList>(HistoryQuery.Key(TargetDevice)), Conditions, r => r.ReceivedTime,
+                r => TargetDevice.CenterID, r => TargetDevice.DeviceID, r => r.ReceivedTime, r => r.MachineDate);
         }
 
         public cMainteCounterInfoEX29[] KmGetPastMaintenanceCounterEX29(cTargetDevice TargetDevice, cHistoryConditions Conditions)
@@ -99,6 +266,15 @@ namespace BravolixWebService
                 throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "No target device.");
             }
             return device.DeviceID ?? device.ERPID;
+        }
+
+        /// <summary>
+        /// The ID one kind of a record type that several kinds share is reported under: the kind
+        /// and the device's key, e.g. Key("Size", device) is "Size:D1".
+        /// </summary>
+        public static string Key(string kind, cTargetDevice device)
+        {
+            return kind + ":" + Key(device);
         }
 
         /// <summary>The sort fields of enumCounterInfoField (MachineDate, ReceivedDate, TotalCount, PrintCount).</summary>

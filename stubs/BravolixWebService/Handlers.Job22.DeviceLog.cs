@@ -9,7 +9,9 @@ namespace BravolixWebService
     /// Device logs: the job, kernel and engine logs and communication reports devices report
     /// (store.Report(device ID, cJobLogHistoryData...)), and debug-log collection: its settings
     /// (those an application asked for, else those the device reported) and the collections
-    /// started on request or reported by the device.
+    /// started on request or reported by the device, and the debug-log notifications it reported
+    /// (cDebugLogNotificationHistory). FAX board logs and FAX protocol trace logs are the
+    /// cFaxLogData reported under "FaxBoard:&lt;device ID&gt;" and "FaxTrace:&lt;device ID&gt;".
     /// </summary>
     public partial class WebService
     {
@@ -94,6 +96,38 @@ namespace BravolixWebService
             return HistoryQuery.Apply(started.Concat(store.Reported<cDebugLogHistoryData>(device)), Conditions, h => h.StoredStartDatetime,
                 h => TargetDevice.CenterID, h => device, h => h.StoredStartDatetime, h => h.StoredStartResult,
                 h => h.StoredEndDatetime, h => h.StoredEndResult, h => h.UserId, h => h.ApplId);
+        }
+
+        /// <summary>As KmReqDebugLogStart: eDebugLogHistoryType has no kind but NOTSELECTED.</summary>
+        public string[] KmReqDebugLogStartEx(cTargetDevice[] TargetDevices, eDebugLogHistoryType enumLogHistoryType)
+        {
+            return KmReqDebugLogStart(TargetDevices);
+        }
+
+        /// <summary>As KmGetDebugLogHistoryData: eDebugLogHistoryType has no kind but NOTSELECTED.</summary>
+        public cDebugLogHistoryData[] KmGetDebugLogHistoryDataEx(cTargetDevice TargetDevice, cHistoryConditions Conditions, eDebugLogHistoryType enumLogHistoryType)
+        {
+            return KmGetDebugLogHistoryData(TargetDevice, Conditions);
+        }
+
+        /// <summary>Sort fields as enumDebugLogNotificationHistoryField numbers them.</summary>
+        public cDebugLogNotificationHistory[] KmGetCollectDebugLogNotificationHistory(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            return HistoryQuery.Apply(store.Reported<cDebugLogNotificationHistory>(HistoryQuery.Key(TargetDevice)), Conditions,
+                h => h.NotificationDatetime, h => h.NotificationDatetime, h => h.Result, h => h.ReceivedDatetime);
+        }
+
+        public cFaxLogData[] KmGetFaxBoardLog(cTargetDevice TargetDevice)
+        {
+            LoggedInUser();
+            return store.Reported<cFaxLogData>("FaxBoard:" + HistoryQuery.Key(TargetDevice)).ToArray();
+        }
+
+        public cFaxLogData[] KmGetFaxProtocolTraceLog(cTargetDevice TargetDevice)
+        {
+            LoggedInUser();
+            return store.Reported<cFaxLogData>("FaxTrace:" + HistoryQuery.Key(TargetDevice)).ToArray();
         }
     }
 }

@@ -8,7 +8,8 @@ namespace BravolixWebService
     /// <summary>
     /// Firmware update (IIS-W / Large IIS-W): the ROM versions devices report
     /// (store.Report(device ID, cIISWRomVersionInfo)), and IIS-W jobs on registered devices, each
-    /// kept as its history record (cIISWHistoryDataEX270) that the requests fill in.
+    /// kept as its history record (cIISWHistoryDataEX270) that the requests fill in. The Large
+    /// IIS-W parameters of a model are master data: the cIISWParameterList of its product ID.
     /// </summary>
     public partial class WebService
     {
@@ -115,6 +116,72 @@ namespace BravolixWebService
                 job.UpdateWasCanceled = true;
                 job.JobDoneTime = DateTime.Now;
             }
+        }
+
+        /// <summary>The request without the flag runs the update at once, as the flag asks of KmReqIISWExecutionEX270.</summary>
+        public string KmReqIISWExecution(string IISWJobID, cIISWUpdateInfo UpdateInfo)
+        {
+            return KmReqIISWExecutionEX270(IISWJobID, UpdateInfo, true);
+        }
+
+        public string KmReqStopIISWJob(string IISWJobID)
+        {
+            LoggedInUser();
+            cIISWHistoryDataEX270 job = FindIISWJob(IISWJobID);
+            job.ReqStopJobResult = eResult.OK;
+            job.JobDoneTime = DateTime.Now;
+            return IISWJobID;
+        }
+
+        /// <summary>Keeps the PrintGuard server in the job; the job ID as its one delivery.</summary>
+        public string[] KmReqIISWPGServerSetting(string IISWJobID, cPGServerInfo ServerInfo)
+        {
+            LoggedInUser();
+            cIISWHistoryDataEX270 job = FindIISWJob(IISWJobID);
+            job.PGServerPath = ServerInfo.PGServerPath;
+            job.PGServerUser = ServerInfo.UserID;
+            job.PGServerPass = ServerInfo.Password;
+            return new[] { IISWJobID };
+        }
+
+        /// <summary>The device's IIS-W jobs created in the range; sort fields as enumIISWHistoryField numbers them.</summary>
+        public cIISWHistoryData[] KmGetIISWExecutionHistoryDataEX270(cTargetDevice TargetDevice, cHistoryConditions Conditions)
+        {
+            LoggedInUser();
+            string deviceID = HistoryQuery.Key(TargetDevice);
+            return HistoryQuery.Apply(store.Table<cIISWHistoryDataEX270>().Values.Where(j => HistoryQuery.Key(j.TargetDevice) == deviceID).Cast<cIISWHistoryData>(),
+                Conditions, j => j.JobCreatedTime, j => j.IISWJobID, j => j.TargetDevice.CenterID, j => j.TargetDevice.DeviceID, j => j.JobCreatedTime);
+        }
+
+        /// <summary>The version the device's job updated from (the old version of its first ROM), to roll back to; null before the job has ROMs.</summary>
+        public string KmGetRollbackRomVersion(cTargetDevice TargetDevice, string IISWJobId)
+        {
+            LoggedInUser();
+            cIISWHistoryDataEX270 job = FindIISWJob(IISWJobId);
+            if (HistoryQuery.Key(job.TargetDevice) != HistoryQuery.Key(TargetDevice))
+            {
+                throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "IIS-W job " + IISWJobId + " is not the device's.");
+            }
+            return job.RomVersions?.FirstOrDefault()?.OldVersion;
+        }
+
+        /// <summary>The model's parameters, the page Conditions asks for (all without conditions); none for an unknown model.</summary>
+        public cIISWParameterList[] KmGetIISWParameterList(string ProductID, cConditions Conditions)
+        {
+            LoggedInUser();
+            if (!store.Table<cIISWParameterList>().TryGetValue(ProductID, out cIISWParameterList list))
+            {
+                return new cIISWParameterList[0];
+            }
+            List<cIISWParameterInfo> parameters = (list.Parameters ?? new cIISWParameterInfo[0]).ToList();
+            return new[]
+            {
+                new cIISWParameterList
+                {
+                    ProductID = ProductID,
+                    Parameters = Conditions == null ? parameters.ToArray() : Page(parameters, Conditions.StartIndex, Conditions.Num),
+                },
+            };
         }
     }
 }

@@ -9,7 +9,10 @@ namespace BravolixWebService
     /// WWRSPF: the devices that announced themselves to the WWRSPF server but are not registered
     /// yet (temp devices, store.Report(WWRSPFTempDevices, cWWRSPFTempDeviceInfo)), their
     /// activation into registered devices with a ticket (job request log) each, and the
-    /// self-check results devices report (store.Report(device ID, cWWRSPFSelfCheckResult)).
+    /// self-check results devices report (store.Report(device ID, cWWRSPFSelfCheckResult)), with
+    /// the products of completed tickets (cProductItems) and ticket downloads
+    /// (cWWRSPFTicketDownloadData) reported the same way. The servers are master data (table of
+    /// cWWRSPFServerInfo).
     /// </summary>
     public partial class WebService
     {
@@ -142,6 +145,35 @@ namespace BravolixWebService
             LoggedInUser();
             return store.Reported<cWWRSPFSelfCheckResult>(HistoryQuery.Key(TargetDevice))
                 .Where(r => TicketIDs.Contains(r.TicketId)).ToArray();
+        }
+
+        /// <summary>As KmActivateWWRSPFTempDevice: the stand-in registers at once.</summary>
+        public string[] KmActivateWWRSPFTempDeviceAsynchronize(cDeviceInfo[] DeviceInfo)
+        {
+            return KmActivateWWRSPFTempDevice(DeviceInfo);
+        }
+
+        /// <summary>The servers of the type (all when none), by server ID.</summary>
+        public cWWRSPFServerInfoList KmGetWWRSPFServerInfoList(eWWRSPFServerType? ServerType)
+        {
+            LoggedInUser();
+            return new cWWRSPFServerInfoList
+            {
+                Data = store.Table<cWWRSPFServerInfo>().Values.Where(s => ServerType == null || s.ServerType == ServerType).OrderBy(s => s.ServerID).ToArray(),
+            };
+        }
+
+        public cProductItems[] KmGetWWRSPFSelfCheckProductInfoByDevice(cTargetDevice TargetDevice)
+        {
+            LoggedInUser();
+            return store.Reported<cProductItems>(HistoryQuery.Key(TargetDevice)).ToArray();
+        }
+
+        public cWWRSPFTicketDownloadData[] KmGetWWRSPFTicketDownloadData(cTargetDevice TargetDevice, string[] TicketIDs)
+        {
+            LoggedInUser();
+            return store.Reported<cWWRSPFTicketDownloadData>(HistoryQuery.Key(TargetDevice))
+                .Where(d => TicketIDs.Contains(d.TicketId)).ToArray();
         }
     }
 }

@@ -61,6 +61,36 @@ namespace BravolixWebService
             return null;
         }
 
+        /// <summary>The licence management history that the device reported.</summary>
+        public cLicenseManagementHistoryData[] KmGetLicenseManagementHistoryData(cTargetDevice TargetDevice)
+        {
+            LoggedInUser();
+            return store.Reported<cLicenseManagementHistoryData>(HistoryQuery.Key(TargetDevice)).ToArray();
+        }
+
+        /// <summary>
+        /// Syncs the device's CSRA linkage status (enumCSRASyncResult): Disabled while the system
+        /// has no CSRA linkage; else Connected when the device's ComServer has an address to link
+        /// through, NotConnected when not, kept in the device's CSRAConnected.
+        /// </summary>
+        public int KmSyncCSRAStatus(cTargetDevice TargetDevice)
+        {
+            const int Connected = 1, NotConnected = 2, Disabled = 3;
+            LoggedInUser();
+            cDeviceInfo device = FindDevice(TargetDevice)
+                ?? throw new StandInFault(FaultKind.BRAVOLIX_ParameterException, "Device " + TargetDevice.DeviceID + " is not registered.");
+            if (KmGetSupportedFunctionEX2110()?.CSRAEnabled != true)
+            {
+                return Disabled;
+            }
+            bool linked = !string.IsNullOrEmpty(Stored<cComServerInfo>(device.ComServer?.ID)?.IPAddress);
+            if (device is cDeviceInfoEX283R2 csra)
+            {
+                csra.CSRAConnected = (sbyte)(linked ? 1 : 0);
+            }
+            return linked ? Connected : NotConnected;
+        }
+
         /// <summary>
         /// The link to a CSRA menu application for the device: the system must report the CSRA
         /// linkage enabled and the device be registered (and not marked as not CSRA-connected); the

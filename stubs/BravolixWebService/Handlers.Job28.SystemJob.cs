@@ -13,13 +13,13 @@ namespace BravolixWebService
     /// </summary>
     public partial class WebService
     {
-        /// <summary>Stores a new pending job of the user and gives out its ID.</summary>
-        private string NewSysJob(cSysJobInfo job, eSysJobType type)
+        /// <summary>Stores a new pending job of the user, named after its type unless a name is given, and gives out its ID.</summary>
+        private string NewSysJob(cSysJobInfo job, eSysJobType type, string name = null)
         {
             string userID = LoggedInUser();
             job.SysJobID = store.NewId("SJ");
             job.JobType = type;
-            job.Name = type.ToString();
+            job.Name = name ?? type.ToString();
             job.JobStatus = eSysJobStatus.Pending;
             job.CreatedTime = DateTime.Now;
             job.CreateUserID = new cUserID { ID = userID };
@@ -51,7 +51,7 @@ namespace BravolixWebService
                 case 3: return (int)j.JobType;
                 case 4: return (int)j.JobStatus;
                 case 5: return (int)j.Result;
-                case 6: return (j as cComDataJobInfo)?.ComServerID;
+                case 6: return (j as cComDataJobInfo)?.ComServerID ?? (j as cComRestoreJobInfo)?.ComServerID ?? (j as cInitModemJobInfo)?.ComServerID;
                 case 7: return j.ApplicationID?.ID;
                 case 8: return j.CreateUserID?.ID;
                 case 9: return j.CreatedTime;
@@ -73,6 +73,44 @@ namespace BravolixWebService
             string id = NewSysJob(job, eSysJobType.SendEmail);
             job.FromUserID = job.CreateUserID.ID;
             return id;
+        }
+
+        /// <summary>Mail with attachments, kept in its EX29 form like KmSysReqSendEmail's.</summary>
+        public string KmSysReqSendEmail2(cEmailData2 MailData)
+        {
+            var job = new cSendMailJobInfo2 { MailData = MailData as cEmailData2EX29 ?? CopyFields(MailData, new cEmailData2EX29()) };
+            string id = NewSysJob(job, eSysJobType.SendEmail2);
+            job.FromUserID = job.CreateUserID.ID;
+            return id;
+        }
+
+        /// <summary>A job for each registered ComServer (null in the place of one that is not), made by job(ComServer ID).</summary>
+        private string[] ComServerJobs(string[] ComServerID, Func<string, string> job)
+        {
+            LoggedInUser();
+            return ComServerID.Select(id => store.Table<cComServerInfo>().ContainsKey(id) ? job(id) : null).ToArray();
+        }
+
+        /// <summary>Restores the ComServers' data (the job record has no field for which data: the type is in its name).</summary>
+        public string[] KmSysReqComServerRestore(string[] ComServerID, eComRestoreType Type)
+        {
+            return ComServerJobs(ComServerID, id => NewSysJob(new cComRestoreJobInfo { ComServerID = id }, eSysJobType.ComServerRestore, "ComServerRestore:" + Type));
+        }
+
+        /// <summary>Sends the ComServers' client data to the program download server: a ComServer data job named ComServerPGUpdate.</summary>
+        public string[] KmSysReqComServerPGUpdate(string[] ComServerID)
+        {
+            return ComServerJobs(ComServerID, id => NewSysJob(new cComDataJobInfo { ComServerID = id }, eSysJobType.ComServerData, "ComServerPGUpdate"));
+        }
+
+        /// <summary>Initialises the modem on a port of a registered ComServer; null when the ComServer has no such port.</summary>
+        public string KmSysReqInitModem(string ComServerID, uint PortNum)
+        {
+            LoggedInUser();
+            store.Table<cComServerInfo>().TryGetValue(ComServerID, out cComServerInfo comServer);
+            return comServer?.PortInfo?.Any(p => p.Port == PortNum) == true
+                ? NewSysJob(new cInitModemJobInfo { ComServerID = ComServerID }, eSysJobType.InitModem)
+                : null;
         }
 
         public string KmSysReqDBServerCleaning(cPeriodicDateTime PeriodicDateTime)

@@ -66,6 +66,15 @@ namespace BravolixWebService
             records.Add(record);
         }
 
+        /// <summary>Removes a record reported for the given ID (a deletion the service carries out).</summary>
+        public void Unreport(string id, object record)
+        {
+            if (reported.TryGetValue(id, out List<object> records))
+            {
+                records.Remove(record);
+            }
+        }
+
         /// <summary>
         /// Reads reported records from a data file:
         /// <code>

@@ -67,6 +67,8 @@ namespace BrineRen.Tests.ADK
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmDeleteRoleInfo("R1"));
                 // A password is changed only by one who knows it.
                 Assert.Throws<BRAVOLIX_SecurityExeption>(() => adk.KmSetUserPassword("U1", "wrong", "new"));
+                // Only a registered user is locked out.
+                Assert.False(adk.KmReqUserAction("U9", enumUserActionType.Lockout));
             }
         }
     }

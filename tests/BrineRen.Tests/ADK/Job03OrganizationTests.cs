@@ -60,6 +60,7 @@ namespace BrineRen.Tests.ADK
                 clsSEInfoList engineers = adk.KmGetSEInfoList();
                 Assert.Equal(se, engineers.Data.Single().ID);
                 Assert.Equal(office, engineers.Data[0].Office.ID);
+                Assert.Equal("C0001", adk.KmGetSEInfoListEx283(null, 0, 10, null, true).Data.Single().ParentCenter.ID);
 
                 adk.KmDeleteSEInfo(se);
                 Assert.Null(adk.KmGetSEInfoList());

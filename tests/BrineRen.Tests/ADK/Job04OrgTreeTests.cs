@@ -44,6 +44,7 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(cu2, adk.KmGetParentEntityInfo(new clsDepartmentID(dp1), enumOrgTreeType.LOGICAL_CUSTOMER).ID);
                 Assert.Equal(dp1, adk.KmGetParentEntityInfo(new clsDeviceID("C0001", "D1"), enumOrgTreeType.LOGICAL_CUSTOMER).ID);
                 Assert.Empty(adk.KmGetOrganizeCustomerTreeInfo(new clsCustomerID(cu1), true).ChildOrg);
+                Assert.Equal(cu2, adk.KmGetOrganizeCustomerTreeInfo(null, "Apex", false, null).ChildOrg.Single().ID);
             }
         }
 

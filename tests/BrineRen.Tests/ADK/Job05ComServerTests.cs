@@ -43,6 +43,7 @@ namespace BrineRen.Tests.ADK
                 service.Store.Report("CS1", new cCoreCommLog { ComServerID = "CS1", DeviceID = "D1", Command = "new", StartDate = now.AddHours(-1) });
                 clsCoreCommLog[] day = adk.KmGetCoreCommLog("CS1", new clsDateRange(now.AddDays(-1), now), 0, 100, null);
                 Assert.Equal("new", day.Single().Command);
+                Assert.Equal(1u, adk.KmDeleteCoreCommLog("CS1", now.AddDays(-1)));
 
                 adk.KmDeleteCommServerInfo("CS1", false);
                 clsComServerInfoList left = adk.KmGetCommServerInfoList();

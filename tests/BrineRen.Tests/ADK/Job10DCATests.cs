@@ -41,6 +41,8 @@ namespace BrineRen.Tests.ADK
                 string[] jobs = adk.KmReqCreateDCADeviceInfo(new clsDCAID("A1"), new[] { "T1", "T9" });
                 Assert.Null(jobs[1]);
                 Assert.Equal("T1", adk.KmGetDCACoreJob(new[] { jobs[0] }).Single().DeviceID);
+                adk.KmDeleteDCATempDeviceInfo("A1", "T1");
+                Assert.Null(adk.KmReqCreateDCADeviceInfo(new clsDCAID("A1"), new[] { "T1" })[0]);
 
                 adk.KmDeleteDCAInfo("A1", false);
                 Assert.Equal(new[] { "A2" }, adk.KmGetDCAInfoList().Data.Select(d => d.ID));

@@ -48,6 +48,10 @@ namespace BrineRen.Tests.ADK
                 adk.KmCancelJob(ids[0]);
                 Assert.Null(adk.KmGetPeriodicJobList(d1));
                 Assert.Equal("D2", Assert.Single(adk.KmGetPeriodicJobList(ids)).DeviceID);
+                // An edited schedule changes the job's type with it.
+                adk.KmOperateDevicePeriodicJobs(new[] { new clsPeriodicJobInfoEx29("C0001", "D2", enumPeriodicType.Monitor, new clsPeriodicDateTime(enumScheduleType.Daily, "05:00"), "CS1", enumCommType.HTTP)
+                    { JobID = ids[1], DeviceJobMarkStatus = enumDeviceJobMarkStatus.MarkedForEdit } });
+                Assert.Equal(enumDeviceJobType.Daily, adk.KmGetPeriodicJobList(ids[1]).JobType);
             }
         }
 

@@ -40,6 +40,9 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(enumDeviceJobType.PartsCounterReset, partsReset.JobType);
                 string panelID = adk.KmReqRemotePanelStart(d1, 1234);
                 Assert.Equal(panelID, adk.KmGetDeviceJobStatus(panelID).JobID);
+                // A function-enabling request is a job; the stand-in never enables the function itself.
+                adk.KmReqFunctionEnabling(d1, "FC01");
+                Assert.Null(adk.KmGetFunctionEnabling(d1).AuthFunctionData);
             }
         }
 

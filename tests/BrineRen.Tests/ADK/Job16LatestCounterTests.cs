@@ -23,6 +23,7 @@ namespace BrineRen.Tests.ADK
                     Data = new[] { new cCounterData { ItemNo = 1, ItemName = "Tray1", Count = 9 } } });
                 service.Store.Report("D1", new cPartsCounterInfo { ReceivedDate = DateTime.Today, Data = new[] { new cPartsCounterData { ItemNo = 3, Count = 8 } } });
                 service.Store.Report("D2", new cMainteCounterInfoEX260 { ReceivedDate = DateTime.Today, PMCounter = 44, OPCDrumCycleY = 5 });
+                service.Store.Report("Size:D1", new cCounterInfo { ReceivedDate = DateTime.Today, TotalCount = 31 });
                 service.Store.Report("D2", new cRomVersionHistoryData { UpdateDate = DateTime.Today, Roms = new[] { new cVersionInfo { Name = "Main", Version = "2.0" } } });
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLoginUser("op", "pw");
@@ -42,6 +43,7 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(8, adk.KmGetLatestPartsCounter(new[] { d1, d2 })[0].Data.Single().Count);
                 Assert.Equal(5, ((clsMainteCounterInfoEX260)adk.KmGetLatestMaintenanceCounter(new[] { d1, d2 })[1]).OPCDrumCycleY);
                 Assert.Equal("2.0", adk.KmGetLatestRomVersions(new[] { d1, d2 })[1].Roms.Single().Version);
+                Assert.Equal(31, adk.KmGetLatestSizeCounter(d1).TotalCount);
             }
         }
 

@@ -53,6 +53,10 @@ namespace BrineRen.Tests.ADK
 
                 clsORUPartsInfoList[] oru = adk.KmGetPastORUParts(d1, lastThreeMonths, 0, 100, new[] { new clsORUPartsSort(enumORUPartsField.ReceivedDate, enumOrder.Desc) });
                 Assert.Equal(new[] { 2, 1 }, oru.Select(l => l.ORUPartsData.Single().PartsCounter));
+
+                service.Store.Report("Mode:COPYMODE:D1", new cCounterInfo { ReceivedDate = DateTime.Today, TotalCount = 7 });
+                Assert.Equal(7, adk.KmGetPastModeCounter(d1, enumModeCounter.COPYMODE).Single().TotalCount);
+                Assert.Null(adk.KmGetPastModeCounter(d1, enumModeCounter.ADFMODE));
             }
         }
 

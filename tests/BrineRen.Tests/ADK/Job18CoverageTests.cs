@@ -20,8 +20,8 @@ namespace BrineRen.Tests.ADK
                 service.Store.Table<cDeviceInfo>()["D2"] = new cDeviceInfo { ID = "D2", Center = new cCenterID { ID = "C0001" }, ServiceOffice = new cOfficeID { ID = "O2" } };
                 service.Store.Report("D1", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-40), TotalCount = 10 });
                 service.Store.Report("D1", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-5), TotalCount = 20 });
-                service.Store.Report("D1", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 30 });
-                service.Store.Report("D2", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 99 });
+                service.Store.Report("D1", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 30, CoverageRate = new[] { new cCoverageRateData { ItemNo = 1, Rate = 4 } } });
+                service.Store.Report("D2", new cCoverageCounterInfo { ReceivedDate = DateTime.Today.AddDays(-1), TotalCount = 99, CoverageRate = new[] { new cCoverageRateData { ItemNo = 1, Rate = 8 } } });
                 service.Store.Report("D1", new cCBAHistgramInfo { ReceivedDate = DateTime.Today.AddDays(-2), TotalCount = 7 });
                 service.Store.Report("Cyan:D1", new cCoveragePageCounterInfo { ReceivedDate = DateTime.Today, TotalCount = 77 });
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
@@ -34,6 +34,7 @@ namespace BrineRen.Tests.ADK
                 clsCoverageCounterInfoDevice[] office = adk.KmGetLatestCoverageCounterOffice(new clsOfficeID("O1", enumOfficeType.ServiceOffice));
                 Assert.Equal("D1", office.Single().DeviceID.ID);
                 Assert.Equal(30, office.Single().CoverageCounterInfo.Single().TotalCount);
+                Assert.Equal(6, adk.KmGetAverageOfCoverage(new clsCenterID("C0001"), null, enumEntity.Center).Single().Average.Single().Rate);
 
                 Assert.Equal(7, adk.KmGetLatestCBAHistgram(new[] { d1 })[0].TotalCount);
                 clsCBAHistgramInfoDevice[] histograms = adk.KmGetPastCBAHistgramOffice(new clsOfficeID("O1", enumOfficeType.ServiceOffice), lastMonth, 0, 100, null);

@@ -26,6 +26,7 @@ namespace BrineRen.Tests.ADK
                 service.Store.Report("Trouble:D1", Event(20, "C3100"));
                 service.Store.Report("Trouble:D1", Event(10, "C2000"));
                 service.Store.Report("Warning:D1", Event(5, "W0100"));
+                service.Store.Report("DCA:Trouble:D1", new cCWMHistoryDataEX2100 { ReceivedTime = DateTime.Today, Code = "C9000" });
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 adk.KmLoginUser("op", "pw");
                 var d1 = new clsTargetDevice("C0001", "D1");
@@ -37,6 +38,7 @@ namespace BrineRen.Tests.ADK
                 clsCWMHistoryData[] c2000 = adk.KmGetCTroubleHistoryData(d1, last90Days, 0, 100, newestFirst, "C2000");
                 Assert.Equal(new[] { DateTime.Today.AddDays(-10), DateTime.Today.AddDays(-30) }, c2000.Select(t => t.AccidentTime));
                 Assert.Equal("W0100", adk.KmGetWarningHistoryData(d1, last90Days, 0, 100, newestFirst).Single().Code);
+                Assert.Equal("C9000", adk.KmGetDCATroubleHistory(d1, last90Days, 0, 100, newestFirst).Single().Code);
             }
         }
 

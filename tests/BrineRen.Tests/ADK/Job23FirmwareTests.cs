@@ -49,6 +49,7 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(enumIISWType.Type2, history.IISWType);
                 Assert.Equal("D1-1.0", history.RomVersions[0].OldVersion);
                 Assert.Equal(tonight, history.IISWReserveExecutionTime);
+                Assert.Equal("D1-1.0", adk.KmGetRollbackRomVersion(d1, jobID));
                 Assert.False(history.UpdateWasCanceled);
 
                 adk.KmCancelIISWJob(new[] { jobID });

@@ -41,6 +41,7 @@ namespace BrineRen.Tests.ADK
 
                 var status = (clsDeviceStatusStatisticsEX280)adk.KmGetNumberOfDeviceStatus(new clsCenterID("C0001"));
                 Assert.Equal(new[] { 2, 1, 1, 0 }, new[] { status.NumDevice, status.UnderTrouble, status.UnderWarning, status.UnderMaintenance });
+                Assert.Equal(new[] { "O1:2:1", "O2:1:0" }, adk.KmGetNumberOfDevicesStatusByOffice().Select(o => o.OfficeID + ":" + o.NumStatus.NumDevice + ":" + o.NumStatus.UnderTrouble));
 
                 clsCounterStatisticsOffice jams = Assert.Single(adk.KmGetAmountOfJamCount("P1", enumOfficeType.ServiceOffice));
                 Assert.Equal("North", jams.OfficeName);

@@ -44,6 +44,8 @@ namespace BrineRen.Tests.ADK
                 clsWWRSPFTempDeviceDispInfo disp = Assert.Single(adk.KmGetWWRSPFTempDeviceDispInfoList("SN", new[] { enumMetaSearchWWRSPFTempDeviceField.SerialNumber },
                     null, 0, 10, null, new[] { enumWWRSPFTempDeviceDispField.ProductCode }).Data);
                 Assert.Equal(new[] { "P1", null }, new[] { disp.ProductCode, disp.MACAddress });
+                string asyncTicket = adk.KmActivateWWRSPFTempDeviceAsync(Device("D2", "SN002"));
+                Assert.Equal(asyncTicket, adk.KmGetWWRSPFJobRequestLog(asyncTicket).TicketId);
 
                 var d1 = new clsTargetDevice("C0001", "D1");
                 adk.KmSyncWWRSPFConsignInfo(new[] { d1 });

@@ -41,6 +41,7 @@ namespace BrineRen.Tests.ADK
                     new clsDateRange(new DateTime(2024, 1, 1), new DateTime(2024, 3, 1)), 0, 10);
                 Assert.Equal("2.10", before.Single().SystemVersion);
                 Assert.True(adk.KmGetSupportedFunction() is clsSupportedFunctionEX2110 f && f.ThirdDeviceEnabled);
+                Assert.Equal(enumCSRASyncResult.Connected, adk.KmSyncCSRAStatus(new clsTargetDevice("C0001", "D1")));
                 Assert.StartsWith("http://10.0.0.5:8080/Report?DeviceID=D1&", adk.KmGetCSRAUri(new clsTargetDevice("C0001", "D1"), enumCSRADispType.Report, "yyyy/mm/dd", new DateTime(2024, 1, 1), new DateTime(2024, 2, 1)));
             }
         }

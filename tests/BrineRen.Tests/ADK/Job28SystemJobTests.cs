@@ -50,6 +50,8 @@ namespace BrineRen.Tests.ADK
                 adk.KmLoginUser("admin", "pw");
                 Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmGetSysJobStatus(new[] { "SJ999999" }));
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSysReqCancelJob("SJ999999"));
+                // A modem on a ComServer that is not registered gets no job.
+                Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmSysReqInitModem("CS9", 1));
             }
         }
 
