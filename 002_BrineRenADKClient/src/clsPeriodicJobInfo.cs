@@ -84,11 +84,10 @@ namespace BrineRen.ADK.Client
             hdlInfo.Type        = (ePeriodicType)(this.Type);
             if(this.DateTimes != null)
             {
-                // The branch compares the local object's exact type with the web-service type, so
-                // the cast in the first branch depends on what ConvertToWebIF returns.
-                if(this.DateTimes.GetType() == typeof(cPeriodicDateTimeEx))
+                // An extended date time is converted by its own ConvertToWebIF so its Interval is sent.
+                if(this.DateTimes.GetType() == typeof(clsPeriodicDateTimeEx))
                 {
-                    hdlInfo.DateTimes = (cPeriodicDateTimeEx)(this.DateTimes.ConvertToWebIF());
+                    hdlInfo.DateTimes = (cPeriodicDateTimeEx)(((clsPeriodicDateTimeEx)this.DateTimes).ConvertToWebIF());
                 }
                 else
                 {

@@ -52,6 +52,9 @@ namespace BrineRen.Tests.ADK
                 adk.KmOperateDevicePeriodicJobs(new[] { new clsPeriodicJobInfoEx29("C0001", "D2", enumPeriodicType.Monitor, new clsPeriodicDateTime(enumScheduleType.Daily, "05:00"), "CS1", enumCommType.HTTP)
                     { JobID = ids[1], DeviceJobMarkStatus = enumDeviceJobMarkStatus.MarkedForEdit } });
                 Assert.Equal(enumDeviceJobType.Daily, adk.KmGetPeriodicJobList(ids[1]).JobType);
+                // A schedule every 2 weeks reads back with its interval.
+                string everyOtherWeek = adk.KmCreatePeriodicJob(new[] { new clsPeriodicJobInfo("C0001", "D1", enumPeriodicType.Meter, new clsPeriodicDateTimeEx(enumScheduleType.Weekly, 2, "06:00", 2)) })[0];
+                Assert.Equal(2, Assert.IsType<clsPeriodicDateTimeEx>(adk.KmGetPeriodicJobList(everyOtherWeek).DateTimes).Interval);
             }
         }
 
