@@ -27,6 +27,8 @@ namespace BrineRen.Tests.BrineRen
             bool detectedError;
             Assert.Equal(text, qp.DecodeToSting(encoded, Encoding.UTF8, out detectedError));
             Assert.False(detectedError);
+
+            Assert.Equal("line one\r\nline two", qp.DecodeToSting(qp.EncodeFromString("line one\r\nline two", Encoding.UTF8), Encoding.UTF8));
         }
 
         [Fact]

@@ -235,8 +235,9 @@ namespace Telsano.EncodingEx
             srcTemp = srcTemp.Replace(CRLF, "\r");
             srcTemp = srcTemp.Replace("\n", "\r");
             // Soft breaks are removed first so wrapped lines join back together. A remaining hard
-            // break is decoded as the single byte 0x0D, so input CRLF comes out as CR alone.
+            // break is decoded as CRLF.
             srcTemp = srcTemp.Replace("=\r", "");
+            srcTemp = srcTemp.Replace("\r", CRLF);
             #endregion
 
             #region デコード処理
