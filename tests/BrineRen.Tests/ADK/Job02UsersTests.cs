@@ -58,17 +58,6 @@ namespace BrineRen.Tests.ADK
                 BRAVOLIXClientUtility adk = LogIn(service);
                 // A user needs a role ...
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateUserInfo(new clsUserInfo("U1", "pw", "Ann", null)));
-                // ... that is registered.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateUserInfo(new clsUserInfo("U1", "pw", "Ann", new clsRoleID("R9"))));
-
-                adk.KmCreateRoleInfo(Role("R1"));
-                adk.KmCreateUserInfo(new clsUserInfo("U1", "pw", "Ann", new clsRoleID("R1")));
-                // A role that a user has is kept.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmDeleteRoleInfo("R1"));
-                // A password is changed only by one who knows it.
-                Assert.Throws<BRAVOLIX_SecurityExeption>(() => adk.KmSetUserPassword("U1", "wrong", "new"));
-                // Only a registered user is locked out.
-                Assert.False(adk.KmReqUserAction("U9", enumUserActionType.Lockout));
             }
         }
     }

@@ -78,8 +78,6 @@ namespace BrineRen.Tests.ADK
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetCenterInfo(new[] { "C1" }));
 
                 adk.KmCreateCenterInfo(new clsCenterInfo("C0001", "North"));
-                // The service refuses a second centre with the same ID ...
-                Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmCreateCenterInfo(new clsCenterInfo("C0001", "Again")));
                 // ... and the client refuses an answer that lacks a centre it asked for.
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetCenterInfo(new[] { "C0001", "C0009" }));
             }

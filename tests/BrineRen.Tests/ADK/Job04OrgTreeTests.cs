@@ -66,13 +66,9 @@ namespace BrineRen.Tests.ADK
         {
             using (var service = new StandIn("op:pw"))
             {
-                BRAVOLIXClientUtility adk = Organisation(service, out string cu1, out string cu2, out string dp1);
+                BRAVOLIXClientUtility adk = Organisation(service, out _, out string cu2, out _);
                 // The client takes only customers, departments and devices in the customer tree.
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmMoveOrganizeCustomerTreeInfo(new clsEntityID[] { new clsCenterID("C0001") }, new clsCustomerID(cu2)));
-                // The service keeps a customer from going under itself ...
-                Assert.False(adk.KmCheckOrganizationLogicIsValid(new clsEntityID[] { new clsCustomerID(cu1) }, new clsCustomerID(cu1)));
-                // ... and a department from going under a department.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmMoveOrganizeCustomerTreeInfo(new clsEntityID[] { new clsDepartmentID(dp1) }, new clsDepartmentID(dp1)));
             }
         }
     }

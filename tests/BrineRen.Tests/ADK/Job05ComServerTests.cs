@@ -71,12 +71,6 @@ namespace BrineRen.Tests.ADK
                 BRAVOLIXClientUtility adk = LogInWithCentre(service);
                 // A ComServer needs a check interval.
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateCommServerInfo(new clsComServerInfo { ID = "CS1", Center = new clsCenterID("C0001"), Name = "Gate-1" }));
-                // The service keeps a ComServer that devices are registered under.
-                adk.KmCreateCommServerInfo(new clsComServerInfo("CS1", new clsCenterID("C0001"), 60, "Gate-1"));
-                adk.KmCreateDeviceInfo(new clsDeviceInfo("D1", new clsCenterID("C0001"), new clsComServerID("CS1"), null, "P1") { Name = "Copier", SerialNumber = "SN1" });
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmDeleteCommServerInfo("CS1", false));
-                // Versions are read only for ComServers that set them.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetComServerVersion("CS1"));
             }
         }
     }

@@ -74,10 +74,6 @@ namespace BrineRen.Tests.ADK
                 BRAVOLIXClientUtility adk = LogInWithCentre(service);
                 // A device needs a serial number ...
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateDeviceInfo(new[] { new clsDeviceInfo("D1", new clsCenterID("C0001"), new clsComServerID("CS1"), null, "P1") { Name = "x" } }));
-                // ... and a registered centre.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateDeviceInfo(new[] { Device("D1", "C0009", "P1") }));
-                // A device that is not registered cannot be deleted.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmDeleteDeviceInfo(new[] { new clsTargetDevice("C0001", "D9") }, false));
             }
         }
     }

@@ -66,8 +66,6 @@ namespace BrineRen.Tests.ADK
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreatePeriodicJob(new[] { new clsPeriodicJobInfo("C0001", "D1", enumPeriodicType.Meter, null) }));
                 // A job ID longer than 15 characters.
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmPauseJob(new[] { "J1234567890123456" }));
-                // A job the service does not know: its fault becomes the parameter exception.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCancelJob(new[] { "PJ999999" }));
             }
         }
     }

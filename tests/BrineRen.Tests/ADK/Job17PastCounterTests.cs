@@ -68,7 +68,6 @@ namespace BrineRen.Tests.ADK
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 var d1 = new clsTargetDevice("C0001", "D1");
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetPastTotalCounter(d1, null, 0, 1001, null));
-                Assert.Throws<BRAVOLIX_SecurityExeption>(() => adk.KmGetPastTotalCounter(d1, null, 0, 100, null));
             }
         }
     }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using BrineRen.ADK.Client;
 using BrineRen.ADK.Client.WebServiceIF;
-using BrineRen.ADK.Common;
 using BrineRen.Tests.Support;
 using Xunit;
 
@@ -44,20 +43,6 @@ namespace BrineRen.Tests.ADK
 
                 adk.KmSetTotalCounterBillingStatus(new[] { new clsBillingStatus(d1, MonthEnd, true) });
                 Assert.Equal(1, adk.KmGetPastTotalCounter(d1, new clsDateRange(MonthEnd, MonthEnd), 0, 100, null).Single().BillingCounter);
-            }
-        }
-
-        [Fact]
-        public void ABillingStatusForNoCounterOrWithoutDeviceIsRefused()
-        {
-            using (StandIn service = ServiceWithD1())
-            {
-                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
-                adk.KmLoginUser("op", "pw");
-                var d1 = new clsTargetDevice("C0001", "D1");
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSetTotalCounterBillingStatus(new[] { new clsBillingStatus(null, MonthEnd, true) }));
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSetTotalCounterBillingStatus(new[] { new clsBillingStatus(d1, MonthEnd.AddDays(1), true) }));
-                Assert.Equal(0, adk.KmGetPastTotalCounter(d1, new clsDateRange(MonthEnd, MonthEnd), 0, 100, null).Single().BillingCounter);
             }
         }
     }

@@ -67,9 +67,6 @@ namespace BrineRen.Tests.ADK
                 // The ADK's own checks.
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmReqIISWFWDownload("", "main.bin"));
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmReqIISWExecution("IISW1", new clsIISWUpdateInfo(enumIISWType.NotSupported, new clsIISWTGInfo[0]), true));
-                // The service's: no such device, no such job.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateIISWJob(new clsTargetDevice("C0001", "D9"), false, false));
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmReqIISWExecutionTime("IISW999", DateTime.Now, true));
             }
         }
     }

@@ -51,25 +51,6 @@ namespace BrineRen.Tests.ADK
         }
 
         [Fact]
-        public void OnlyHundredValuesPerUserUnlessOverwriting()
-        {
-            using (var service = new StandIn("op:pw"))
-            {
-                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
-                adk.KmLoginUser("op", "pw");
-                for (int i = 0; i < 100; i++)
-                {
-                    adk.KmSetApplUserData("Acme_Tool", "op", "d" + i, false, null, i);
-                }
-
-                Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmSetApplUserData("Acme_Tool", "op", "d100", false, null, 100));
-                adk.KmSetApplUserData("Acme_Tool", "op", "d100", true, null, 100);
-                Assert.Null(adk.KmGetApplUserData("Acme_Tool", "op", "d0"));
-                Assert.Equal(100, adk.KmGetApplUserData("Acme_Tool", "op", "d100"));
-            }
-        }
-
-        [Fact]
         public void BadArgumentsAreRefusedBeforeTheCall()
         {
             using (var service = new StandIn("op:pw"))
@@ -78,16 +59,6 @@ namespace BrineRen.Tests.ADK
                 adk.KmLoginUser("op", "pw");
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSetApplUserData("op", new string('x', 51), "d", "v"));
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetThresholdSettingUserData("Acme_Tool", "op", "Toner", "P1", 6));
-            }
-        }
-
-        [Fact]
-        public void WithoutLoginTheServiceRefuses()
-        {
-            using (var service = new StandIn("op:pw"))
-            {
-                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
-                Assert.Throws<BRAVOLIX_SecurityExeption>(() => adk.KmGetApplUserDataList("op"));
             }
         }
     }

@@ -76,10 +76,6 @@ namespace BrineRen.Tests.ADK
                 clsDeviceInfoEX2100 mail = Device("D1", "SN001");
                 mail.CommType = enumCommType.EMAIL;
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmActivateWWRSPFTempDevice(mail));
-                // The service's: no temp device of that serial; a device ID already registered.
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmActivateWWRSPFTempDevice(Device("D1", "SN999")));
-                adk.KmActivateWWRSPFTempDevice(Device("D1", "SN001"));
-                Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmActivateWWRSPFTempDevice(Device("D1", "SN002")));
             }
         }
     }

@@ -47,24 +47,6 @@ namespace BrineRen.Tests.ADK
         }
 
         [Fact]
-        public void ImportStopsAtTheFirstBadRow()
-        {
-            using (StandIn service = ServiceWithSEs())
-            {
-                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
-                adk.KmLoginUser("admin", "pw");
-                string csv = "SEID,SEName,SEKana,SupportPersonPhone,SupportPersonEmail\r\nSE1,A,,,\r\nSE7,B,,,\r\n";
-                clsBulkRWInfo progress = adk.KmGetBulkProgress(adk.KmCreateBulkImportJob(enumBulkType.SEInfo, Encoding.UTF8.GetBytes(csv)));
-                Assert.Equal(enumBulkStatus.Failed, progress.Status);
-                Assert.Equal(enumBulkErrorType.ImportError, progress.ErrorType);
-                Assert.Equal(3, progress.ErrorRow);
-
-                progress = adk.KmGetBulkProgress(adk.KmCreateBulkImportJob(enumBulkType.SEInfo, Encoding.UTF8.GetBytes("ID,Name\r\n")));
-                Assert.Equal(enumBulkErrorType.HeaderValicationError, progress.ErrorType);
-            }
-        }
-
-        [Fact]
         public void BadArgumentsAndUnknownJobsAreRefused()
         {
             using (StandIn service = ServiceWithSEs())

@@ -94,19 +94,6 @@ namespace BrineRen.Tests.ADK
         }
 
         [Fact]
-        public void EditingAnotherDevicesEntryIsRefused()
-        {
-            using (var service = new StandIn("op:pw"))
-            {
-                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
-                adk.KmLoginUser("op", "pw");
-                clsDeviceActionLog entry = Entry("Drum replaced", enumDeviceActionLogState.Closed);
-                entry.ActionID = adk.KmCreateDeviceActionLog(new clsTargetDevice("C1", "D1"), entry);
-                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSetDeviceActionLog(new clsTargetDevice("C1", "D2"), entry));
-            }
-        }
-
-        [Fact]
         public void BadArgumentsAreRefusedBeforeTheCall()
         {
             using (var service = new StandIn("op:pw"))

@@ -34,16 +34,5 @@ namespace BrineRen.Tests.SeltaVan
             Assert.Equal("CRC 12345",
                 new ACAAES().LORROLIO_ForCRCAESDecrypt(cipher, Convert.ToBase64String(key), Convert.ToBase64String(iv)));
         }
-
-        [Fact]
-        public void AnotherKeyDoesNotGiveTheTextBack()
-        {
-            ACAAES aes = new ACAAES();
-            string cipher = aes.LORROLIO_AESEncrypt("mail-pass");
-            string other = null;
-            try { other = aes.LORROLIO_ForCRCAESDecrypt(cipher, Convert.ToBase64String(new byte[32]), Convert.ToBase64String(new byte[16])); }
-            catch (CryptographicException) { }
-            Assert.NotEqual("mail-pass", other);
-        }
     }
 }

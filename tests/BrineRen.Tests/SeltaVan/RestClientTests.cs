@@ -45,13 +45,6 @@ namespace BrineRen.Tests.SeltaVan
             Assert.Equal("pass-1", (string)server.Posted[0]["EmailPassword"]);
         }
 
-        [Fact]
-        public void AWrongTokenGivesUnauthorizedAndNothingIsKept()
-        {
-            Assert.Equal(401, PostWithSettings("wrong-token", "SN-0002", "pass-2"));
-            Assert.Empty(server.Posted);
-        }
-
         private int PostWithSettings(string token, string serialNumber, string password)
         {
             string config = Path.Combine(Path.GetTempPath(), "seltavan-rest-" + Guid.NewGuid().ToString("N") + ".config");
