@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 29: bulk export and import of SE information.</summary>
+    /// <summary>Job 29: bulk export and import of SE information and of the device types.</summary>
     public class Job29BulkTests
     {
         private static StandIn ServiceWithSEs()
@@ -43,6 +43,14 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(enumBulkStatus.Succeeded, progress.Status);
                 Assert.Equal(2, progress.DoneCount);
                 Assert.Equal("Aoki Ken", adk.KmGetSEInfo("SE1").Name);
+
+                service.Store.Table<cDeviceInfo>()["D1"] = new cDeviceInfo { ID = "D1", Center = new cCenterID { ID = "C0001" } };
+                adk.KmCreatePdMScoreWatchingLimitData(new clsTargetDevice("C0001", "D1"), new[] { new clsPdMScoreWatchingLimitDataInfo { PdMPartsCode = "DRUM1", Threshold1 = 0.8 } });
+                int export = adk.KmCreateBulkExportJob(enumBulkType.DevicePdMScoreThreshold,
+                    new[] { new clsDeviceDispSearch(enumConnector.AND, enumDeviceDispField.DeviceID, enumStringSign.Equal, "D1") }, 0, 1000, null, null);
+                byte[] limits = adk.KmGetBulkExportData(export);
+                Assert.Equal("DeviceID,PdMScoreLimits\r\nD1,DRUM1:0.8:-1\r\n", Encoding.UTF8.GetString(limits));
+                Assert.Equal(1, adk.KmGetBulkProgress(adk.KmCreateBulkImportJob(enumBulkType.DevicePdMScoreThreshold, limits)).DoneCount);
             }
         }
 
