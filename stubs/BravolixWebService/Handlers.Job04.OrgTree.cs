@@ -7,9 +7,9 @@ namespace BravolixWebService
 {
     /// <summary>
     /// The organisation trees, built from the registered centres, offices, SEs, customers,
-    /// departments, ComServers and devices by their parent links: service (centre, service
+    /// departments, ComServers, DCAs and devices by their parent links: service (centre, service
     /// office, SE, device), sales (centre, sales office, device), customer (customer, department,
-    /// device) and COM (centre, ComServer, device). Moves change those links.
+    /// DCA, device) and COM (centre, ComServer, DCA, device). Moves change those links.
     /// </summary>
     public partial class WebService
     {
@@ -84,6 +84,15 @@ namespace BravolixWebService
             {
                 foreach (cComServerInfo c in store.Table<cComServerInfo>().Values)
                     Add(eEntity.ComServer, c.ID, c.Name, c.Center?.ID, OrgKey(eEntity.Center, c.Center?.ID));
+            }
+            if (levels.Contains(eEntity.DCA))
+            {
+                foreach (cDCAInfoEX29R1 d in store.Table<cDCAInfoEX29R1>().Values)
+                    nodes.Add(new OrgNode
+                    {
+                        Info = new cOrgInfoEX29 { OrgType = eEntity.DCA, ID = d.ID, Name = d.Name, CenterID = d.Center?.ID, DevDCAInfo = d, DCAStatus = d.Status, DCACommType = d.DCACommType },
+                        ParentKey = tree == CustomerTree ? OrgKey(eEntity.Customer, d.Customer?.ID) : OrgKey(eEntity.Center, d.Center?.ID),
+                    });
             }
             if (levels.Contains(eEntity.Device))
             {

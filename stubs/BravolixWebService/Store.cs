@@ -101,7 +101,7 @@ namespace BravolixWebService
                 {
                     Type type = Type.GetType(TypePrefix + record.LocalName + TypeAssembly, true);
                     var serializer = new XmlSerializer(type, new XmlRootAttribute(record.LocalName) { Namespace = record.NamespaceURI });
-                    object value = serializer.Deserialize(new XmlNodeReader(record));
+                    object value = serializer.Deserialize(XmlReader.Create(new System.IO.StringReader(record.OuterXml)));
                     if (table)
                     {
                         ((System.Collections.IDictionary)GetType().GetMethod(nameof(Table)).MakeGenericMethod(type).Invoke(this, null))[id] = value;

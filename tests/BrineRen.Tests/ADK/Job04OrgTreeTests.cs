@@ -36,6 +36,8 @@ namespace BrineRen.Tests.ADK
                 clsOrgInfo tree = adk.KmGetOrganizeCustomerTreeInfo(new clsCustomerID(cu1), true);
                 Assert.Equal(dp1, tree.ChildOrg.Single().ID);
                 Assert.Equal("D1", tree.ChildOrg[0].ChildOrg.Single().ID);
+                adk.KmCreateDCAInfo(new clsDCAInfoEX283("A1", new clsCenterID("C0001"), 60, "Agent-1", new clsCustomerID(cu1)));
+                Assert.Equal("A1", adk.KmGetOrganizeCustomerDCATreeInfo(new clsCustomerID(cu1), false).ChildOrg.Single().ID);
 
                 var department = new clsEntityID[] { new clsDepartmentID(dp1) };
                 Assert.True(adk.KmCheckOrganizationLogicIsValid(department, new clsCustomerID(cu2)));
