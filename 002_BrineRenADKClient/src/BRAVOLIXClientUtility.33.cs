@@ -383,6 +383,7 @@ namespace BrineRen.ADK.Client
                     using (MemoryStream fs = new MemoryStream(Encoding.UTF8.GetBytes(retData)))
                     {
                         SoapFormatter soapFormatter = new SoapFormatter();
+                        soapFormatter.FilterLevel = TypeFilterLevel.Low;
                         outData = soapFormatter.Deserialize(fs);
                     }
                 }
@@ -455,6 +456,7 @@ namespace BrineRen.ADK.Client
                     using (MemoryStream fs = new MemoryStream(Encoding.UTF8.GetBytes(retData)))
                     {
                         SoapFormatter soapFormatter = new SoapFormatter();
+                        soapFormatter.FilterLevel = TypeFilterLevel.Low;
                         outData = soapFormatter.Deserialize(fs);
                     }
                 }
@@ -536,6 +538,7 @@ namespace BrineRen.ADK.Client
                     using (MemoryStream fs = new MemoryStream(Encoding.UTF8.GetBytes(retData)))
                     {
                         SoapFormatter soapFormatter = new SoapFormatter();
+                        soapFormatter.FilterLevel = TypeFilterLevel.Low;
                         outData = soapFormatter.Deserialize(fs);
                     }
                 }
