@@ -505,6 +505,7 @@ namespace BrineRen.ADK.Client
                         {
                             object oData = null;
                             System.Runtime.Serialization.Formatters.Soap.SoapFormatter wformatter = new System.Runtime.Serialization.Formatters.Soap.SoapFormatter();
+                            wformatter.Binder = new JobDataBinder();
                             oData = (object)wformatter.Deserialize(ms);
                             awsws.cFilterCounterData rtnData = new awsws.cFilterCounterData();
                             if (oData is clsFilterCounterDataEx2102)
@@ -521,6 +522,7 @@ namespace BrineRen.ADK.Client
                         else if (joblist.UserJobType == awsws.eUserJobType.Reporting)
                         {
                             System.Runtime.Serialization.Formatters.Soap.SoapFormatter wformatter = new System.Runtime.Serialization.Formatters.Soap.SoapFormatter();
+                            wformatter.Binder = new JobDataBinder();
                             awsws.cReportFilterCounterDataEX2100R1 reportData =
                                 (awsws.cReportFilterCounterDataEX2100R1)((clsReportFilterCounterDataEX2100R1)wformatter.Deserialize(ms)).ConvertToWebIF();
                             wjobData[n].ReportFilterCounterData = reportData;
@@ -539,6 +541,28 @@ namespace BrineRen.ADK.Client
 
                 // 例外処理中継
                 gExCtrl.ConvertSoapToBRAVOLIX(exp);
+            }
+        }
+
+        /// <summary>ジョブXMLの解析時に扱う型を限定する</summary>
+        private sealed class JobDataBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                Type e = t;
+                while (e != null && e.IsArray)
+                {
+                    e = e.GetElementType();
+                }
+                if (e == null || !(e.Assembly == typeof(clsFilterCounterData).Assembly ||
+                    e.Assembly == typeof(clsReportFilterCounterDataEX2100R1).Assembly ||
+                    e.IsPrimitive || e.IsEnum || e == typeof(string) || e == typeof(DateTime) ||
+                    e == typeof(decimal) || e == typeof(TimeSpan)))
+                {
+                    throw new System.Runtime.Serialization.SerializationException(typeName);
+                }
+                return t;
             }
         }
 
