@@ -409,7 +409,7 @@ namespace BrineRen.ADK.Client
                     clsDeviceInfoList.NumGet = cDeviceInfoList.NumGet;
                     // Data is sized from NumGet, and the loop indexes the service array up to
                     // NumGet, so the service must send at least NumGet rows.
-                    clsDeviceInfoList.Data = new clsDeviceInfoEX2101[cDeviceInfoList.NumGet];
+                    clsDeviceInfoList.Data = new clsDeviceInfo[cDeviceInfoList.NumGet];
 
                     for (int i = 0; i < cDeviceInfoList.NumGet; i++)
                     {
