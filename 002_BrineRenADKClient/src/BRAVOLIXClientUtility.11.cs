@@ -349,8 +349,10 @@ namespace BrineRen.ADK.Client {
 				LogController.WriteExceptionLogFile("KmGetDeviceStatus", ex, gAdkLoginInfo, TargetDevice);
 				gExCtrl.ConvertSoapToBRAVOLIX(ex);
 			}
-			// If the call fails and ConvertSoapToBRAVOLIX returns without throwing, RetDeviceStatuses
-			// is still null here. An empty result array also has no element 0.
+			// A device with no status record gives an empty array, and then null.
+			if (RetDeviceStatuses == null || RetDeviceStatuses.Length == 0) {
+				return null;
+			}
 			return RetDeviceStatuses[0];
 		}
 

@@ -298,8 +298,11 @@ namespace BrineRen.ADK.Client
 				//例外管理処理
 				gExCtrl.ConvertSoapToBRAVOLIX(exp);
 			}
-			// If the inner call fails and conversion does not throw, AryResult stays null and this
-			// indexing throws. If fewer records come back, it also throws.
+			// A serial number with no record gives an empty array, and then null.
+			if (AryResult == null || AryResult.Length == 0)
+			{
+				return null;
+			}
 			return AryResult[0];
 		}
 
@@ -528,8 +531,10 @@ namespace BrineRen.ADK.Client
 				//例外管理処理
 				gExCtrl.ConvertSoapToBRAVOLIX(exp);
 			}
-			// This has the same hazard as the single-serial info fetch: a null or empty result
-			// makes this index throw.
+			if (oRetInfo == null || oRetInfo.Length == 0)
+			{
+				return null;
+			}
 			return oRetInfo[0];
 		}
 

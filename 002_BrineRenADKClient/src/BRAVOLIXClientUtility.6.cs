@@ -780,6 +780,10 @@ namespace BrineRen.ADK.Client
 
             // Only the first result is returned. Any further entries the array overload returns
             // are ignored.
+            if (ret == null || ret.Length == 0)
+            {
+                return null;
+            }
             return ret[0];
         }
     }

@@ -599,6 +599,10 @@ namespace BrineRen.ADK.Client
                 this.gExCtrl.ConvertSoapToBRAVOLIX(wex);
             }
 
+            if (arDDI == null || arDDI.Length == 0)
+            {
+                return null;
+            }
             return arDDI[0];
 
         }

@@ -157,9 +157,12 @@ namespace BrineRen.ADK.Client
                 gExCtrl.ConvertSoapToBRAVOLIX(ex);
             }
 
-            // This line indexes the result without checking it. If the lookup produced a null
-            // array or found no match, the indexing throws outside the try block, so that
-            // exception is neither logged nor converted.
+            // If the lookup produced a null array or found no match, null is returned instead of
+            // indexing the result.
+            if (tmpDCAInfolist == null || tmpDCAInfolist.Length == 0)
+            {
+                return null;
+            }
             return tmpDCAInfolist[0];
         }
 

@@ -46,6 +46,7 @@ namespace BrineRen.Tests.ADK
 
                 adk.KmDeleteDeviceInfo(d1, false);
                 Assert.Equal("D1", adk.KmGetDeviceDeletionHistory().Single().ID);
+                Assert.Null(adk.KmGetDeviceInfo(d1));
                 clsDeviceInfoList left = adk.KmGetDeviceInfoList();
                 Assert.Equal("D2", left.Data.Single().ID);
             }

@@ -47,6 +47,7 @@ namespace BrineRen.Tests.ADK
                 clsDeviceDispInfo d1 = adk.KmGetDeviceDispInfo(new clsTargetDevice("C0001", "D1"), Fields);
                 Assert.Equal("Osaka-1F", d1.Name);
                 Assert.Equal("CU1", d1.Customer.ID);
+                Assert.Null(adk.KmGetDeviceDispInfo(new clsTargetDevice("C0001", "D9"), Fields));
             }
         }
 

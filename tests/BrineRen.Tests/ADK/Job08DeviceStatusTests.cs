@@ -63,6 +63,7 @@ namespace BrineRen.Tests.ADK
                 adk.KmLoginUser("op", "pw");
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetDeviceStatus(new clsTargetDevice[0]));
                 Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmSetDeviceStatus(new clsDeviceStatus("C0001", "D9")));
+                Assert.Null(adk.KmGetDeviceStatus(new clsTargetDevice("C0001", "D9")));
             }
         }
     }

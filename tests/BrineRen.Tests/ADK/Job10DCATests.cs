@@ -45,6 +45,7 @@ namespace BrineRen.Tests.ADK
                 Assert.Null(adk.KmReqCreateDCADeviceInfo(new clsDCAID("A1"), new[] { "T1" })[0]);
 
                 adk.KmDeleteDCAInfo("A1", false);
+                Assert.Null(adk.KmGetDCAInfo("A1"));
                 Assert.Equal(new[] { "A2" }, adk.KmGetDCAInfoList().Data.Select(d => d.ID));
             }
         }

@@ -41,6 +41,7 @@ namespace BrineRen.Tests.ADK
                 clsWWRSPFTempDeviceInfoList left = adk.KmGetWWRSPFTempDeviceInfoList();
                 Assert.Equal("SN002", Assert.Single(left.Data).SerialNumber);
                 Assert.Equal("P1", adk.KmGetWWRSPFTempDeviceInfo("SN002").ProductCode);
+                Assert.Null(adk.KmGetWWRSPFTempDeviceInfo("SN001"));
                 clsWWRSPFTempDeviceDispInfo disp = Assert.Single(adk.KmGetWWRSPFTempDeviceDispInfoList("SN", new[] { enumMetaSearchWWRSPFTempDeviceField.SerialNumber },
                     null, 0, 10, null, new[] { enumWWRSPFTempDeviceDispField.ProductCode }).Data);
                 Assert.Equal(new[] { "P1", null }, new[] { disp.ProductCode, disp.MACAddress });
