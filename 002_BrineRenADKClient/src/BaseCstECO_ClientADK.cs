@@ -455,7 +455,7 @@ namespace BrineRen.ADK.Client
                 }
                 // With HistoryData present, LatestData is also required and must hold 1 to 48
                 // units.
-                if ((this.LatestData.Length < 1)||(this.LatestData.Length > 48))
+                if ((this.LatestData == null)||(this.LatestData.Length < 1)||(this.LatestData.Length > 48))
                 {
                     throw (new casEx.BRAVOLIX_ParameterException(bravolixRes.ParamException04 + GetType().Name + ".LatestData"));
                 }
