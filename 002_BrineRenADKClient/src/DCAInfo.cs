@@ -617,7 +617,7 @@ namespace BrineRen.ADK.Client
     /// DCAディスパッチ情報EX29
     /// </summary>
     [Serializable()]
-    public class clsDCADispInfoEX29 : clsDCADispInfoEX283
+    public class clsDCADispInfoEX29 : clsDCADispInfoEX283, ICSRCTask
     {
         /// <summary> 
         /// DCA状態
@@ -721,8 +721,8 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForCreate();
             // 入力制限チェック
             this.CheckValueRange();
-            // This class does not list ICSRCTask itself. It inherits the interface, whose methods
-            // stay bound to the earliest class that declared them.
+            // This class lists ICSRCTask itself, so the interface methods bind to the members
+            // declared here.
             return true;
         }
 
@@ -755,7 +755,7 @@ namespace BrineRen.ADK.Client
     /// DCAディスパッチ情報EX29R1
     /// </summary>
     [Serializable()]
-    public class clsDCADispInfoEX29R1 : clsDCADispInfoEX29
+    public class clsDCADispInfoEX29R1 : clsDCADispInfoEX29, ICSRCTask
     {
         /// <summary> Javaランタイム環境情報 </summary>
         private String _JavaRuntimeEnv;
