@@ -438,7 +438,7 @@ namespace BrineRen.ADK.Client
 
     /// <summary>DCA 情報EX2.9(OC-R1)</summary>
     [Serializable]
-    public class clsDCAInfoEX29R1 : clsDCAInfoEX29
+    public class clsDCAInfoEX29R1 : clsDCAInfoEX29, ICSRCTask
     {
         /// <summary>
         /// Empty by default. CheckValueRange accepts null or empty and rejects only values longer
