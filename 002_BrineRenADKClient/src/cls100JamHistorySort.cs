@@ -67,9 +67,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // This returns true unconditionally, so Order is not examined. A clsSort-typed call
+            // The base set check examines Order; SortField is examined here. A clsSort-typed call
             // runs the base method, which examines Order and not SortField.
-            base.CheckValueRange();
+            base.CheckInputItemForSet();
             if (this.SortField == enum100JamHistoryField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

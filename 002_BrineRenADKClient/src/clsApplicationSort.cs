@@ -18,7 +18,7 @@ namespace BrineRen.ADK.Client
         public clsApplicationSort()
         {
             // A new instance passes CheckInputItemForCreate but fails CheckInputItemForSet until
-            // SortField is given a value.
+            // SortField and Order are given values.
             this._SortField = enumApplicationField.NOTSELECTED;
         }
 
@@ -68,10 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // Only the range check of the base runs, and it always passes, so Order is not
-            // enforced. A call through a clsSort reference runs the base method, which enforces
-            // Order only.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumApplicationField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

@@ -18,7 +18,7 @@ namespace BrineRen.ADK.Client
         public clsCWMHistorySort()
         {
             // A fresh instance passes creation checks but fails CheckInputItemForSet until
-            // SortField is given a value.
+            // SortField and Order are given values.
             this._SortField = enumCWMHistoryField.NOTSELECTED;
         }
 
@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // This is the always-true range check, not base.CheckInputItemForSet, so Order is not
-            // enforced. The methods are non-virtual, so a clsSort-typed call enforces Order only.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumCWMHistoryField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // Only SortField is tested here, because the base range check returns true. A call
-            // typed as clsSort runs the base method, which tests Order and not SortField.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumCenterField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

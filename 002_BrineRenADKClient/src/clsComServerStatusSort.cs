@@ -17,8 +17,8 @@ namespace BrineRen.ADK.Client
         /// </remarks>
         public clsComServerStatusSort()
         {
-            // A new instance has no SortField chosen, so CheckInputItemForSet throws until one is
-            // set. CheckInputItemForCreate ignores it.
+            // A new instance has no SortField chosen, so CheckInputItemForSet throws until one and an
+            // Order are set. CheckInputItemForCreate ignores it.
             this._SortField = enumComServerStatusField.NOTSELECTED;
         }
 
@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // Only the range check of the base runs, and it always returns true, so Order is
-            // unchecked here. A clsSort-typed call runs the base method, which checks Order alone.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumComServerStatusField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

@@ -86,9 +86,9 @@ namespace BrineRen.ADK.Client
         /// <returns></returns>
         public bool CheckInputItemForSet()
         {
-            // The CheckValueRange below hides the clsSort method of the same name, so the base
-            // range check has to be called explicitly.
-            base.CheckValueRange();
+            // The base set check tests Order, then runs the clsSort range check that the
+            // CheckValueRange below hides.
+            base.CheckInputItemForSet();
 
             // Set needs a chosen field. The message appends the concrete type name, so the caller
             // can tell which sort parameter failed.

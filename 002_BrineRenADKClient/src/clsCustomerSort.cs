@@ -18,7 +18,7 @@ namespace BrineRen.ADK.Client
         public clsCustomerSort()
         {
             // Order is NOTSELECTED from the clsSort constructor. Together with this line, a new
-            // instance fails CheckInputItemForSet until SortField is set.
+            // instance fails CheckInputItemForSet until SortField and Order are set.
             this._SortField = enumCustomerField.NOTSELECTED;
         }
 
@@ -30,7 +30,7 @@ namespace BrineRen.ADK.Client
         public clsCustomerSort(enumCustomerField sortField, enumOrder order)
         {
             // Nothing is checked on construction. NOTSELECTED for either argument is stored and
-            // only SortField is rejected later.
+            // rejected later.
             this._SortField = sortField;
             this._Order = order;
         }
@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // This is the range check, not base.CheckInputItemForSet, so Order is left untested.
-            // Both methods are non-virtual, so a clsSort-typed call tests Order only.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumCustomerField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

@@ -18,7 +18,7 @@ namespace BrineRen.ADK.Client
         public clsDCAOptionHistorySort()
         {
             // A fresh instance passes CheckInputItemForCreate but fails CheckInputItemForSet until
-            // SortField is set.
+            // SortField and Order are set.
             this._SortField = enumDCAOptionHistoryField.NOTSELECTED;
         }
 
@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // This is the base range check, not base.CheckInputItemForSet, so Order is not
-            // enforced. The methods are non-virtual, so a clsSort-typed call enforces Order alone.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumDCAOptionHistoryField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

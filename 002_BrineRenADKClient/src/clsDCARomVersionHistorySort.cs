@@ -18,7 +18,7 @@ namespace BrineRen.ADK.Client
         public clsDCARomVersionHistorySort()
         {
             // Both SortField and the base Order start as NOTSELECTED. CheckInputItemForSet throws
-            // until SortField is chosen.
+            // until both are chosen.
             this._SortField = enumDCARomVersionHistoryField.NOTSELECTED;
         }
 
@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // This always returns true, so only SortField is checked below. Through a clsSort
-            // reference the base method runs instead and checks Order but not SortField.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumDCARomVersionHistoryField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

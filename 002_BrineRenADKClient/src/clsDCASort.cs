@@ -18,7 +18,7 @@ namespace BrineRen.ADK.Client
         public clsDCASort()
         {
             // With Order already NOTSELECTED, a default instance fails CheckInputItemForSet until
-            // SortField is set.
+            // SortField and Order are set.
             this._SortField = enumDCAField.NOTSELECTED;
         }
 
@@ -29,8 +29,8 @@ namespace BrineRen.ADK.Client
         /// <param name="order">ソート順</param>
         public clsDCASort(enumDCAField sortField, enumOrder order)
         {
-            // The stored values are not validated. A NOTSELECTED SortField is rejected later, and
-            // Order is not checked on that path.
+            // The stored values are not validated. A NOTSELECTED SortField or Order is rejected
+            // later.
             this._SortField = sortField;
             this._Order = order;
         }
@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // This always returns true, so Order goes untested. Non-virtual methods mean a
-            // clsSort-typed call runs the base check of Order and not this SortField check.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumDCAField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

@@ -68,10 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // This calls the always-true range check rather than base.CheckInputItemForSet, so
-            // Order is not tested. Through a clsSort reference the base method runs and tests
-            // Order alone.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumDeviceDispField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

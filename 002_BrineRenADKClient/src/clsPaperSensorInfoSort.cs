@@ -18,7 +18,7 @@ namespace BrineRen.ADK.Client
         public clsPaperSensorInfoSort()
         {
             // With Order already NOTSELECTED from the base, a default instance fails
-            // CheckInputItemForSet until SortField is chosen.
+            // CheckInputItemForSet until SortField and Order are chosen.
             this._SortField = enumPaperSensorLogField.NOTSELECTED;
         }
 
@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // Only SortField is tested here, because the base range check never fails. This hides
-            // the base method, so a clsSort-typed call tests Order instead.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumPaperSensorLogField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

@@ -17,8 +17,8 @@ namespace BrineRen.ADK.Client
         /// </remarks>
         public clsPeriodicCommHistorySort()
         {
-            // A default instance has no SortField, so CheckInputItemForSet throws until one is
-            // chosen. CheckInputItemForCreate still passes.
+            // A default instance has no SortField, so CheckInputItemForSet throws until one and an
+            // Order are chosen. CheckInputItemForCreate still passes.
             this._SortField = enumPeriodicCommHistoryField.NOTSELECTED;
         }
 
@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // Only SortField is enforced, since the base range check never fails. The methods are
-            // non-virtual, so through a clsSort reference only Order is enforced.
-            base.CheckValueRange();
+            // The base set check tests Order. The methods are non-virtual, so a clsSort-typed call
+            // tests Order and not SortField.
+            base.CheckInputItemForSet();
             if (this.SortField == enumPeriodicCommHistoryField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();

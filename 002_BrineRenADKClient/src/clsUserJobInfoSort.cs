@@ -42,12 +42,12 @@ namespace BrineRen.ADK.Client
         }
 
         /// <summary>
-        /// The base range check runs before the sort field is required. An unset field throws
+        /// The base check on the order runs before the sort field is required. An unset field throws
         /// BRAVOLIX_ParameterException, and the message ends with the type name.
         /// </summary>
         public bool CheckInputItemForSet()
         {
-            base.CheckValueRange();
+            base.CheckInputItemForSet();
 
             if (this.SortField == enumUserJobInfoField.NOTSELECTED)
         	{

@@ -62,7 +62,7 @@ namespace BrineRen.ADK.Client
         /// </summary>
         public bool CheckInputItemForSet()
         {
-            base.CheckValueRange();
+            base.CheckInputItemForSet();
 
             if (this.SortField == enumWWRSPFTempDeviceField.NOTSELECTED)
             {
