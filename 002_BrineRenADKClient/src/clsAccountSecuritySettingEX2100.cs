@@ -49,8 +49,8 @@ namespace BrineRen.ADK.Client
                 IsEnhancedSecurityEnabled = this.IsEnhancedSecurityEnabled
             };
 
-            // 設定する変数が無いのに XMLをシリアライズするためにオブジェクトを返す
-            return new object();
+            // 変換後のオブジェクトを返す
+            return addingObj;
 
         }
 
