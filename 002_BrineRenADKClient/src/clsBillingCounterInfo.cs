@@ -440,6 +440,7 @@ namespace BrineRen.ADK.Client
 
             WebServiceIF.cBillingCounterInfo baseIF = (WebServiceIF.cBillingCounterInfo)base.ConvertToWebIF();
 
+            IF.TargetDevice = baseIF.TargetDevice;
             IF.ReceivedDate = baseIF.ReceivedDate;
             IF.ComServerDate = baseIF.ComServerDate;
             IF.MachineDate = baseIF.MachineDate;
