@@ -269,9 +269,12 @@ namespace BrineRen.ADK.Client
         /// <returns>機器登録処理用の値としてOKであればtrue</returns>
         public new bool CheckInputItemForCreate()
         {
-            // The base method already runs CheckValueRange, so the range check runs twice; the
-            // base required check comes first.
-            base.CheckInputItemForCreate();
+            // The required check covers ItemNo only, since Count may be -1 for non-genuine counters.
+            //必須チェック
+            if (this.ItemNo == -1)
+            {
+                throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException05 + this.GetType().Name);
+            }
             //値範囲チェック
             this.CheckValueRange();
             return true;
@@ -285,7 +288,11 @@ namespace BrineRen.ADK.Client
         /// <returns>機器情報設定用の値としてOKであればtrue</returns>
         public new bool CheckInputItemForSet()
         {
-            base.CheckInputItemForSet();
+            //必須チェック
+            if (this.ItemNo == -1)
+            {
+                throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException05 + this.GetType().Name);
+            }
             //値範囲チェック
             this.CheckValueRange();
             return true;
@@ -300,7 +307,14 @@ namespace BrineRen.ADK.Client
         public new bool CheckValueRange()
         {
             //値範囲チェック
-            base.CheckValueRange();
+            if (this.ItemNo < 0 || 99999999 < this.ItemNo)
+            {
+                throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException04 + this.GetType().Name + ".ItemNo");
+            }
+            if (this.Count < -1 || 99999999 < this.Count)
+            {
+                throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException04 + this.GetType().Name + ".Count");
+            }
 
             return true;
         }
