@@ -31,17 +31,17 @@ namespace BrineRen.ADK.Client
 		/// </summary>
 		public clsCustomerInfo() : base()
 		{
-			// VIP -1 means not set; CheckValueRange skips it. Only the default constructor sets
-			// it, so the other constructors leave VIP at 0.
+			// VIP -1 means not set; CheckValueRange skips it. The default constructor and the ID
+			// constructor set it; the name/kana constructor leaves VIP at 0.
 			_VIP = -1;
 		}
 		/// <summary>
 		/// 顧客IDを指定するコンストラクタ
 		/// </summary>
 		/// <param name="id">顧客ID</param>
-		public clsCustomerInfo(string id)
+		public clsCustomerInfo(string id) : this()
 		{
-			// This constructor does not call base() explicitly, so VIP stays 0 instead of -1.
+			// This constructor chains to the default constructor, so VIP starts at -1.
 			_ID = id;
 		}
 		/// <summary>
