@@ -59,17 +59,18 @@ namespace BrineRen.ADK.Client
 					// An unrecognised schedule type sets neither CategoryCode nor ModeCode, but
 					// the time is still parsed.
 					this.CategoryCode = 10;
-					// Each pass overwrites ModeCode with the week bit before ORing in the day bit,
-					// so only the last DayOfOrderWeek entry is kept. Subtraction binds tighter
+					// Each pass ORs the week bit and the day bit into ModeCode, so every
+					// DayOfOrderWeek entry is kept. Subtraction binds tighter
 					// than the shift: week 1 gives 1 << 11 = 0x800 and week 4 gives 1 << 8 =
 					// 0x100. The day bit is 6 for Sunday and 6 minus the WeekDay value otherwise.
 					if (DateTimes.DayOfOrderWeek != null)
 					{
+						this.ModeCode = 0;
 						// 引数の数分ループ
 						for (int Index = 0; Index < DateTimes.DayOfOrderWeek.Length; Index++)
 						{
 							// DCAジョブ実行頻度修飾子(ModeCode)(第n週)
-							this.ModeCode = 1 << 12 - (DateTimes.DayOfOrderWeek[Index].OrderWeek);
+							this.ModeCode |= 1 << 12 - (DateTimes.DayOfOrderWeek[Index].OrderWeek);
 
 							// DCAジョブ実行頻度修飾子(ModeCode)(曜日)
 							this.ModeCode |= 1 << (DateTimes.DayOfOrderWeek[Index].WeekDay == enumWeekDay.Sunday ? 6 : 6 - (int)DateTimes.DayOfOrderWeek[Index].WeekDay);
@@ -244,7 +245,7 @@ namespace BrineRen.ADK.Client
 				return DateTimes;
 			}
 			// The setter follows the same rules as the generating constructor: null is ignored and
-			// only the last DayOfOrderWeek entry is kept.
+			// every DayOfOrderWeek entry is kept.
 			set
 			{
 				if (value != null)
@@ -263,10 +264,11 @@ namespace BrineRen.ADK.Client
 						this.CategoryCode = 10;
 						if (value.DayOfOrderWeek != null)
 						{
+							this.ModeCode = 0;
 							for (int Index = 0; Index < value.DayOfOrderWeek.Length; Index++)
 							{
 								// DCAジョブ実行頻度修飾子(ModeCode)(第n週)
-								this.ModeCode = 1 << 12 - (value.DayOfOrderWeek[Index].OrderWeek);
+								this.ModeCode |= 1 << 12 - (value.DayOfOrderWeek[Index].OrderWeek);
 
 								// DCAジョブ実行頻度修飾子(ModeCode)(曜日)
 								this.ModeCode |= 1 << (value.DayOfOrderWeek[Index].WeekDay == enumWeekDay.Sunday ? 6 : 6 - (int)value.DayOfOrderWeek[Index].WeekDay);

@@ -48,6 +48,26 @@ namespace BrineRen.Tests.ADK
         }
 
         [Fact]
+        public void AJobOnSeveralWeeksKeepsEveryWeek()
+        {
+            using (var service = new StandIn("op:pw"))
+            {
+                var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
+                adk.KmLoginUser("op", "pw");
+                adk.KmCreateDCAInfo(new clsDCAInfo("A1", new clsCenterID("C0001"), 60, "Agent-1"));
+
+                var schedule = new clsPeriodicDateTime(enumScheduleType.DayOfOrderWeek,
+                    new[] { new clsDayOfOrderWeek(1, enumWeekDay.Monday), new clsDayOfOrderWeek(3, enumWeekDay.Monday) }, "09:30");
+                var job = new clsDCADeviceJobInfo("C0001", "A1", "D9", enumDCADeviceJobTargetType.Device, schedule) { ActionCode = 1 };
+                string id = adk.KmCreateDCACoreJob(new clsDCACoreJob[] { job }).Single();
+
+                var byId = new[] { new clsDCACoreJobInfoSearch(enumConnector.AND, enumDCACoreJobInfoField.JobID, enumStringSign.Equal, id) };
+                var read = new clsDCADeviceJobInfo { CategoryCode = 10, ModeCode = adk.KmGetDCACoreJob(byId, 0, 10, null).Single().ModeCode };
+                Assert.Equal(new[] { 1, 3 }, read.DateTimes.DayOfOrderWeek.Select(d => d.OrderWeek));
+            }
+        }
+
+        [Fact]
         public void AJobWithoutItsDCAOrDeviceIsRefused()
         {
             using (var service = new StandIn("op:pw"))
