@@ -443,11 +443,11 @@ namespace BrineRen.ADK.Client
 					throw new BRAVOLIX_ParameterException(Resources.ParamException04 + GetType().Name + ".PeriodicJobSettingFlag");
 				}
 			}
-			// The accepted values are 0 or 1. Any other value besides the -1 "unset" marker
+			// The accepted values are 0, 1 or 99. Any other value besides the -1 "unset" marker
 			// throws.
 			if (this.TempRegDeviceExistsFlag != -1)
 			{
-				if ((this.TempRegDeviceExistsFlag != 0) && (this.TempRegDeviceExistsFlag != 1))
+				if ((this.TempRegDeviceExistsFlag != 0) && (this.TempRegDeviceExistsFlag != 1) && (this.TempRegDeviceExistsFlag != 99))
 				{
 					throw new BRAVOLIX_ParameterException(Resources.ParamException04 + GetType().Name + ".TempRegDeviceExistsFlag");
 				}
