@@ -146,8 +146,10 @@ namespace BrineRen.ADK.Client
 		/// <returns>true=正常 / false=異常。</returns>
 		public bool CheckInputItemForCreate()
 		{
-			// Only a null Thresholds is rejected. The base create check, which requires CenterID
-			// and DeviceID, is not called.
+			// The base create check, which requires CenterID and DeviceID, runs first, then a
+			// null Thresholds is rejected.
+			base.CheckInputItemForCreate();
+
 			if (this.Thresholds == null)
 			{
 				throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException05 + this.GetType().Name);

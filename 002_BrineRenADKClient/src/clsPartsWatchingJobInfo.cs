@@ -147,9 +147,10 @@ namespace BrineRen.ADK.Client
 		/// <returns>true=正常 / false=異常。</returns>
 		public bool CheckInputItemForCreate()
 		{
-			// Creating requires only a non-null Thresholds. An empty array passes, and base
-			// CheckInputItemForCreate, including the CenterID and DeviceID requirement, is not
-			// called.
+			// The base create check, which requires CenterID and DeviceID, runs first. Then a
+			// non-null Thresholds is required; an empty array passes.
+			base.CheckInputItemForCreate();
+
 			if (this.Thresholds == null)
 			{
 				throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException05 + this.GetType().Name);

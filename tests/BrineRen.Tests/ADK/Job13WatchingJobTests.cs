@@ -58,6 +58,9 @@ namespace BrineRen.Tests.ADK
                 {
                     new clsAutoNotificationJobInfo("C0001", "D1", enumAutoNotifyType.TroubleCall, null, "x"),
                 }));
+                // A watching job needs its device.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateDailyJamWatchingJob(new clsDailyJamWatchingJobInfo("C0001", null, new[] { new clsCounterThreshold(1, 50) })));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreatePartsWatchingJob(new clsPartsWatchingJobInfo("C0001", null, new[] { new clsCounterThreshold(2, 9000) })));
             }
         }
     }
