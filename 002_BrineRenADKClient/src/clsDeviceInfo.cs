@@ -28,10 +28,10 @@ namespace BrineRen.ADK.Client
 
 		/// <summary>コンストラクタ</summary>
 		/// <param name="id">端末ID</param>
-		public clsDeviceInfo(string id)
+		public clsDeviceInfo(string id) : this()
 		{
-			// This constructor and the two below leave the numeric and enum fields at zero instead
-			// of the -1 markers set by the parameterless one.
+			// This constructor and the two below start from the -1 and NOTSELECTED markers set by
+			// the parameterless one.
 			_ID = id;
 		}
 
@@ -42,7 +42,7 @@ namespace BrineRen.ADK.Client
 		/// <param name="customer">お客様</param>
 		/// <param name="productID">商品コード</param>
 		public clsDeviceInfo(string id, clsCenterID center, clsComServerID comserver, 
-							clsCustomerID customer, string productID)
+							clsCustomerID customer, string productID) : this()
 		{
 			_ID				= id;
 			_Center			= center;
@@ -58,7 +58,7 @@ namespace BrineRen.ADK.Client
 		/// <param name="customer">お客様</param>
 		/// <param name="deviceType">機械コード</param>
 		public clsDeviceInfo(string id, clsCenterID center, clsComServerID comserver, 
-							clsCustomerID customer, int deviceType)
+							clsCustomerID customer, int deviceType) : this()
 		{
 			_ID				= id;
 			_Center			= center;

@@ -75,6 +75,8 @@ namespace BrineRen.Tests.ADK
                 BRAVOLIXClientUtility adk = LogInWithCentre(service);
                 // A device needs a serial number ...
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateDeviceInfo(new[] { new clsDeviceInfo("D1", new clsCenterID("C0001"), new clsComServerID("CS1"), null, "P1") { Name = "x" } }));
+                // ... and a product code or a device type.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateDeviceInfo(Device("D1", "C0001", null)));
             }
         }
     }
