@@ -77,10 +77,10 @@ namespace BrineRen.ADK.Client
 		/// </summary>
 		/// <param name="centerID">センターID</param>
 		/// <param name="deviceID">デバイスID</param>
-		public clsDeviceStatus(string centerID, string deviceID)
+		public clsDeviceStatus(string centerID, string deviceID) : this()
 		{
-			// This constructor does not set the flags. They keep the default 0, not -1, so the
-			// holder sends 0 for each flag unless it is set later.
+			// The flags start at -1 through the default constructor, so the holder sends
+			// "not set" for each flag unless it is set later.
 			_CenterID = centerID;
 			_DeviceID = deviceID;
 		}

@@ -39,6 +39,9 @@ namespace BrineRen.Tests.ADK
                 adk.KmSetDeviceStatus(new clsDeviceStatus("C0001", "D1") { UnderWarning = 1 });
                 adk.KmSetDeviceStatus(new clsDeviceStatus("C0002", "D3") { UnderWarning = 1 });
                 Assert.Equal(1, adk.KmGetDeviceStatus(new clsTargetDevice("C0001", "D1")).UnderWarning);
+                // Setting one flag leaves the others as they were.
+                adk.KmSetDeviceStatus(new clsDeviceStatus("C0001", "D1") { ManageFlag = 1 });
+                Assert.Equal(1, adk.KmGetDeviceStatus(new clsTargetDevice("C0001", "D1")).UnderWarning);
 
                 clsUnderAlertInfo alert = adk.KmGetUnderAlertDevice(new clsCenterID("C0001")).Single();
                 Assert.Equal("D1", alert.DeviceID);
