@@ -50,7 +50,8 @@ namespace BrineRen.ADK.Client
         }
 
         /// <summary>
-        /// Only the base fields are read, and ExportFixedHeader keeps its current value. A
+        /// The base fields are read, and ExportFixedHeader is read only from a cFilterCounterDataEx2102,
+        /// otherwise it keeps its current value. A
         /// cFilterCounterDataEx2102 still works here because the cast is to its base type.
         /// </summary>
         public new void SetFromWebIF(object objWebIF)
@@ -70,6 +71,12 @@ namespace BrineRen.ADK.Client
             this.CaptionUse = objSetWebIF.CaptionUse;
             this.CheckDefault = objSetWebIF.CheckDefault;
             this.ExportLanguage = objSetWebIF.ExportLanguage;
+
+            WebServiceIF.cFilterCounterDataEx2102 objSetWebIFEx = objWebIF as WebServiceIF.cFilterCounterDataEx2102;
+            if (objSetWebIFEx != null)
+            {
+                this.ExportFixedHeader = objSetWebIFEx.ExportFixedHeader;
+            }
         }
 
         public new bool CheckInputItemForCreate()
