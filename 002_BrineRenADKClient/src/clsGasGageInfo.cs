@@ -59,8 +59,8 @@ namespace BrineRen.ADK.Client
         /// </summary>
         public clsGasGageInfo()
         {
-            // Counts and gauges start at -1, meaning unset, and CheckValueRange rejects -1, so
-            // every one of them must be assigned before validation passes.
+            // Counts and gauges start at -1, meaning unset, and CheckValueRange rejects -1 for the
+            // counts, so both counts must be assigned before validation passes.
             _TotalCount = -1;
             _PrintCount = -1;
             _YellowGage = -1;
@@ -276,27 +276,27 @@ namespace BrineRen.ADK.Client
             }
 
             //Y(イエロー)残量
-            if (YellowGage < (int)enumNumber.Zero || YellowGage > 100)
+            if (YellowGage < -1 || YellowGage > 100)
             {
-                // Each gauge is a percentage from 0 to 100 inclusive, so the documented unset
-                // value of -1 fails here even though it is allowed to be stored.
+                // Each gauge is a percentage from 0 to 100 inclusive, or the documented unset
+                // value of -1.
                 throw new BRAVOLIX_ParameterException(Resources.ParamException04 + this.GetType().Name + ".YellowGage");
             }
 
             //M(マゼンタ)残量
-            if (MagentaGage < (int)enumNumber.Zero || MagentaGage > 100)
+            if (MagentaGage < -1 || MagentaGage > 100)
             {
                 throw new BRAVOLIX_ParameterException(Resources.ParamException04 + this.GetType().Name + ".MagentaGage");
             }
 
             //C(シアン)残量
-            if (CyanGage < (int)enumNumber.Zero || CyanGage > 100)
+            if (CyanGage < -1 || CyanGage > 100)
             {
                 throw new BRAVOLIX_ParameterException(Resources.ParamException04 + this.GetType().Name + ".CyanGage");
             }
 
             //K(ブラック)残量
-            if (BlackGage < (int)enumNumber.Zero || BlackGage > 100)
+            if (BlackGage < -1 || BlackGage > 100)
             {
                 throw new BRAVOLIX_ParameterException(Resources.ParamException04 + this.GetType().Name + ".BlackGage");
             }
