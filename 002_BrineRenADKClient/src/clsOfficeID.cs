@@ -41,7 +41,11 @@ namespace BrineRen.ADK.Client
             get
             {
                 // The getter re-derives _Type from _EntityType, so a change made to the entity
-                // type through the base class wins over the cached field.
+                // type through the base class wins over the cached field unless it is NOTSELECTED.
+                if (_Type == enumOfficeType.NOTSELECTED)
+                {
+                    return _Type;
+                }
                 if (_EntityType == enumEntity.SalesOffice)
                 {
                     _Type = enumOfficeType.SalesOffice;
@@ -67,7 +71,7 @@ namespace BrineRen.ADK.Client
                 {
                     _EntityType = enumEntity.ServiceOffice;
                 }
-                else
+                else if (_Type == enumOfficeType.SalesServiceOffice)
                 {
                     _EntityType = enumEntity.SalesServiceOffice;
                 }
@@ -106,7 +110,7 @@ namespace BrineRen.ADK.Client
         public bool CheckInputItemForCreate()
         {
             // This check only catches NOTSELECTED if the getter above does not overwrite it from
-            // _EntityType, which the setter has already moved to SalesServiceOffice.
+            // _EntityType, which the getter skips when the office type is NOTSELECTED.
             if(this.Type == enumOfficeType.NOTSELECTED)
             {
                 throw new BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name); 

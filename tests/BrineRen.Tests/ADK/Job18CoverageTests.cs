@@ -53,6 +53,7 @@ namespace BrineRen.Tests.ADK
                 var adk = new BRAVOLIXClientUtility(service.Url, "en", "Acme_Tool");
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetLatestCoverageCounter(new clsTargetDevice[0]));
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetLatestCoverageCounterOffice(null));
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetLatestCoverageCounterOffice(new clsOfficeID("O1", enumOfficeType.NOTSELECTED)));
             }
         }
     }
