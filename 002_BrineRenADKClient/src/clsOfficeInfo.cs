@@ -321,7 +321,7 @@ namespace BrineRen.ADK.Client
 			if(Code != null)
 			{
 				//Codeの文字数が規定外の場合
-				if(Code.Length < 0 || Code.Length > 10)
+				if(Code.Length < 1 || Code.Length > 10)
 				{
 					throw new BRAVOLIX_ParameterException(Resources.ParamException04+this.GetType().Name +".Code");
 				}

@@ -56,6 +56,8 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal("Acme", page.Data.Single().Name);
 
                 string office = adk.KmCreateOfficeInfo(new clsOfficeInfo("East", "east", "E1", enumOfficeType.ServiceOffice, new clsCenterID("C0001")));
+                // An office code is required, so an empty one is refused.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreateOfficeInfo(new clsOfficeInfo("West", "west", "", enumOfficeType.ServiceOffice, new clsCenterID("C0001"))));
                 string se = adk.KmCreateSEInfo(new clsSEInfo("Sam", new clsOfficeID(office, enumOfficeType.ServiceOffice)) { Kana = "sam" });
                 clsSEInfoList engineers = adk.KmGetSEInfoList();
                 Assert.Equal(se, engineers.Data.Single().ID);
