@@ -17,8 +17,8 @@ namespace BrineRen.ADK.Client
         /// </remarks>
         public clsOfficeSort()
         {
-            // With Order also NOTSELECTED from the base, a new instance must have SortField chosen
-            // before CheckInputItemForSet succeeds.
+            // With Order also NOTSELECTED from the base, a new instance must have SortField and Order
+            // chosen before CheckInputItemForSet succeeds.
             this._SortField = enumOfficeField.NOTSELECTED;
         }
 
@@ -68,9 +68,11 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // The base range check never fails, so Order is not tested here. This method hides the
+            // The base range check never fails, so Order is tested here directly. This method hides the
             // base one, so a clsSort-typed call tests Order and not SortField.
             base.CheckValueRange();
+            if (this._Order == enumOrder.NOTSELECTED)
+                throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             if (this.SortField == enumOfficeField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();
