@@ -138,6 +138,19 @@ namespace BrineRen.ADK.Client
         public object ConvertToWebIF()
         {
             WebServiceIF.cOrgInfo webIF = new WebServiceIF.cOrgInfo();
+            webIF.ID          = this.ID;
+            webIF.Name        = this.Name;
+            webIF.CenterID    = this.CenterID;
+            webIF.OrgType     = (WebServiceIF.eEntity)this.OrgType;
+            webIF.Description = this.Description;
+            if(this.ChildOrg!=null)
+            {
+                webIF.ChildOrg = new WebServiceIF.cOrgInfo[this.ChildOrg.Length];
+                for(int ii=0; ii<this.ChildOrg.Length; ii++)
+                {
+                    webIF.ChildOrg[ii] = (WebServiceIF.cOrgInfo)this.ChildOrg[ii].ConvertToWebIF();
+                }
+            }
 
             return webIF;
         }

@@ -72,20 +72,21 @@ namespace BrineRen.ADK.Client
 
             if (this.ChildOrg != null)
             {
-                // Each child copies this node's own ID, Name, CenterID, Description, OrgType and
-                // Protocol, not the child's values. The output has one level of children, and
-                // their ChildOrg is set to null.
+                // Each child copies its own ID, Name, CenterID, Description, OrgType and
+                // Protocol, and its own children are converted at every depth.
                 webIF.ChildOrg = new cOrgInfoEX280[this.ChildOrg.Length];
                 for (int i = 0; i < this.ChildOrg.Length; i++)
                 {
+                    clsOrgInfo child = (clsOrgInfo)this.ChildOrg[i];
                     webIF.ChildOrg[i] = new cOrgInfoEX280();
-                    webIF.ChildOrg[i].ID = this.ID;
-                    webIF.ChildOrg[i].Name = this.Name;
-                    webIF.ChildOrg[i].CenterID = this.CenterID;
-                    webIF.ChildOrg[i].Description = this.Description;
-                    webIF.ChildOrg[i].OrgType = (eEntity)this.OrgType;
-                    webIF.ChildOrg[i].ChildOrg = null;
-                    ((cOrgInfoEX280)webIF.ChildOrg[i]).Protocol = (eCommType)this.Protocol;
+                    webIF.ChildOrg[i].ID = child.ID;
+                    webIF.ChildOrg[i].Name = child.Name;
+                    webIF.ChildOrg[i].CenterID = child.CenterID;
+                    webIF.ChildOrg[i].Description = child.Description;
+                    webIF.ChildOrg[i].OrgType = (eEntity)child.OrgType;
+                    webIF.ChildOrg[i].ChildOrg = ((cOrgInfo)((child is clsOrgInfoEX280) ? ((clsOrgInfoEX280)child).ConvertToWebIF() : child.ConvertToWebIF())).ChildOrg;
+                    if (child is clsOrgInfoEX280)
+                        ((cOrgInfoEX280)webIF.ChildOrg[i]).Protocol = (eCommType)((clsOrgInfoEX280)child).Protocol;
 
                 }
             }
