@@ -71,20 +71,28 @@ namespace BrineRen.ADK.Client
 
             if (this.ChildOrg != null)
             {
-                // Children get this node's own values, including IsDCADevice, and are flattened to
-                // one level with ChildOrg set to null, as in the EX280 version.
+                // clsOrgInfoEX283 children are converted recursively with their own values. Other
+                // children get their own values, IsDCADevice false, and their own children.
                 webIF.ChildOrg = new cOrgInfoEX283[this.ChildOrg.Length];
                 for (int i = 0; i < this.ChildOrg.Length; i++)
                 {
+                    clsOrgInfoEX283 child = this.ChildOrg[i] as clsOrgInfoEX283;
+                    if (child != null)
+                    {
+                        webIF.ChildOrg[i] = (cOrgInfoEX283)child.ConvertToWebIF();
+                        continue;
+                    }
+                    clsOrgInfo other = this.ChildOrg[i];
                     webIF.ChildOrg[i] = new cOrgInfoEX283();
-                    webIF.ChildOrg[i].ID = this.ID;
-                    webIF.ChildOrg[i].Name = this.Name;
-                    webIF.ChildOrg[i].CenterID = this.CenterID;
-                    webIF.ChildOrg[i].Description = this.Description;
-                    webIF.ChildOrg[i].OrgType = (eEntity)this.OrgType;
-                    webIF.ChildOrg[i].ChildOrg = null;
-                    ((cOrgInfoEX280)webIF.ChildOrg[i]).Protocol = (eCommType)this.Protocol;
-                    ((cOrgInfoEX283)webIF.ChildOrg[i]).IsDCADevice = this.IsDCADevice;
+                    webIF.ChildOrg[i].ID = other.ID;
+                    webIF.ChildOrg[i].Name = other.Name;
+                    webIF.ChildOrg[i].CenterID = other.CenterID;
+                    webIF.ChildOrg[i].Description = other.Description;
+                    webIF.ChildOrg[i].OrgType = (eEntity)other.OrgType;
+                    webIF.ChildOrg[i].ChildOrg = ((cOrgInfo)((other is clsOrgInfoEX280) ? ((clsOrgInfoEX280)other).ConvertToWebIF() : other.ConvertToWebIF())).ChildOrg;
+                    if (other is clsOrgInfoEX280)
+                        ((cOrgInfoEX280)webIF.ChildOrg[i]).Protocol = (eCommType)((clsOrgInfoEX280)other).Protocol;
+                    ((cOrgInfoEX283)webIF.ChildOrg[i]).IsDCADevice = false;
 
                 }
             }

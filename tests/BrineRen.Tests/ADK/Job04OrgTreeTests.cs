@@ -1,5 +1,6 @@
 using System.Linq;
 using BrineRen.ADK.Client;
+using BrineRen.ADK.Client.WebServiceIF;
 using BrineRen.ADK.Common;
 using BrineRen.Tests.Support;
 using Xunit;
@@ -36,6 +37,10 @@ namespace BrineRen.Tests.ADK
                 clsOrgInfo tree = adk.KmGetOrganizeCustomerTreeInfo(new clsCustomerID(cu1), true);
                 Assert.Equal(dp1, tree.ChildOrg.Single().ID);
                 Assert.Equal("D1", tree.ChildOrg[0].ChildOrg.Single().ID);
+                // Converted back for the service, each node keeps its own values at every depth.
+                var sent = (cOrgInfo)((clsOrgInfoEX283)tree).ConvertToWebIF();
+                Assert.Equal(dp1, sent.ChildOrg.Single().ID);
+                Assert.Equal("D1", sent.ChildOrg[0].ChildOrg.Single().ID);
                 adk.KmCreateDCAInfo(new clsDCAInfoEX283("A1", new clsCenterID("C0001"), 60, "Agent-1", new clsCustomerID(cu1)));
                 Assert.Equal("A1", adk.KmGetOrganizeCustomerDCATreeInfo(new clsCustomerID(cu1), false).ChildOrg.Single().ID);
 
