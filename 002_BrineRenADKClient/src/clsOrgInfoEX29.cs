@@ -93,8 +93,7 @@ namespace BrineRen.ADK.Client
         /// <returns></returns>
         public object ConvertToWebIF()
         {
-            // At the top level, DevManaged, DevERPID, DCAStatus and DCACommType are not copied.
-            // Only the children carry them.
+            // DevManaged, DevERPID, DCAStatus and DCACommType are copied at every level.
             cOrgInfoEX29 webIF = new cOrgInfoEX29();
             webIF.ID = this.ID;
             webIF.Name = this.Name;
@@ -108,32 +107,37 @@ namespace BrineRen.ADK.Client
                 webIF.DevDCAInfo = (cDCAInfo)DevDCAInfo.ConvertToWebIF();
             }
             webIF.DevUnderRegisting = this.DevUnderRegisting;
+            webIF.DevManaged = this.DevManaged;
+            webIF.DevERPID = this.DevERPID;
+            webIF.DCAStatus = (eDCAStatus)this.DCAStatus;
+            webIF.DCACommType = (eDCACommType)this.DCACommType;
 
             if (this.ChildOrg != null)
             {
-                // Each child again receives this node's own values, including a fresh DCA
-                // conversion per child. The output is one level deep.
+                // clsOrgInfoEX29 children are converted recursively with their own values. Other
+                // children get their own values and their own children, without the EX29 fields.
                 webIF.ChildOrg = new cOrgInfoEX29[this.ChildOrg.Length];
                 for (int i = 0; i < this.ChildOrg.Length; i++)
                 {
-                    webIF.ChildOrg[i] = new cOrgInfoEX29();
-                    webIF.ChildOrg[i].ID = this.ID;
-                    webIF.ChildOrg[i].Name = this.Name;
-                    webIF.ChildOrg[i].CenterID = this.CenterID;
-                    webIF.ChildOrg[i].Description = this.Description;
-                    webIF.ChildOrg[i].OrgType = (eEntity)this.OrgType;
-                    webIF.ChildOrg[i].ChildOrg = null;
-                    ((cOrgInfoEX280)webIF.ChildOrg[i]).Protocol = (eCommType)this.Protocol;
-                    ((cOrgInfoEX283)webIF.ChildOrg[i]).IsDCADevice = this.IsDCADevice;
-                    if (this.DevDCAInfo != null)
+                    clsOrgInfoEX29 child = this.ChildOrg[i] as clsOrgInfoEX29;
+                    if (child != null)
                     {
-                        ((cOrgInfoEX29)webIF.ChildOrg[i]).DevDCAInfo = (cDCAInfo)this.DevDCAInfo.ConvertToWebIF();
+                        webIF.ChildOrg[i] = (cOrgInfoEX29)child.ConvertToWebIF();
+                        continue;
                     }
-                    ((cOrgInfoEX29)webIF.ChildOrg[i]).DevUnderRegisting = this.DevUnderRegisting;
-                    ((cOrgInfoEX29)webIF.ChildOrg[i]).DevManaged = this.DevManaged;
-                    ((cOrgInfoEX29)webIF.ChildOrg[i]).DevERPID = this.DevERPID;
-                    ((cOrgInfoEX29)webIF.ChildOrg[i]).DCAStatus = (eDCAStatus)this.DCAStatus;
-                    ((cOrgInfoEX29)webIF.ChildOrg[i]).DCACommType = (eDCACommType)this.DCACommType;
+                    clsOrgInfo other = this.ChildOrg[i];
+                    webIF.ChildOrg[i] = new cOrgInfoEX29();
+                    webIF.ChildOrg[i].ID = other.ID;
+                    webIF.ChildOrg[i].Name = other.Name;
+                    webIF.ChildOrg[i].CenterID = other.CenterID;
+                    webIF.ChildOrg[i].Description = other.Description;
+                    webIF.ChildOrg[i].OrgType = (eEntity)other.OrgType;
+                    webIF.ChildOrg[i].ChildOrg = ((cOrgInfo)((other is clsOrgInfoEX283) ? ((clsOrgInfoEX283)other).ConvertToWebIF()
+                        : (other is clsOrgInfoEX280) ? ((clsOrgInfoEX280)other).ConvertToWebIF() : other.ConvertToWebIF())).ChildOrg;
+                    if (other is clsOrgInfoEX280)
+                        ((cOrgInfoEX280)webIF.ChildOrg[i]).Protocol = (eCommType)((clsOrgInfoEX280)other).Protocol;
+                    if (other is clsOrgInfoEX283)
+                        ((cOrgInfoEX283)webIF.ChildOrg[i]).IsDCADevice = ((clsOrgInfoEX283)other).IsDCADevice;
 
                 }
             }

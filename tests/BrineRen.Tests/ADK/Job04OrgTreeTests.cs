@@ -61,10 +61,14 @@ namespace BrineRen.Tests.ADK
             using (var service = new StandIn("op:pw"))
             {
                 BRAVOLIXClientUtility adk = Organisation(service, out _, out _, out _);
-                clsOrgInfo centre = adk.KmGetOrganizeComTreeInfo(null, true).ChildOrg.Single();
+                clsOrgInfo tree = adk.KmGetOrganizeComTreeInfo(null, true);
+                clsOrgInfo centre = tree.ChildOrg.Single();
                 Assert.Equal(enumEntity.Center, centre.OrgType);
                 Assert.Equal("CS1", centre.ChildOrg.Single().ID);
                 Assert.Equal("D1", centre.ChildOrg[0].ChildOrg.Single().ID);
+                var sent = (cOrgInfo)((clsOrgInfoEX29)tree).ConvertToWebIF();
+                Assert.Equal("C0001", sent.ChildOrg.Single().ID);
+                Assert.Equal("D1", sent.ChildOrg[0].ChildOrg.Single().ChildOrg.Single().ID);
             }
         }
 
