@@ -91,8 +91,7 @@ namespace BrineRen.ADK.Client
         /// <exception cref="BRAVOLIX_ParameterException">プロパティに指定する引数が正しくない時にスローされえます。</exception>
         public new bool CheckInputItemForCreate()
         {
-            // This calls only this class's empty check, so the base 0 to 100 ConsumeRatio rule is
-            // not enforced for this type.
+            // This calls this class's check, which also runs the base 0 to 100 ConsumeRatio rule.
             this.CheckValueRange();
             return true;
         }
@@ -116,6 +115,7 @@ namespace BrineRen.ADK.Client
         public new bool CheckValueRange()
         {
             //追加仕様が見つからず、チェック項目なし
+            base.CheckValueRange();
             return true;
         }
     }
