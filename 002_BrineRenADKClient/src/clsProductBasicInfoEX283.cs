@@ -108,7 +108,11 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForCreate();
 
             // 値範囲チェック
-            CheckValueRange();
+            if (!CheckValueRange())
+            {
+                // NG
+                return false;
+            }
 
             // The base check already runs CheckValueRange through the hidden base method; the call
             // here adds the CodeName rule.
@@ -125,10 +129,14 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForSet();
 
             // 値範囲チェック
-            CheckValueRange();
+            if (!CheckValueRange())
+            {
+                // NG
+                return false;
+            }
 
             // A base failure throws, but a bad CodeName only makes CheckValueRange return false,
-            // and that result is ignored here.
+            // and that result is returned here.
             return true;
         }
 
