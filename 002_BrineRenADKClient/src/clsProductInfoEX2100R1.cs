@@ -134,8 +134,7 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForCreate();
 
             // 入力値の確認
-            CheckValueRange();
-            return true;
+            return CheckValueRange();
         }
 
         /// <summary>
@@ -148,8 +147,7 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForSet();
 
             // 入力値の確認
-            CheckValueRange();
-            return true;
+            return CheckValueRange();
         }
 
         /// <summary>
@@ -161,9 +159,7 @@ namespace BrineRen.ADK.Client
         {
             // This level adds no rules of its own; the inherited ones still run, including the
             // CodeName check that returns false.
-            base.CheckValueRange();
-
-            return true;
+            return base.CheckValueRange();
         }
 
         #endregion

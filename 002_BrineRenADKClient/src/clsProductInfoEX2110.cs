@@ -145,8 +145,7 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForCreate();
 
             // 入力値の確認
-            CheckValueRange();
-            return true;
+            return CheckValueRange();
         }
 
         /// <summary>
@@ -159,8 +158,7 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForSet();
 
             // 入力値の確認
-            CheckValueRange();
-            return true;
+            return CheckValueRange();
         }
 
         /// <summary>
@@ -170,7 +168,7 @@ namespace BrineRen.ADK.Client
         /// <exception cref="BRAVOLIX_ParameterException">入力値不正が見つかった場合</exception>
         public bool CheckValueRange()
         {
-            base.CheckValueRange();
+            bool result = base.CheckValueRange();
 
             if (PdMScore != null)
             {
@@ -185,7 +183,7 @@ namespace BrineRen.ADK.Client
                 }
             }
 
-            return true;
+            return result;
         }
 
         #endregion
