@@ -19,9 +19,9 @@ namespace BrineRen.ADK.Client
         /// </summary>
         public clsProductInfoEX250()
         {
-            // Segment starts as an empty string rather than null, so CheckValueRange rejects a new
-            // instance unless Segment is set to 1 to 64 characters or cleared to null.
-            _Segment = string.Empty;
+            // Segment starts as null, so CheckValueRange accepts a new instance until Segment is
+            // set; a set value must be 1 to 64 characters.
+            _Segment = null;
         }
 
         /// <summary>
