@@ -148,8 +148,7 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForCreate();
 
             // 入力値の確認
-            CheckValueRange();
-            return true;
+            return CheckValueRange();
         }
 
         /// <summary>
@@ -162,8 +161,7 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForSet();
 
             // 入力値の確認
-            CheckValueRange();
-            return true;
+            return CheckValueRange();
         }
 
         /// <summary>
@@ -179,8 +177,8 @@ namespace BrineRen.ADK.Client
             // instead of throwing.
             if (string.IsNullOrEmpty(this.CodeName) || this.CodeName.Length > 50)
             {
-                // Callers at this level ignore the result of CheckValueRange, so a false here does
-                // not stop a create or update.
+                // Callers at this level return the result of CheckValueRange as their own, so a
+                // false here is reported to the create or update check.
                 return false;
             }
             return true;

@@ -49,6 +49,12 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal("Drum", drum.Name);
                 Assert.Equal(200, drum.Threshold2);
 
+                // A new model needs no Segment, but its check reports a missing code name.
+                var model = new clsProductInfoEX2110 { ProductID = "P3", ProductName = "bizhub 3", KMIFCode = 1 };
+                Assert.False(model.CheckInputItemForCreate());
+                model.CodeName = "C3";
+                Assert.True(model.CheckInputItemForCreate());
+
                 adk.KmSetProductInfo(new clsProductInfo { ProductID = "P2", ProductName = "bizhub 2e", KMIFCode = 1 }, "en");
                 Assert.Equal("bizhub 2e", adk.KmGetProductInfo("P2").ProductName);
             }
