@@ -102,6 +102,9 @@ namespace BrineRen.ADK.Client
         /// <returns>true:入力内容に誤りなし</returns>
         public bool CheckInputItemForCreate()
         {
+            // 親クラスの入力項目チェックメソッド
+            base.CheckInputItemForCreate();
+
             // 値範囲チェック
             CheckValueRange();
 

@@ -147,11 +147,12 @@ namespace BrineRen.ADK.Client
         /// <returns>true:入力内容に誤りなし</returns>
         public bool CheckInputItemForCreate()
         {
+            // 親クラスの入力項目チェックメソッド
+            base.CheckInputItemForCreate();
+
             // 値範囲チェック
             CheckValueRange();
 
-            // Unlike the set check, this never calls base checks, so ItemNo is not range-checked
-            // on create.
             return true;
         }
 
