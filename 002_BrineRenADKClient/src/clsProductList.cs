@@ -100,7 +100,7 @@ namespace BrineRen.ADK.Client
                 }
             }
             // Codeは原則エラーが発生しないため値なしであっても入力チェック対象とする
-            if ((Code.Length < 0) || (Code.Length > 5))
+            if ((Code == null) || (Code.Length < 0) || (Code.Length > 5))
             {
                 // 製品リスト情報Codeの入力文字列が範囲外です。
                 throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException04 + this.GetType().Name + ".Code");

@@ -87,6 +87,8 @@ namespace BrineRen.Tests.ADK
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmGetProductInfo(new[] { "P234567890X" }));
                 Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmGetProductInfo(new[] { "P9" }));
                 Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmSetProductInfo(new clsProductInfo { ProductID = "P9", KMIFCode = 1 }, "en"));
+                // A list entry whose code was never given is a parameter error, not a crash.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmSetProductInfo(new clsProductInfo { ProductID = "P2", KMIFCode = 1, JamCode = new[] { new clsProductList { Name = "Misfeed" } } }, "en"));
             }
         }
     }
