@@ -80,10 +80,13 @@ namespace BrineRen.ADK.Client
         public bool CheckInputItemForCreate()
         {
             // 値設定チェック
+            base.CheckInputItemForCreate();
+
+            // 値設定チェック
             CheckValueRange();
 
-            // Only Kind is validated on create, because this CheckValueRange hides the base one
-            // and never calls it. Name and Code are not checked on this path.
+            // This CheckValueRange hides the base one and never calls it, so Name and Code are
+            // checked through base.CheckInputItemForCreate above.
             return (true);
         }
         // データ設定時のメンバ値チェック
