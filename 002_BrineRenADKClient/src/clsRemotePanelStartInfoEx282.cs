@@ -125,18 +125,18 @@ namespace BrineRen.ADK.Client
             base.CheckValueRange();
 
             // End_Result must be exactly 8 characters, Network_Error_Code 10 and Status_Code 3. A
-            // null value throws NullReferenceException here rather than the parameter exception.
-            if (End_Result.Length != 8)
+            // null value means the end notice has not arrived yet and is not checked.
+            if (End_Result != null && End_Result.Length != 8)
             {
                 throw new Common.BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException04 + this.GetType().Name + ".End_Result");
             }
 
-            if (Network_Error_Code.Length != 10)
+            if (Network_Error_Code != null && Network_Error_Code.Length != 10)
             {
                 throw new Common.BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException04 + this.GetType().Name + ".Network_Error_Code");
             }
 
-            if (Status_Code.Length != 3)
+            if (Status_Code != null && Status_Code.Length != 3)
             {
                 throw new Common.BRAVOLIX_ParameterException(Client.Properties.Resources.ParamException04 + this.GetType().Name + ".Status_Code");
             }
