@@ -125,6 +125,14 @@ namespace BrineRen.ADK.Client
                 foreach (clsRemotePanelStartInfo i in Data)
                 {
                     i.CheckValueRange();
+                    if (i is clsRemotePanelStartInfoEX282)
+                    {
+                        ((clsRemotePanelStartInfoEX282)i).CheckValueRange();
+                    }
+                    else if (i is clsRemotePanelStartInfoEX280)
+                    {
+                        ((clsRemotePanelStartInfoEX280)i).CheckValueRange();
+                    }
                 }
             }
             return true;

@@ -40,6 +40,14 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(enumDeviceJobType.PartsCounterReset, partsReset.JobType);
                 string panelID = adk.KmReqRemotePanelStart(d1, 1234);
                 Assert.Equal(panelID, adk.KmGetDeviceJobStatus(panelID).JobID);
+                clsRemotePanelStartInfoList panels = adk.KmGetRemotePanelStartInfoList(d1, new clsDateRange(DateTime.Today, DateTime.Today.AddDays(1)),
+                    enumRemotePanelStartTargetDate.SendTime, 0, 10, null);
+                var panel = (clsRemotePanelStartInfoEX282)panels.Data.Single();
+                Assert.Equal(1234, panel.PinCode);
+                // The end notice has not arrived yet; the list is still valid, but a PIN over four digits is not.
+                Assert.True(panels.CheckInputItemForSet());
+                panel.PinCode = 10000;
+                Assert.Throws<BRAVOLIX_ParameterException>(() => panels.CheckInputItemForSet());
                 // A function-enabling request is a job; the stand-in never enables the function itself.
                 adk.KmReqFunctionEnabling(d1, "FC01");
                 Assert.Null(adk.KmGetFunctionEnabling(d1).AuthFunctionData);
