@@ -112,11 +112,9 @@ namespace BrineRen.ADK.Client
             {
                 int entityacl_length             = registry.EntityAcl.GetLength(0);
 
-                // Only the first element decides the array's element type. If it is EX29,
-                // assigning a plain clsEntityAcl at a later index throws
-                // ArrayTypeMismatchException, so mixed lists work only when they start with a
-                // non-EX29 entry.
-                if (entityacl_length > 0 && registry.EntityAcl[0] is WSIF.cEntityAclEX29)
+                // The array is typed to EX29 only when every element is EX29, so a plain
+                // clsEntityAcl can always be stored in a mixed list.
+                if (entityacl_length > 0 && Array.TrueForAll(registry.EntityAcl, delegate(WSIF.cEntityAcl e) { return e is WSIF.cEntityAclEX29; }))
                 {
                     instance.EntityAcl = new clsEntityAclEX29[entityacl_length];
                 }
@@ -128,7 +126,7 @@ namespace BrineRen.ADK.Client
                 for (int i = 0; i < entityacl_length; i++)
                 {
                     // Each entry is still checked one by one, so EX29 data is kept in a
-                    // clsEntityAcl[] when the first entry is plain.
+                    // clsEntityAcl[] when the list is mixed.
                     if (registry.EntityAcl[i] is WSIF.cEntityAclEX29)
                     {
                         clsEntityAclEX29 entityAcl = new clsEntityAclEX29();

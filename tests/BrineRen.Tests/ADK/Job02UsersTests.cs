@@ -1,5 +1,6 @@
 using System.Linq;
 using BrineRen.ADK.Client;
+using BrineRen.ADK.Client.WebServiceIF;
 using BrineRen.ADK.Common;
 using BrineRen.Tests.Support;
 using Xunit;
@@ -28,6 +29,15 @@ namespace BrineRen.Tests.ADK
             {
                 BRAVOLIXClientUtility adk = LogIn(service);
                 Assert.Equal("R1", adk.KmCreateRoleInfo(Role("R1")));
+                // The service may list an extended entity ACL before a plain one.
+                service.Store.Table<cRoleInfo>()["R1"].EntityAcl = new cEntityAcl[]
+                {
+                    new cEntityAclEX29 { EntityType = eAclEntity.Customer, EntityID = "CU1", EntityName = "Acme" },
+                    new cEntityAcl { EntityType = eAclEntity.Customer, EntityID = "CU2" },
+                };
+                clsEntityAcl[] acl = adk.KmGetRoleInfo("R1").EntityAcl;
+                Assert.Equal("Acme", ((clsEntityAclEX29)acl[0]).EntityName);
+                Assert.Equal("CU2", acl[1].EntityID);
                 adk.KmCreateUserInfo(new[] { new clsUserInfo("U1", "first", "Ann", new clsRoleID("R1")), new clsUserInfo("U2", "second", "Bob", new clsRoleID("R1")) });
 
                 clsUserInfo u1 = adk.KmGetUserInfo("U1");
