@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // Order is not tested here because only the always-true range check is called. A call
+            // Order is tested by the base set check called here. A call
             // through a clsSort reference runs the base method and tests Order alone.
-            base.CheckValueRange();
+            base.CheckInputItemForSet();
             if (this.SortField == enumRomVersionHistoryField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();
