@@ -68,9 +68,9 @@ namespace BrineRen.ADK.Client
         /// <remarks>入力チェックでエラーが発生した場合、International.ParamExceptionが発生</remarks>
         public bool CheckInputItemForSet()
         {
-            // This is the base range check, which always returns true, so Order is not checked.
+            // This is the base set check, which checks Order.
             // The methods are non-virtual, so a clsSort-typed call checks Order but not SortField.
-            base.CheckValueRange();
+            base.CheckInputItemForSet();
             if (this.SortField == enumSEDispField.NOTSELECTED)
                 throw new BrineRen.ADK.Common.BRAVOLIX_ParameterException(Resources.ParamException05 + this.GetType().Name);
             this.CheckValueRange();
