@@ -159,9 +159,9 @@ namespace BrineRen.ADK.Client
 			this.FromUserID		= wsSendMailJobInfo.FromUserID;
 			if (wsSendMailJobInfo.MailData != null)
 			{
-				// An existing MailData instance is reused and filled in place; only a null one is
-				// replaced with a new clsEmailDataEX29.
-				if (this.MailData == null)
+				// An existing clsEmailDataEX29 instance is reused and filled in place; a null or
+				// other-typed one is replaced with a new clsEmailDataEX29.
+				if (!(this.MailData is clsEmailDataEX29))
 				{
 					this.MailData = new clsEmailDataEX29();
 				}

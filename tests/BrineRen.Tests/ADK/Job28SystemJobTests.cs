@@ -26,6 +26,10 @@ namespace BrineRen.Tests.ADK
                 Assert.Equal(enumSysJobStatus.Completed, sent.JobStatus);
                 Assert.Equal("Toner low", sent.MailData.Subject);
                 Assert.Equal("admin", sent.FromUserID);
+                // A job the program built with plain mail data is refreshed from the service's reply.
+                var mine = new clsSendMailJobInfo(new clsEmailData("Draft", "ops@acme.example", new[] { "se@acme.example" }, "-"), "admin");
+                mine.SetFromWebIF(sent.ConvertToWebIF());
+                Assert.Equal("Toner low", mine.MailData.Subject);
 
                 string cleaning = adk.KmSysReqDBServerCleaning(new clsPeriodicDateTime(enumScheduleType.Daily, "23:30"));
                 clsSysJobInfoList list = adk.KmGetSysJobStatusList(
