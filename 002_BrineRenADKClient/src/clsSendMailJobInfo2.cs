@@ -163,9 +163,9 @@ namespace BrineRen.ADK.Client
 			this.FromUserID		= wsSendMailJobInfo2.FromUserID;
 			if (wsSendMailJobInfo2.MailData != null)
 			{
-				// An existing instance is reused and then cast to clsEmailData2EX29, so a plain
-				// clsEmailData2 here makes the cast throw.
-				if (this.MailData == null)
+				// An existing clsEmailData2EX29 instance is reused; otherwise a new
+				// clsEmailData2EX29 is created before the cast.
+				if (!(this.MailData is clsEmailData2EX29))
 				{
 					this.MailData = new clsEmailData2EX29();
 				}

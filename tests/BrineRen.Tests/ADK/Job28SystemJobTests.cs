@@ -42,6 +42,11 @@ namespace BrineRen.Tests.ADK
                 adk.KmSysReqCancelJob(cleaning);
                 Assert.Equal(enumSysJobStatus.Aborted, adk.KmGetSysJobStatus(cleaning).JobStatus);
                 Assert.Throws<BRAVOLIX_DatabaseException>(() => adk.KmSysReqCancelJob(mailJob));
+
+                string mail2Job = adk.KmSysReqSendEmail(new clsEmailData2("Drum worn", "ops@acme.example", new[] { "se@acme.example" }, "Replace D1's drum."));
+                var mine2 = new clsSendMailJobInfo2(new clsEmailData2("Draft", "ops@acme.example", new[] { "se@acme.example" }, "-"), "admin");
+                mine2.SetFromWebIF(((clsSendMailJobInfo2)adk.KmGetSysJobStatus(new[] { mail2Job }).Single()).ConvertToWebIF());
+                Assert.Equal("Drum worn", mine2.MailData.Subject);
             }
         }
 
