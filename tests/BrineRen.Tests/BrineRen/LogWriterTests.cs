@@ -39,6 +39,7 @@ namespace BrineRen.Tests.BrineRen
         {
             LogWriter writer = new LogWriter("CounterLog", "CounterService");
             writer.LogMsgParam = 5;
+            writer.LogMsgParam = 9;
 
             writer.Write("job started", LogType.Information);
             writer.Write("disk almost full", LogType.Warning);

@@ -89,7 +89,7 @@ namespace BrineRen.DatabaseService.Tools.Logger
         {
             set
             {
-                if (0 <= value || 8 > value)
+                if (0 <= value && 8 >= value)
                 {
                     Config.Instance.LogMsgParam = value;
                 }
