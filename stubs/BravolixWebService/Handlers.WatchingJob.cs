@@ -9,7 +9,7 @@ namespace BravolixWebService
     /// Auto-notification jobs, kept in the table of cAutoNotificationJobInfo as the EX261 form
     /// (a job created without reminder settings gets the EX261 defaults), daily jam and parts
     /// watching jobs in their tables. Cancel, pause and restart are the shared job controls
-    /// (Handlers.Job12.PeriodicJob.cs). PdM score limits are kept by device ID (or ERP ID). The ORU
+    /// (Handlers.PeriodicJob.cs). PdM score limits are kept by device ID (or ERP ID). The ORU
     /// parts thresholds are what the device reported (cORUPartsThresholdInfo), the newest per parts number.
     /// </summary>
     public partial class WebService

@@ -21,7 +21,7 @@ namespace BravolixWebService
     /// and stops at the first row it cannot take, which the progress names. The export searches
     /// and sorts by enumSEDispField; the Options the ADK requires for SEInfo are not needed
     /// here. The device types take the same form with a header row of BulkDeviceColumns and one
-    /// row per registered device (searched and sorted by enumDeviceDispField, as job 7's device
+    /// row per registered device (searched and sorted by enumDeviceDispField, as the device
     /// display list is): its offices and SE, the thresholds of its parts watching jobs, or its
     /// PdM score limits; an import updates those.
     /// </summary>

@@ -8,7 +8,7 @@ namespace BravolixWebService
     /// <summary>
     /// The device list and its display rows, read from the registered devices (the table of
     /// cDeviceInfo that KmCreateDeviceInfo fills), their latest status (see
-    /// Handlers.Job08.DeviceStatus.cs) and the names of their models.
+    /// Handlers.DeviceStatus.cs) and the names of their models.
     /// </summary>
     public partial class WebService
     {
