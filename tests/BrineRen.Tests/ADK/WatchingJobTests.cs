@@ -6,8 +6,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 13: watching and auto-notification jobs.</summary>
-    public class Job13WatchingJobTests
+    /// <summary>Watching and auto-notification jobs.</summary>
+    public class WatchingJobTests
     {
         [Fact]
         public void OperatorSetsUpAndCancelsAutoNotifications()

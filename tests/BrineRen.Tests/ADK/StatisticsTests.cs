@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 24: fleet statistics.</summary>
-    public class Job24StatisticsTests
+    /// <summary>Fleet statistics.</summary>
+    public class StatisticsTests
     {
         [Fact]
         public void OperatorCountsTheFleetOfACentre()

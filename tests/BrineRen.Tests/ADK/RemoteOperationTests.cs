@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 15: remote device operations and settings (DIP switches, trouble reset).</summary>
-    public class Job15RemoteOperationTests
+    /// <summary>Remote device operations and settings (DIP switches, trouble reset).</summary>
+    public class RemoteOperationTests
     {
         [Fact]
         public void OperatorChangesADipSwitchAndResetsATrouble()

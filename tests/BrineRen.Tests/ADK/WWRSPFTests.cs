@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 26: WWRSPF temp devices, activation tickets and self-check results.</summary>
-    public class Job26WWRSPFTests
+    /// <summary>WWRSPF temp devices, activation tickets and self-check results.</summary>
+    public class WWRSPFTests
     {
         private static StandIn ServiceWithTempDevices()
         {

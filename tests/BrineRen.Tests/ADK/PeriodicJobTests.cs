@@ -5,8 +5,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 12: periodic (scheduled) device jobs, and cancel/pause/restart of a job.</summary>
-    public class Job12PeriodicJobTests
+    /// <summary>Periodic (scheduled) device jobs, and cancel/pause/restart of a job.</summary>
+    public class PeriodicJobTests
     {
         [Fact]
         public void OperatorSchedulesPausesRestartsAndCancelsAPeriodicJob()

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 16: the latest counters a device reported.</summary>
-    public class Job16LatestCounterTests
+    /// <summary>The latest counters a device reported.</summary>
+    public class LatestCounterTests
     {
         [Fact]
         public void OperatorReadsTheNewestCountersOfDevices()

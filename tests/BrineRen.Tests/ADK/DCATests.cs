@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 10: DCA units (device-connect agents).</summary>
-    public class Job10DCATests
+    /// <summary>DCA units (device-connect agents).</summary>
+    public class DCATests
     {
         [Fact]
         public void OperatorRegistersActivatesWatchesAndDeletesADCA()

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 23: firmware update (IIS-W / Large IIS-W).</summary>
-    public class Job23FirmwareTests
+    /// <summary>Firmware update (IIS-W / Large IIS-W).</summary>
+    public class FirmwareTests
     {
         private static StandIn ServiceWithDevices()
         {

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 20: billing counters, the billing counter setting and the billing status.</summary>
-    public class Job20BillingTests
+    /// <summary>Billing counters, the billing counter setting and the billing status.</summary>
+    public class BillingTests
     {
         private static readonly DateTime MonthEnd = DateTime.Today.AddDays(-3);
 

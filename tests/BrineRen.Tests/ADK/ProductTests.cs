@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 9: the product (model) catalogue.</summary>
-    public class Job09ProductTests
+    /// <summary>The product (model) catalogue.</summary>
+    public class ProductTests
     {
         /// <summary>A service whose catalogue has models P1 and P2, and device D1 (a P2) in centre C1.</summary>
         private static StandIn Catalogue()

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 2: users, roles and account security.</summary>
-    public class Job02UsersTests
+    /// <summary>Users, roles and account security.</summary>
+    public class UsersTests
     {
         private static BRAVOLIXClientUtility LogIn(StandIn service)
         {

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 22: device logs and debug-log collection.</summary>
-    public class Job22DeviceLogTests
+    /// <summary>Device logs and debug-log collection.</summary>
+    public class DeviceLogTests
     {
         private static readonly clsTargetDevice D1 = new clsTargetDevice("C0001", "D1");
 

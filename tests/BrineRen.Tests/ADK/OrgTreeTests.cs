@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 4: the organisation trees.</summary>
-    public class Job04OrgTreeTests
+    /// <summary>The organisation trees.</summary>
+    public class OrgTreeTests
     {
         /// <summary>Centre C0001 with ComServer CS1; customers CU1 (department DP1, device D1 in DP1) and CU2.</summary>
         private static BRAVOLIXClientUtility Organisation(StandIn service, out string cu1, out string cu2, out string dp1)

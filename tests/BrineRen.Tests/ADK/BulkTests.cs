@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 29: bulk export and import of SE information and of the device types.</summary>
-    public class Job29BulkTests
+    /// <summary>Bulk export and import of SE information and of the device types.</summary>
+    public class BulkTests
     {
         private static StandIn ServiceWithSEs()
         {

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 7: search the device list and read devices' display rows.</summary>
-    public class Job07DeviceDispTests
+    /// <summary>Search the device list and read devices' display rows.</summary>
+    public class DeviceDispTests
     {
         private static readonly enumDeviceDispField[] Fields = { enumDeviceDispField.DeviceID, enumDeviceDispField.NickName, enumDeviceDispField.CustomerID };
 

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 8: device status, alerts and consolidated state.</summary>
-    public class Job08DeviceStatusTests
+    /// <summary>Device status, alerts and consolidated state.</summary>
+    public class DeviceStatusTests
     {
         /// <summary>A service with devices D1 and D2 in centre C0001 and D3 in C0002, registered as KmCreateDeviceInfo keeps them.</summary>
         private static StandIn Devices()

@@ -10,8 +10,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 30: operators' device action logs and user jobs.</summary>
-    public class Job30UserJobTests
+    /// <summary>Operators' device action logs and user jobs.</summary>
+    public class UserJobTests
     {
         private static clsDeviceActionLog Entry(string summary, enumDeviceActionLogState state)
         {

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 19: counters and ROM versions that a DCA collected.</summary>
-    public class Job19DCACounterTests
+    /// <summary>Counters and ROM versions that a DCA collected.</summary>
+    public class DCACounterTests
     {
         [Fact]
         public void OperatorReadsWhatTheDCACollectedFromADevice()

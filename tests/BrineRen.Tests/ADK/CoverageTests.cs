@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 18: coverage counters and CBA histograms, per device and per office.</summary>
-    public class Job18CoverageTests
+    /// <summary>Coverage counters and CBA histograms, per device and per office.</summary>
+    public class CoverageTests
     {
         [Fact]
         public void OperatorReadsTheCoverageOfADeviceAndOfItsOffice()

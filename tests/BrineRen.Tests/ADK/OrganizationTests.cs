@@ -6,8 +6,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 3: organisation master data (centres, customers, departments, offices, SEs).</summary>
-    public class Job03OrganizationTests
+    /// <summary>Organisation master data (centres, customers, departments, offices, SEs).</summary>
+    public class OrganizationTests
     {
         private static BRAVOLIXClientUtility LogIn(StandIn service)
         {

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 6: register, edit and delete devices.</summary>
-    public class Job06DeviceTests
+    /// <summary>Register, edit and delete devices.</summary>
+    public class DeviceTests
     {
         private static clsDeviceInfo Device(string id, string centre, string product)
         {

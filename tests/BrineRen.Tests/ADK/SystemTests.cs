@@ -9,8 +9,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 27: system version, supported functions and certification.</summary>
-    public class Job27SystemTests
+    /// <summary>System version, supported functions and certification.</summary>
+    public class SystemTests
     {
         private static clsBRAVOLIXVersion Version(string system, DateTime updated)
         {

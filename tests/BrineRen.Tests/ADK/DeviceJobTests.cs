@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 14: request device data now and follow the device job.</summary>
-    public class Job14DeviceJobTests
+    /// <summary>Request device data now and follow the device job.</summary>
+    public class DeviceJobTests
     {
         [Fact]
         public void OperatorRequestsCountersAndFollowsTheJobUntilTheDeviceAnswers()

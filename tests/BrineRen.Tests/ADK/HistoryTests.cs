@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 21: the trouble, warning and other histories of a device.</summary>
-    public class Job21HistoryTests
+    /// <summary>The trouble, warning and other histories of a device.</summary>
+    public class HistoryTests
     {
         private static cCWMHistoryDataEX282 Event(int daysAgo, string code)
         {

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 28: server-side system jobs (mail, DB cleaning) and their status.</summary>
-    public class Job28SystemJobTests
+    /// <summary>Server-side system jobs (mail, DB cleaning) and their status.</summary>
+    public class SystemJobTests
     {
         [Fact]
         public void MailIsSentAndCleaningScheduledThenCancelled()

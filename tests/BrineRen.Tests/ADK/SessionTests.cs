@@ -4,8 +4,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 1: connect to the web service, log in and out.</summary>
-    public class Job01SessionTests
+    /// <summary>Connect to the web service, log in and out.</summary>
+    public class SessionTests
     {
         [Fact]
         public void OperatorConnectsLogsInAndOut()

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 17: past counters, by date range, page and sort.</summary>
-    public class Job17PastCounterTests
+    /// <summary>Past counters, by date range, page and sort.</summary>
+    public class PastCounterTests
     {
         private static cTotalCounterInfo Counter(int daysAgo, int total, params int[] itemNos)
         {

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 5: communication servers (ComServers).</summary>
-    public class Job05ComServerTests
+    /// <summary>Communication servers (ComServers).</summary>
+    public class ComServerTests
     {
         private static BRAVOLIXClientUtility LogInWithCentre(StandIn service)
         {

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 25: application user data and threshold settings (key/value store).</summary>
-    public class Job25ApplUserDataTests
+    /// <summary>Application user data and threshold settings (key/value store).</summary>
+    public class ApplUserDataTests
     {
         [Fact]
         public void UserDataIsStoredListedAndDeleted()

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace BrineRen.Tests.ADK
 {
-    /// <summary>Job 11: jobs that a DCA runs on its devices.</summary>
-    public class Job11DCACoreJobTests
+    /// <summary>Jobs that a DCA runs on its devices.</summary>
+    public class DCACoreJobTests
     {
         private static clsDCACoreJob JobFor(string deviceID)
         {
