@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BrineRen.Tests.SeltaVan
 {
-    /// <summary>SeltaVan's jobs through its LORROLIO_ calls, against the web-service stand-in.</summary>
+    /// <summary>SeltaVan's LORROLIO_ calls, against the web-service stand-in.</summary>
     public class ServerConfigurationTests
     {
         private const string Center = "C0001";
