@@ -53,99 +53,99 @@ namespace Telsano.Mail
         {
             if (this._srcText != "")
             {
-                string str;
-                string str2;
-                string str3;
-                int index = 0;
-                int num2 = 0;
-                int num3 = 0;
-                int num4 = 0;
-                string[] textArray = new string[] { "" };
-                string[] sourceArray = new string[] { "" };
-                string[] textArray3 = new string[] { "" };
-                string[] fieldArray = AwMessageProcessing.ConvertToFieldArray(this._srcText);
-                this._fields = fieldArray;
-                for (int i = 0; i < fieldArray.Length; i++)
+                string joined;
+                string field;
+                string fieldName;
+                int receivedCount = 0;
+                int toCount = 0;
+                int ccCount = 0;
+                int bccCount = 0;
+                string[] toValues = new string[] { "" };
+                string[] ccValues = new string[] { "" };
+                string[] bccValues = new string[] { "" };
+                string[] fields = AwMessageProcessing.ConvertToFieldArray(this._srcText);
+                this._fields = fields;
+                for (int i = 0; i < fields.Length; i++)
                 {
-                    str2 = fieldArray[i].Trim();
-                    str3 = AwMessageProcessing.GetFieldName(str2);
-                    string str4 = AwMessageProcessing.GetFieldValue(str2);
-                    switch (str3.ToLower())
+                    field = fields[i].Trim();
+                    fieldName = AwMessageProcessing.GetFieldName(field);
+                    string fieldValue = AwMessageProcessing.GetFieldValue(field);
+                    switch (fieldName.ToLower())
                     {
                         case "from":
-                            this._from = str4;
+                            this._from = fieldValue;
                             break;
 
                         case "sender":
-                            this._sender = str4;
+                            this._sender = fieldValue;
                             break;
 
                         case "reply-to":
-                            this._reply_To = str4;
+                            this._reply_To = fieldValue;
                             break;
 
                         case "to":
-                            num2++;
-                            textArray = AwArrayConvert.ConvertArrayLength(textArray, num2);
-                            textArray[num2 - 1] = str4;
+                            toCount++;
+                            toValues = AwArrayConvert.ConvertArrayLength(toValues, toCount);
+                            toValues[toCount - 1] = fieldValue;
                             break;
 
                         case "cc":
-                            num3++;
-                            sourceArray = AwArrayConvert.ConvertArrayLength(sourceArray, num3);
-                            sourceArray[num3 - 1] = str4;
+                            ccCount++;
+                            ccValues = AwArrayConvert.ConvertArrayLength(ccValues, ccCount);
+                            ccValues[ccCount - 1] = fieldValue;
                             break;
 
                         case "bcc":
-                            num4++;
-                            textArray3 = AwArrayConvert.ConvertArrayLength(textArray3, num4);
-                            textArray3[num4 - 1] = str4;
+                            bccCount++;
+                            bccValues = AwArrayConvert.ConvertArrayLength(bccValues, bccCount);
+                            bccValues[bccCount - 1] = fieldValue;
                             break;
 
                         case "subject":
-                            this._subject = str4;
+                            this._subject = fieldValue;
                             break;
 
                         case "date":
-                            this._date = str4;
+                            this._date = fieldValue;
                             break;
 
                         case "message-id":
-                            this._message_Id = str4;
+                            this._message_Id = fieldValue;
                             break;
 
                         case "in-reply-to":
-                            this._in_Reply_To = str4;
+                            this._in_Reply_To = fieldValue;
                             break;
 
                         case "references":
-                            this._references = str4;
+                            this._references = fieldValue;
                             break;
 
                         case "return-path":
-                            this._return_Path = str4;
+                            this._return_Path = fieldValue;
                             break;
 
                         case "received":
-                            index++;
-                            this._received = AwArrayConvert.ConvertArrayLength(this._received, index);
-                            this._received[index - 1] = str4;
+                            receivedCount++;
+                            this._received = AwArrayConvert.ConvertArrayLength(this._received, receivedCount);
+                            this._received[receivedCount - 1] = fieldValue;
                             break;
 
                         case "mime-version":
-                            this._mime_Version = str4;
+                            this._mime_Version = fieldValue;
                             break;
 
                         case "content-type":
-                            this._content_Type = str4;
+                            this._content_Type = fieldValue;
                             break;
 
                         case "content-transfer-encoding":
-                            this._content_Transfer_Encoding = str4;
+                            this._content_Transfer_Encoding = fieldValue;
                             break;
 
                         case "content-disposition":
-                            this._content_Disposition = str4;
+                            this._content_Disposition = fieldValue;
                             break;
                     }
                 }
@@ -153,33 +153,24 @@ namespace Telsano.Mail
                 {
                     this._lastReceivedDate = AwMessageProcessing.GetRfcDateValue(this._received[0]);
                 }
-                str = "";
-                for (int j = 0; j < textArray.Length; j++)
+                joined = "";
+                for (int j = 0; j < toValues.Length; j++)
                 {
-                    str = str + textArray[j] + ", ";
+                    joined = joined + toValues[j] + ", ";
                 }
-                AwHeaderRead head = this;
-                string str10 = str.Trim();
-                char[] trimChars = new char[] { ',' };
-                head._to = str10.TrimEnd(trimChars);
-                str = "";
-                for (int k = 0; k < sourceArray.Length; k++)
+                this._to = joined.Trim().TrimEnd(new char[] { ',' });
+                joined = "";
+                for (int k = 0; k < ccValues.Length; k++)
                 {
-                    str = str + sourceArray[k] + ", ";
+                    joined = joined + ccValues[k] + ", ";
                 }
-                AwHeaderRead head2 = this;
-                string str11 = str.Trim();
-                char[] chArray2 = new char[] { ',' };
-                head2._cc = str11.TrimEnd(chArray2);
-                str = "";
-                for (int m = 0; m < textArray3.Length; m++)
+                this._cc = joined.Trim().TrimEnd(new char[] { ',' });
+                joined = "";
+                for (int m = 0; m < bccValues.Length; m++)
                 {
-                    str = str + textArray3[m] + ", ";
+                    joined = joined + bccValues[m] + ", ";
                 }
-                AwHeaderRead head3 = this;
-                string str12 = str.Trim();
-                char[] chArray3 = new char[] { ',' };
-                head3._bcc = str12.TrimEnd(chArray3);
+                this._bcc = joined.Trim().TrimEnd(new char[] { ',' });
                 this._charset = AwMessageProcessing.GetParameterValue(this._content_Type, "charset");
                 this._boundary = AwMessageProcessing.GetParameterValue(this._content_Type, "boundary");
                 this._filename = AwMessageProcessing.GetParameterValue(this._content_Disposition, "filename");
@@ -203,26 +194,26 @@ namespace Telsano.Mail
 
         public string GetFieldValue(string fieldName)
         {
-            string str = "";
+            string value = "";
             string srcText = this._srcText;
             if ((srcText == "") || (fieldName == ""))
             {
                 return "";
             }
-            string[] strArray = AwMessageProcessing.ConvertToFieldArray(srcText);
-            if (strArray != null)
+            string[] fields = AwMessageProcessing.ConvertToFieldArray(srcText);
+            if (fields != null)
             {
-                for (int i = 0; i < strArray.Length; i++)
+                for (int i = 0; i < fields.Length; i++)
                 {
-                    string str3 = strArray[i].Trim();
-                    if (AwMessageProcessing.GetFieldName(str3).ToLower() == fieldName.ToLower())
+                    string field = fields[i].Trim();
+                    if (AwMessageProcessing.GetFieldName(field).ToLower() == fieldName.ToLower())
                     {
-                        str = AwMessageProcessing.GetFieldValue(str3);
+                        value = AwMessageProcessing.GetFieldValue(field);
                         break;
                     }
                 }
             }
-            return str;
+            return value;
         }
 
         public string Bcc
