@@ -10,37 +10,37 @@ namespace BrineRen.DatabaseService.Tools.Encryption
         public static string DecryptString(string str, string key)
         {
             DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
-            byte[] bytes = Encoding.UTF8.GetBytes(key);
-            provider.Key = ResizeBytesArray(bytes, provider.Key.Length);
-            provider.IV = ResizeBytesArray(bytes, provider.IV.Length);
-            byte[] buffer2 = Convert.FromBase64String(str);
-            MemoryStream stream = new MemoryStream(buffer2);
+            byte[] keyBytes = Encoding.UTF8.GetBytes(key);
+            provider.Key = ResizeBytesArray(keyBytes, provider.Key.Length);
+            provider.IV = ResizeBytesArray(keyBytes, provider.IV.Length);
+            byte[] cipherBytes = Convert.FromBase64String(str);
+            MemoryStream stream = new MemoryStream(cipherBytes);
             ICryptoTransform transform = provider.CreateDecryptor();
-            CryptoStream stream2 = new CryptoStream(stream, transform, CryptoStreamMode.Read);
-            StreamReader reader = new StreamReader(stream2, Encoding.UTF8);
-            string str2 = reader.ReadToEnd();
+            CryptoStream cryptoStream = new CryptoStream(stream, transform, CryptoStreamMode.Read);
+            StreamReader reader = new StreamReader(cryptoStream, Encoding.UTF8);
+            string plainText = reader.ReadToEnd();
             reader.Close();
-            stream2.Close();
+            cryptoStream.Close();
             stream.Close();
-            return str2;
+            return plainText;
         }
 
         public static string EncryptString(string str, string key)
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(str);
+            byte[] plainBytes = Encoding.UTF8.GetBytes(str);
             DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
-            byte[] buffer2 = Encoding.UTF8.GetBytes(key);
-            provider.Key = ResizeBytesArray(buffer2, provider.Key.Length);
-            provider.IV = ResizeBytesArray(buffer2, provider.IV.Length);
+            byte[] keyBytes = Encoding.UTF8.GetBytes(key);
+            provider.Key = ResizeBytesArray(keyBytes, provider.Key.Length);
+            provider.IV = ResizeBytesArray(keyBytes, provider.IV.Length);
             MemoryStream stream = new MemoryStream();
             ICryptoTransform transform = provider.CreateEncryptor();
-            CryptoStream stream2 = new CryptoStream(stream, transform, CryptoStreamMode.Write);
-            stream2.Write(bytes, 0, bytes.Length);
-            stream2.FlushFinalBlock();
-            byte[] inArray = stream.ToArray();
-            stream2.Close();
+            CryptoStream cryptoStream = new CryptoStream(stream, transform, CryptoStreamMode.Write);
+            cryptoStream.Write(plainBytes, 0, plainBytes.Length);
+            cryptoStream.FlushFinalBlock();
+            byte[] cipherBytes = stream.ToArray();
+            cryptoStream.Close();
             stream.Close();
-            return Convert.ToBase64String(inArray);
+            return Convert.ToBase64String(cipherBytes);
         }
 
         private static byte[] ResizeBytesArray(byte[] bytes, int newSize)
