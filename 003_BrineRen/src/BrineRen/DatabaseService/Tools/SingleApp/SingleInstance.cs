@@ -23,8 +23,7 @@ namespace BrineRen.DatabaseService.Tools.SingleApp
         {
             get
             {
-                bool flag = this._mutex.WaitOne(WAIT_TIME, true);
-                return !flag;
+                return !this._mutex.WaitOne(WAIT_TIME, true);
             }
         }
     }
