@@ -7,8 +7,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
 
-using BrineRen.ADK.Client;
-
 namespace SeltaVan
 {
     /// <summary>
