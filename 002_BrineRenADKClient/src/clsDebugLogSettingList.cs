@@ -96,7 +96,7 @@ namespace BrineRen.ADK.Client
                     wIF.SettingInfoData[i] = (ws.cDebugLogSettingData)this.SettingInfoData[i].ConvertToWebIF();
                 }
             }
-            return (object)wIF;
+            return wIF;
         }
 
         public void SetFromWebIF(object objWebIF)

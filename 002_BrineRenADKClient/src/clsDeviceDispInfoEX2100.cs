@@ -253,7 +253,7 @@ namespace BrineRen.ADK.Client
             // The result is returned as object to match the base signature. These methods are
             // declared with new, not override, so a caller holding a base-class reference runs the
             // base version and loses the WW-RSPF fields.
-            return (object)oDeviceDispInfoEX2100WebIF;
+            return oDeviceDispInfoEX2100WebIF;
         }
 
         /// <summary>

@@ -243,7 +243,7 @@ namespace BrineRen.ADK.Client
             oDeviceDispInfoEX2100R1WebIF.IPAddress = IPAddress;
             oDeviceDispInfoEX2100R1WebIF.ThirdDeviceFlag = ThirdDeviceFlag;
 
-            return (object)oDeviceDispInfoEX2100R1WebIF;
+            return oDeviceDispInfoEX2100R1WebIF;
         }
 
         /// <summary>

@@ -311,7 +311,7 @@ namespace BrineRen.ADK.Client
                 PartsName = this.PartsName,
                 ReplaceReason = this.ReplaceReason
             };
-            return (object)wIF;
+            return wIF;
         }
 
         /// <summary>

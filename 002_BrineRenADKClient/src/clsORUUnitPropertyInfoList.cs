@@ -93,7 +93,7 @@ namespace BrineRen.ADK.Client
                     wIF.UnitProperty[i] = (ws.cORUUnitPropertyInfo)this.UnitProperty[i].ConvertToWebIF();
                 }
             }
-            return (object)wIF;
+            return wIF;
         }
 
         /// <summary>
