@@ -108,7 +108,7 @@ namespace BrineRen.ADK.Client
                 // 拡張メソッド呼出
                 //---------------------------------------------------------------------
                 ReturnObj = KmGetCTroubleHistoryData(TargetDevice, DateRange,
-                    (uint)0, (uint)1000, (clsCWMHistorySort[])Sort);
+                    (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる
@@ -216,7 +216,7 @@ namespace BrineRen.ADK.Client
                 // 拡張メソッド呼出
                 //---------------------------------------------------------------------
                 ReturnObj = KmGetWarningHistoryData(TargetDevice, DateRange,
-                    (uint)0, (uint)1000, (clsCWMHistorySort[])Sort);
+                    (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる
@@ -315,7 +315,7 @@ namespace BrineRen.ADK.Client
                 //---------------------------------------------------------------------
                 // 拡張メソッド呼出
                 //---------------------------------------------------------------------
-                ReturnObj = KmGetMaintenanceHistoryData(TargetDevice, DateRange, (uint)0, (uint)1000, (clsCWMHistorySort[])Sort);
+                ReturnObj = KmGetMaintenanceHistoryData(TargetDevice, DateRange, (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる
@@ -411,7 +411,7 @@ namespace BrineRen.ADK.Client
                 //---------------------------------------------------------------------
                 // 拡張メソッド呼出
                 //---------------------------------------------------------------------
-                ReturnObj = KmGetDCATroubleHistory(TargetDevice, DateRange, (uint)0, (uint)1000, (clsCWMHistorySort[])Sort);
+                ReturnObj = KmGetDCATroubleHistory(TargetDevice, DateRange, (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる
@@ -508,7 +508,7 @@ namespace BrineRen.ADK.Client
                 //---------------------------------------------------------------------
                 // 拡張メソッド呼出
                 //---------------------------------------------------------------------
-                ReturnObj = KmGetDCAWarningHistory(TargetDevice, DateRange, (uint)0, (uint)1000, (clsCWMHistorySort[])Sort);
+                ReturnObj = KmGetDCAWarningHistory(TargetDevice, DateRange, (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる
@@ -703,7 +703,7 @@ namespace BrineRen.ADK.Client
                 cls100JamHistorySort[] Sort = { new cls100JamHistorySort(enum100JamHistoryField.Date, enumOrder.Asc) };
                 // The wrapper uses the fixed query: the first 1000 records over the full date
                 // range, sorted by Date ascending.
-                ReturnObj = KmGet100JamHistoryData(TargetDevice, DateRange, (uint)0, (uint)1000, (cls100JamHistorySort[])Sort);
+                ReturnObj = KmGet100JamHistoryData(TargetDevice, DateRange, (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる
@@ -795,7 +795,7 @@ namespace BrineRen.ADK.Client
                 cls100JamHistorySort[] Sort = { new cls100JamHistorySort(enum100JamHistoryField.Date, enumOrder.Asc) };
                 // The wrapper uses the fixed query: StartIndex 0, Num 1000, the full date range,
                 // and Date ascending.
-                ReturnObj = KmGet100JamHistoryDataEX271(TargetDevice, DateRange, (uint)0, (uint)1000, (cls100JamHistorySort[])Sort);
+                ReturnObj = KmGet100JamHistoryDataEX271(TargetDevice, DateRange, (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる
@@ -885,7 +885,7 @@ namespace BrineRen.ADK.Client
                 cls100JamHistorySort[] Sort = { new cls100JamHistorySort(enum100JamHistoryField.Date, enumOrder.Asc) };
                 // The wrapper uses the fixed query: StartIndex 0, Num 1000, the full date range,
                 // and Date ascending.
-                ReturnObj = KmGet100JamHistoryDataEX283(Device, DateRange, (uint)0, (uint)1000, (cls100JamHistorySort[])Sort);
+                ReturnObj = KmGet100JamHistoryDataEX283(Device, DateRange, (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる
@@ -982,7 +982,7 @@ namespace BrineRen.ADK.Client
                 clsPeriodicCommHistorySort[] Sort = { new clsPeriodicCommHistorySort(enumPeriodicCommHistoryField.ExecutionTime, enumOrder.Asc) };
                 // The wrapper requests the first 1000 records over the full date range, sorted by
                 // ExecutionTime ascending, through the ranged overload.
-                ReturnObj = KmGetPeriodicCommHistoryData(TargetDevice, DateRange, (uint)0, (uint)1000, (clsPeriodicCommHistorySort[])Sort);
+                ReturnObj = KmGetPeriodicCommHistoryData(TargetDevice, DateRange, (uint)0, (uint)1000, Sort);
             }
             // WebServiceの通信で発生した例外であるSoapExceptionを
             // CSRCの例外カスタムクラスにコンバートして、上位層に投げる

@@ -64,7 +64,7 @@ namespace BrineRen.ADK.Client {
 					// converted.
 					for (int i = 0; i < aWebIF.NumGet; i++) {
 						// 結果をUV4.0型へ変換
-						cThirdProductInfo aThirdProductInfo = (cThirdProductInfo)aWebIF.Data[i];
+						cThirdProductInfo aThirdProductInfo = aWebIF.Data[i];
 						retVal.Data[i] = new clsThirdProductInfo();
 						retVal.Data[i].SetFromWebIF(aThirdProductInfo);
 					}

@@ -81,7 +81,7 @@ namespace BrineRen.ADK.Client
 				{
 					// A new clsCenterInfo is created for each element.
 					this.Data[i] = new clsCenterInfo();
-					this.Data[i].SetFromWebIF((cCenterInfo)wsCenterInfoList.Data[i]);
+					this.Data[i].SetFromWebIF(wsCenterInfoList.Data[i]);
 				}
 			}
 			else

@@ -134,7 +134,7 @@ namespace BrineRen.ADK.Client
 			if (wsComDataJobInfo.ApplicationID != null)
 			{
 				this.ApplicationID = new clsApplicationID();
-				this.ApplicationID.SetFromWebIF((cApplicationID)wsComDataJobInfo.ApplicationID);
+				this.ApplicationID.SetFromWebIF(wsComDataJobInfo.ApplicationID);
 			}
 			else
 			{
@@ -143,7 +143,7 @@ namespace BrineRen.ADK.Client
 			if (wsComDataJobInfo.CreateUserID != null)
 			{
 				this.CreateUserID = new clsUserID();
-				this.CreateUserID.SetFromWebIF((cUserID)wsComDataJobInfo.CreateUserID);
+				this.CreateUserID.SetFromWebIF(wsComDataJobInfo.CreateUserID);
 			}
 			else
 			{

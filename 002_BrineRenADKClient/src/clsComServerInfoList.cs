@@ -93,7 +93,7 @@ namespace BrineRen.ADK.Client
 					if (wsComServerInfoList.Data[i].GetType() == typeof(WebServiceIF.cComServerInfo))
 					{
 						this.Data[i] = new clsComServerInfo();
-						this.Data[i].SetFromWebIF((cComServerInfo)wsComServerInfoList.Data[i]);
+						this.Data[i].SetFromWebIF(wsComServerInfoList.Data[i]);
 					}
 					else if (wsComServerInfoList.Data[i].GetType() == typeof(WebServiceIF.cComServerInfoEX261))
 					{

@@ -109,7 +109,7 @@ namespace BrineRen.ADK.Client
 			if (wsDBCleaningJobInfo.ApplicationID != null)
 			{
 				this.ApplicationID = new clsApplicationID();
-				this.ApplicationID.SetFromWebIF((cApplicationID)wsDBCleaningJobInfo.ApplicationID);
+				this.ApplicationID.SetFromWebIF(wsDBCleaningJobInfo.ApplicationID);
 			}
 			else
 			{
@@ -118,7 +118,7 @@ namespace BrineRen.ADK.Client
 			if (wsDBCleaningJobInfo.CreateUserID != null)
 			{
 				this.CreateUserID = new clsUserID();
-				this.CreateUserID.SetFromWebIF((cUserID)wsDBCleaningJobInfo.CreateUserID);
+				this.CreateUserID.SetFromWebIF(wsDBCleaningJobInfo.CreateUserID);
 			}
 			else
 			{
@@ -129,7 +129,7 @@ namespace BrineRen.ADK.Client
 				// A new schedule object is always created, replacing the previous one rather than
 				// updating it.
 				this.DateTimes = new clsPeriodicDateTime();
-				this.DateTimes.SetFromWebIF((cPeriodicDateTime)wsDBCleaningJobInfo.DateTimes);
+				this.DateTimes.SetFromWebIF(wsDBCleaningJobInfo.DateTimes);
 			}
 			else
 			{

@@ -57,7 +57,7 @@ namespace BrineRen.ADK.Client
             ws.cDebugLogSettingData wIF = new ws.cDebugLogSettingData();
             wIF.EnumNo = EnumNo;
             wIF.Value = Value;
-            return ((Object)wIF);
+            return wIF;
         }
 
         public void SetFromWebIF(Object objWebIF)

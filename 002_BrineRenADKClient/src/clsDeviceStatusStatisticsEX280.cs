@@ -114,7 +114,7 @@ namespace BrineRen.ADK.Client
             // within 0 to 99999999, so 100000000 or -2 throws.
             if (this.UnderTroubleRelief != -1)
             {
-                if (this.UnderTroubleRelief < (int)0 || this.UnderTroubleRelief > (int)99999999)
+                if (this.UnderTroubleRelief < 0 || this.UnderTroubleRelief > 99999999)
                 {
                     // The message names the concrete type and the field, for example
                     // "clsDeviceStatusStatisticsEX280.UnderTroubleRelief".

@@ -164,7 +164,7 @@ namespace BrineRen.ADK.Client
                 for (int ii = 0; ii < webIF.Attachment.Length; ii++)
                 {
                     this.Attachment[ii] = new clsAttachment();
-                    this.Attachment[ii].SetFromWebIF((WebServiceIF.cAttachment)webIF.Attachment[ii]);
+                    this.Attachment[ii].SetFromWebIF(webIF.Attachment[ii]);
                 }
             }
         }

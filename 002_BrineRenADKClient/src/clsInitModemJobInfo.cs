@@ -106,7 +106,7 @@ namespace BrineRen.ADK.Client
 			if (wsInitModemJobInfo.ApplicationID != null)
 			{
 				this.ApplicationID = new clsApplicationID();
-				this.ApplicationID.SetFromWebIF((cApplicationID)wsInitModemJobInfo.ApplicationID);
+				this.ApplicationID.SetFromWebIF(wsInitModemJobInfo.ApplicationID);
 			}
 			else
 			{
@@ -115,7 +115,7 @@ namespace BrineRen.ADK.Client
 			if (wsInitModemJobInfo.CreateUserID != null)
 			{
 				this.CreateUserID = new clsUserID();
-				this.CreateUserID.SetFromWebIF((cUserID)wsInitModemJobInfo.CreateUserID);
+				this.CreateUserID.SetFromWebIF(wsInitModemJobInfo.CreateUserID);
 			}
 			else
 			{

@@ -82,7 +82,7 @@ namespace BrineRen.ADK.Client
 					// Each element is rebuilt as a new clsUserInfo, so the list keeps no
 					// references to SOAP objects.
 					this.Data[i] = new clsUserInfo();
-					this.Data[i].SetFromWebIF((cUserInfo)wsUserInfoList.Data[i]);
+					this.Data[i].SetFromWebIF(wsUserInfoList.Data[i]);
 				}
 			}
 			else
