@@ -68,13 +68,13 @@ namespace Telsano.Utility
 
         public static string GetParameterValue(string headerValue, string paramName)
         {
-            string[] strArray = headerValue.Split(new char[] { ';' });
-            for (int i = 0; i < strArray.Length; i++)
+            string[] parameters = headerValue.Split(new char[] { ';' });
+            for (int i = 0; i < parameters.Length; i++)
             {
-                int index = strArray[i].IndexOf('=');
-                if ((index > 0) && (strArray[i].Substring(0, index).Trim().ToLower() == paramName.ToLower()))
+                int index = parameters[i].IndexOf('=');
+                if ((index > 0) && (parameters[i].Substring(0, index).Trim().ToLower() == paramName.ToLower()))
                 {
-                    return strArray[i].Substring(index + 1).Trim().Trim(new char[] { '"' });
+                    return parameters[i].Substring(index + 1).Trim().Trim(new char[] { '"' });
                 }
             }
             return "";
