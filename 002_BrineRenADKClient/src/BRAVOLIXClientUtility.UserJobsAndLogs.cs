@@ -296,7 +296,7 @@ namespace BrineRen.ADK.Client
 
             try
             {
-                awsws.cSupportedFunctionEX2110 webIF = (awsws.cSupportedFunctionEX2110)gWebService.KmGetSupportedFunctionEX2110();
+                awsws.cSupportedFunctionEX2110 webIF = gWebService.KmGetSupportedFunctionEX2110();
 
                 if (webIF == null)
                 {
@@ -506,7 +506,7 @@ namespace BrineRen.ADK.Client
                             object oData = null;
                             System.Runtime.Serialization.Formatters.Soap.SoapFormatter wformatter = new System.Runtime.Serialization.Formatters.Soap.SoapFormatter();
                             wformatter.Binder = new JobDataBinder();
-                            oData = (object)wformatter.Deserialize(ms);
+                            oData = wformatter.Deserialize(ms);
                             awsws.cFilterCounterData rtnData = new awsws.cFilterCounterData();
                             if (oData is clsFilterCounterDataEx2102)
                             {

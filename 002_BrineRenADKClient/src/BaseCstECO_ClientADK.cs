@@ -66,7 +66,7 @@ namespace BrineRen.ADK.Client
             ws.cEcoIndexHistoryInfoUnit wIF = new ws.cEcoIndexHistoryInfoUnit();
             wIF.DataValue = this.DataValue;
             wIF.MonthDiv = this.MonthDiv;
-            return ((Object)wIF);
+            return wIF;
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace BrineRen.ADK.Client
             ws.cEcoIndexLatestInfoUnit wIF = new ws.cEcoIndexLatestInfoUnit();
             wIF.DataValue = this.DataValue;
             wIF.HourDiv = this.HourDiv;
-            return ((Object)wIF);
+            return wIF;
         }
 
         /// <summary>
@@ -378,7 +378,7 @@ namespace BrineRen.ADK.Client
                     wIF.LatestData[i] = (ws.cEcoIndexLatestInfoUnit)this.LatestData[i].ConvertToWebIF();
                 }
             }
-            return ((Object)wIF);
+            return wIF;
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace BrineRen.ADK.Client
                 webIF.ChildOrg = new cOrgInfoEX280[this.ChildOrg.Length];
                 for (int i = 0; i < this.ChildOrg.Length; i++)
                 {
-                    clsOrgInfo child = (clsOrgInfo)this.ChildOrg[i];
+                    clsOrgInfo child = this.ChildOrg[i];
                     webIF.ChildOrg[i] = new cOrgInfoEX280();
                     webIF.ChildOrg[i].ID = child.ID;
                     webIF.ChildOrg[i].Name = child.Name;

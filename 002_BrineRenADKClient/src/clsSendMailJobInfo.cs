@@ -118,7 +118,7 @@ namespace BrineRen.ADK.Client
 				}
 
 			}
-			return (object)wsSendMailJobInfo;
+			return wsSendMailJobInfo;
 		}
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace BrineRen.ADK.Client
 			if (wsSendMailJobInfo.ApplicationID != null)
 			{
 				this.ApplicationID = new clsApplicationID();
-				this.ApplicationID.SetFromWebIF((cApplicationID)wsSendMailJobInfo.ApplicationID);
+				this.ApplicationID.SetFromWebIF(wsSendMailJobInfo.ApplicationID);
 			}
 			else
 			{
@@ -150,7 +150,7 @@ namespace BrineRen.ADK.Client
 			if (wsSendMailJobInfo.CreateUserID != null)
 			{
 				this.CreateUserID = new clsUserID();
-				this.CreateUserID.SetFromWebIF((cUserID)wsSendMailJobInfo.CreateUserID);
+				this.CreateUserID.SetFromWebIF(wsSendMailJobInfo.CreateUserID);
 			}
 			else
 			{

@@ -122,7 +122,7 @@ namespace BrineRen.ADK.Client
 				}
 
 			}
-			return (object)wsSendMailJobInfo2;
+			return wsSendMailJobInfo2;
 		}
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace BrineRen.ADK.Client
 			if (wsSendMailJobInfo2.ApplicationID != null)
 			{
 				this.ApplicationID = new clsApplicationID();
-				this.ApplicationID.SetFromWebIF((cApplicationID)wsSendMailJobInfo2.ApplicationID);
+				this.ApplicationID.SetFromWebIF(wsSendMailJobInfo2.ApplicationID);
 			}
 			else
 			{
@@ -154,7 +154,7 @@ namespace BrineRen.ADK.Client
 			if (wsSendMailJobInfo2.CreateUserID != null)
 			{
 				this.CreateUserID = new clsUserID();
-				this.CreateUserID.SetFromWebIF((cUserID)wsSendMailJobInfo2.CreateUserID);
+				this.CreateUserID.SetFromWebIF(wsSendMailJobInfo2.CreateUserID);
 			}
 			else
 			{
