@@ -229,13 +229,13 @@ namespace BrineRen.ADK.Client
                     }
 
                     //40件対象とする場合のDCA機器ID指定
-                    string[] tmpTergetDCAInfo = new string[restCount];
+                    string[] tmpTargetDCAInfo = new string[restCount];
                     // The copy starts at count * 40, so batch 2 (count = 2) of 95 IDs takes
                     // elements 80 to 94.
-                    Array.Copy(DCAID, count * 40, tmpTergetDCAInfo, 0, tmpTergetDCAInfo.Length);
+                    Array.Copy(DCAID, count * 40, tmpTargetDCAInfo, 0, tmpTargetDCAInfo.Length);
 
                     //Webサービスの呼び出し
-                    cConditions tmpCndGetDCAInfoList = ConditionHelper.CreateGetInfoConditions(tmpTergetDCAInfo, 1);
+                    cConditions tmpCndGetDCAInfoList = ConditionHelper.CreateGetInfoConditions(tmpTargetDCAInfo, 1);
                     // All batches use the EX29R1 list call, even for single-ID lookups. The
                     // returned items can still be any of the older format types, and the mapping
                     // below handles that.

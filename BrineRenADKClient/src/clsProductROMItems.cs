@@ -128,17 +128,17 @@ namespace BrineRen.ADK.Client
         public void SetFromWebIF(object objWebIF)
         {
             // Every base field is copied directly, without calling the base SetFromWebIF.
-            WebServiceIF.cProductROMItems objWOW = (WebServiceIF.cProductROMItems)objWebIF;
-            this.Name = objWOW.Name;
-            this.ItemNo = objWOW.ItemNo;
-            this.RomID = objWOW.RomID;
-            this.FlgUpdatable = objWOW.FlgUpdatable;
-            this.FlgIISW = objWOW.FlgIISW;
+            WebServiceIF.cProductROMItems objCast = (WebServiceIF.cProductROMItems)objWebIF;
+            this.Name = objCast.Name;
+            this.ItemNo = objCast.ItemNo;
+            this.RomID = objCast.RomID;
+            this.FlgUpdatable = objCast.FlgUpdatable;
+            this.FlgIISW = objCast.FlgIISW;
             // The enum is cast by numeric value, so the two enum types must keep matching numbers.
-            this.IISWType = (enumIISWType)objWOW.IISWType;
-            this.PGServerURL = objWOW.PGServerURL;
-            this.FTPID = objWOW.FTPID;
-            this.FTPPass = objWOW.FTPPass;
+            this.IISWType = (enumIISWType)objCast.IISWType;
+            this.PGServerURL = objCast.PGServerURL;
+            this.FTPID = objCast.FTPID;
+            this.FTPPass = objCast.FTPPass;
         }
 
         /// <summary>

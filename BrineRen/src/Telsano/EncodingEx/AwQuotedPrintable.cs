@@ -325,16 +325,16 @@ namespace Telsano.EncodingEx
 
             #region 前処理
 
-            Byte[] buffER = null;
+            Byte[] buffer = null;
 
             #endregion
 
             #region エンコーディング処理
-            buffER = DecodeToBytes(srcText, out detectedError);
+            buffer = DecodeToBytes(srcText, out detectedError);
 
             // The decoded bytes are read with dstEncoding, and detectedError passes through
             // unchanged from DecodeToBytes.
-            strReturn = dstEncoding.GetString(buffER);
+            strReturn = dstEncoding.GetString(buffer);
 
             #endregion
 
