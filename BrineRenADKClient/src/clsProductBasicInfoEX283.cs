@@ -108,15 +108,9 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForCreate();
 
             // 値範囲チェック
-            if (!CheckValueRange())
-            {
-                // NG
-                return false;
-            }
-
             // The base check already runs CheckValueRange through the hidden base method; the call
-            // here adds the CodeName rule.
-            return true;
+            // here adds the CodeName rule, whose result is returned.
+            return CheckValueRange();
         }
 
         /// <summary>
@@ -129,15 +123,9 @@ namespace BrineRen.ADK.Client
             base.CheckInputItemForSet();
 
             // 値範囲チェック
-            if (!CheckValueRange())
-            {
-                // NG
-                return false;
-            }
-
-            // A base failure throws, but a bad CodeName only makes CheckValueRange return false,
-            // and that result is returned here.
-            return true;
+            // A base failure throws; a bad CodeName makes CheckValueRange return false, which is
+            // returned here.
+            return CheckValueRange();
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace BrineRen.ADK.Client
         // データ登録時のメンバ値チェック
         public bool CheckInputItemForCreate()
         {
-            // 値設定チェック
+            // 親クラスの入力項目チェックメソッド
             base.CheckInputItemForCreate();
 
             // 値設定チェック
