@@ -97,7 +97,7 @@ namespace BrineRen.ADK.Client
 
         /// <summary>DCA情報EX2.8.3型の情報をWeb APIインターフェースに反映します。</summary>
         /// <returns>Web APIインターフェースとしてシリアライズされた状態に変換されます。</returns>
-        public object ConvertToWebIF()
+        public override object ConvertToWebIF()
         {
             // Every inherited member is copied here again because this method does not call the
             // base conversion. Keep this list in step with the base classes.
@@ -168,7 +168,7 @@ namespace BrineRen.ADK.Client
 
         /// <summary>Web APIインターフェースで定義している情報をこのインスタンスに反映します。</summary>
         /// <param name="objWebIF">Web APIインターフェース定義である DCA情報EX2.8.3型のデータが渡ります</param>
-        public void SetFromWebIF(object objWebIF)
+        public override void SetFromWebIF(object objWebIF)
         {
             //-- 基本情報の反映
             base.SetFromWebIF(objWebIF);
@@ -315,7 +315,7 @@ namespace BrineRen.ADK.Client
 
         /// <summary>DCA情報EX2.9型の情報をWeb APIインターフェースに反映します。</summary>
         /// <returns>Web APIインターフェースとしてシリアライズされた状態に変換されます。</returns>
-        public object ConvertToWebIF()
+        public override object ConvertToWebIF()
         {
             //-- Web APIインターフェースの定義に、クライアントアプリ側(ADK側)のデータを反映させる
             BrineRen.ADK.Client.WebServiceIF.cDCAInfoEX29 objWeb = new BrineRen.ADK.Client.WebServiceIF.cDCAInfoEX29();
@@ -390,7 +390,7 @@ namespace BrineRen.ADK.Client
 
         /// <summary>Web APIインターフェースで定義している情報をこのインスタンスに反映します。</summary>
         /// <param name="objWebIF">Web APIインターフェース定義である DCA情報EX2.9型のデータが渡ります</param>
-        public void SetFromWebIF(object objWebIF)
+        public override void SetFromWebIF(object objWebIF)
         {
             // Inherited members are filled by the ancestor chain first, then the status added at
             // this level is read.
@@ -570,7 +570,7 @@ namespace BrineRen.ADK.Client
 
         /// <summary>DCA情報EX2.9(OC-R1)型の情報をWeb APIインターフェースに反映します。</summary>
         /// <returns>Web APIインターフェースとしてシリアライズされた状態に変換されます。</returns>
-        public object ConvertToWebIF()
+        public override object ConvertToWebIF()
         {
             //-- Web APIインターフェースの定義に、クライアントアプリ側(ADK側)のデータを反映させる
             BrineRen.ADK.Client.WebServiceIF.cDCAInfoEX29R1 objWeb = new BrineRen.ADK.Client.WebServiceIF.cDCAInfoEX29R1();
@@ -649,7 +649,7 @@ namespace BrineRen.ADK.Client
 
         /// <summary>Web API I/F のデータをクライアントアプリへコピーします</summary>
         /// <param name="objWebIF">Web APIインターフェースで定義 DCA情報EX2.9(OC-R1)型</param>
-        public void SetFromWebIF(object objWebIF)
+        public override void SetFromWebIF(object objWebIF)
         {
             //-- ステータス情報の反映
             base.SetFromWebIF(objWebIF);

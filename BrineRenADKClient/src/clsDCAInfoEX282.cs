@@ -40,7 +40,7 @@ namespace BrineRen.ADK.Client
 
 		/// <summary>DCA情報EX2.8.2型の情報をWeb APIインターフェースに反映します。</summary>
 		/// <returns>Web APIインターフェースとしてシリアライズされた状態に変換されます。</returns>
-		public Object ConvertToWebIF()
+		public override Object ConvertToWebIF()
 		{
 			// Builds a fresh web object and copies every inherited member itself rather than
 			// calling the base conversion, so a member added to a base class must also be copied
@@ -107,7 +107,7 @@ namespace BrineRen.ADK.Client
 		}
 		/// <summary>Web APIインターフェースで定義している情報をこのインスタンスに反映します。</summary>
 		/// <param name="objWebIF">Web APIインターフェース定義である DCA情報EX2.8.2型のデータが渡ります</param>
-		public void SetFromWebIF(Object objWebIF)
+		public override void SetFromWebIF(Object objWebIF)
 		{
 			//-- 基本情報の反映
 			base.SetFromWebIF(objWebIF);
