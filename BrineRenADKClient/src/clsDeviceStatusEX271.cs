@@ -107,9 +107,8 @@ namespace BrineRen.ADK.Client
         public bool CheckValueRange()
         {
             base.CheckValueRange();
-            // A value other than -1 or 0 is only accepted when PartsDeliverySetting is 1; for
-            // example, 1 with PartsDeliverySetting 0 throws.
-            if ((Gener3rdSpecRom != -1) && (Gener3rdSpecRom != 0) && ((PartsDeliverySetting != 1)))
+            // Only -1 (unset), 0 and 1 are accepted; for example, 2 throws.
+            if ((Gener3rdSpecRom != -1) && (Gener3rdSpecRom != 0) && (Gener3rdSpecRom != 1))
             {
                 throw new BRAVOLIX_ParameterException(Properties.Resources.ParamException04 + this.GetType().Name + ".Gener3rdSpecRom");
             }
