@@ -185,7 +185,15 @@ namespace BrineRen.ADK.Client
         {
             if(this.DateTimes != null)
             {
-                this.DateTimes.CheckValueRange();
+                // An extended date time is checked by its own CheckValueRange so its Interval is checked.
+                if(this.DateTimes.GetType() == typeof(clsPeriodicDateTimeEx))
+                {
+                    ((clsPeriodicDateTimeEx)this.DateTimes).CheckValueRange();
+                }
+                else
+                {
+                    this.DateTimes.CheckValueRange();
+                }
             }
 
             //_Result無し

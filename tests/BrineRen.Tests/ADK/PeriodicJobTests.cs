@@ -67,6 +67,8 @@ namespace BrineRen.Tests.ADK
                 adk.KmLoginUser("op", "pw");
                 // No schedule: refused by the job's own creation check.
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreatePeriodicJob(new[] { new clsPeriodicJobInfo("C0001", "D1", enumPeriodicType.Meter, null) }));
+                // A monthly extended schedule with Interval 7 (outside 1..6): refused by its own range check.
+                Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmCreatePeriodicJob(new[] { new clsPeriodicJobInfo("C0001", "D1", enumPeriodicType.Meter, new clsPeriodicDateTimeEx(enumScheduleType.Monthly, 1, "06:00", 7)) }));
                 // A job ID longer than 15 characters.
                 Assert.Throws<BRAVOLIX_ParameterException>(() => adk.KmPauseJob(new[] { "J1234567890123456" }));
             }
