@@ -62,6 +62,12 @@ namespace BrineRen.ADK.Client
 			webIFEX.ID = webIF.ID;
 			webIFEX.Name = webIF.Name;
 			webIFEX.Kana = webIF.Kana;
+			webIFEX.RegisterDate = webIF.RegisterDate;
+			webIFEX.RegisterUserID = webIF.RegisterUserID;
+			webIFEX.UpdateDate = webIF.UpdateDate;
+			webIFEX.UpdateUserID = webIF.UpdateUserID;
+			webIFEX.ERPID = webIF.ERPID;
+			webIFEX.Memo = webIF.Memo;
 
 			// Office and Person are always sent as objects, empty when the base record has none,
 			// unlike the base class which leaves them unset.
@@ -86,8 +92,7 @@ namespace BrineRen.ADK.Client
 				webIFEX.Person.Phone = webIF.Person.Phone;
 			}
 
-			// Only ParentCenter and DeviceCount come from this class; the registration fields, ERP
-			// ID and memo of the base conversion are not copied to the extended object.
+			// Only ParentCenter and DeviceCount come from this class.
 			webIFEX.ParentCenter = (this.ParentCenter != null) ? (cCenterID)this.ParentCenter.ConvertToWebIF() : null;
 			webIFEX.DeviceCount = this.DeviceCount;
 
