@@ -612,7 +612,7 @@ namespace BrineRen.ADK.Client
                         }
                         else if (wdevinfo[nCnt].ReportFilterCounterData != null)
                         {
-                            clsReportFilterCounterData wRData = new clsReportFilterCounterData();
+                            clsReportFilterCounterDataEX2100R1 wRData = new clsReportFilterCounterDataEX2100R1();
                             wRData.SetFromWebIF(wdevinfo[nCnt].ReportFilterCounterData);
                             wformatter.Serialize(ms, wRData);
                         }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using BrineRen.ADK.Client;
+using BrineRen.ADK.Client.WebServiceIF;
 using BrineRen.ADK.Common;
 using BrineRen.Tests.Support;
 using Xunit;
@@ -90,6 +91,17 @@ namespace BrineRen.Tests.ADK
                 Assert.True(adk.KmDeleteUserJobInfo(job.UserJobId));
                 Assert.False(adk.KmDeleteUserJobInfo(job.UserJobId));
                 Assert.Equal("a@acme.example", adk.KmGetUserJobInfo(null, 0, 10, null).Single().ToEmailId);
+
+                // A reporting job reads back as the EX2100R1 filter that KmCreateUserJobInfo takes again
+                // (registering it cannot run here: Mono's SoapFormatter cannot read the filter's DateTimes).
+                service.Store.Table<cUserJobFilterData>()["9"] = new cUserJobFilterData
+                {
+                    UserJobInfo = new cUserJobInfo { UserJobId = 9, UserJobType = eUserJobType.Reporting },
+                    ReportFilterCounterData = new cReportFilterCounterDataEX2100R1 { ReportName = "R1", StandardPVRegion = "EU" },
+                };
+                string reportXml = adk.KmGetUserJobInfo(null, 0, 10, null).Single(j => j.UserJobId == 9).JobXMLData;
+                Assert.Contains("clsReportFilterCounterDataEX2100R1", reportXml);
+                Assert.Contains(">EU<", reportXml);
             }
         }
 
